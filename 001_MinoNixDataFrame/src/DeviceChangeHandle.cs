@@ -1,0 +1,4 @@
+namespace MinoNix.DataFrame
+{
+	public delegate void DeviceChangeHandle(object sender, DeviceChangeArgs e);
+}

@@ -1,0 +1,13 @@
+namespace MinoNix.DataFrame
+{
+    public enum DeviceProduct
+    {
+        C10 = 5,
+        C20 = 1,
+        C30 = 3,
+        C31 = 6,
+        D30 = 4,
+        T10 = 7,
+        Unkown = 0
+    }
+}

@@ -1,0 +1,4 @@
+namespace MinoNix.DataFrame
+{
+    public delegate void DeviceSelectChangeHandle(object sender, DeviceSelectChangeArgs e);
+}

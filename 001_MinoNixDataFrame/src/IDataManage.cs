@@ -1,0 +1,11 @@
+namespace MinoNix.DataFrame
+{
+    public interface IDataManage
+    {
+		IDeviceDataManage IDeviceOperate
+        {
+            get;
+            set;
+        }
+    }
+}

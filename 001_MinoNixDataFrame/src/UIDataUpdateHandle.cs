@@ -1,0 +1,4 @@
+namespace MinoNix.DataFrame
+{
+	public delegate void UIDataUpdateHandle(object sender, UIDataUpdateArgs e);
+}

@@ -1,0 +1,7 @@
+namespace MinoNix.Language
+{
+    public interface ILanguage1
+    {
+        void ChangeLanguage();
+    }
+}

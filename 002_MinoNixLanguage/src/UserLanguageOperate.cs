@@ -1,0 +1,55 @@
+using System;
+using System.Xml;
+using System.Windows.Forms;
+using System.Reflection;
+using System.IO;
+
+namespace MinoNix.Language
+{
+    public class UserLanguageOperate
+    {
+        /// <summary>
+        /// 读取用户自定义语言信息
+        /// </summary>
+        /// <param name="nodeName">节点名称</param>
+        /// <returns></returns>
+        public static string ReadLanguage(string nodeName)
+        {
+            //! 初始化应用语言
+            string lanstr = "N/A";
+            string xmlPath = Application.StartupPath + "\\Language\\UserLanguage.xml";
+            string level = LanguageOperate.ReadDefaultLanguage("Language");
+            try
+            {
+                Assembly _assembly = Assembly.GetExecutingAssembly();
+                Stream stream = _assembly.GetManifestResourceStream("Algorithms.Language.UserLanguage.xml");
+
+                using (XmlTextReader reader = new XmlTextReader(xmlPath))
+                {
+                    reader.XmlResolver = null;
+                    while (reader.Read())
+                    {
+                        if (reader.Name == level)
+                        {
+                            while (reader.Read())
+                            {
+                                if (reader.Name == nodeName)
+                                {
+                                    lanstr = reader.ReadString();
+                                    break;
+                                }
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            catch (FormatException fe)
+            {
+                throw new Exception(fe.ToString());
+            }
+
+            return lanstr;
+        }
+    }
+}

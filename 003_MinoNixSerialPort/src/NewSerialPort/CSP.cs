@@ -1,0 +1,92 @@
+using System;
+using System.Collections.Generic;
+using MinoNix.SerialPort.Config;
+
+namespace MinoNix.SerialPort.NewSerialPort
+{
+    class CSP
+    {
+        private SpSetting m_spSetting;
+        CSPSendBasic _sp = null;
+        public CSP()
+        {
+            _sp = new CSPSendBasic();
+        }
+        public bool Send(IList<byte[]> data)
+        {
+            m_spSetting = SPDataLocal.ReadData();
+            bool ret = false;
+            try
+            {
+                for (int i = 0; i < m_spSetting.PortName.Count; i++)
+                {
+                    if (CSPAbstract.SetProperty(m_spSetting.PortName[i], m_spSetting.BaudRate,
+                     m_spSetting.Parity, m_spSetting.DataBits, m_spSetting.StopBits))
+                    {
+                        if (!_sp.IsFree)
+                            return ret;
+                        if (!_sp.OpenPort())
+                            return ret;
+                        _sp.SetReadTimeout(3000);
+                        _sp.SetWriteTimeout(1000);
+                        _sp.ResultTrueFlag = 0xDC;
+                        foreach (byte[] bd in data)
+                        {
+                            if (!_sp.SendPort(bd))
+                                break;
+                            ret = true;
+                        }
+                        _sp.ClosePort();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+            finally
+            {
+                _sp.ClosePort();
+            }
+            return ret;
+        }
+        public bool TSend(IList<byte[]> data)
+        {
+            m_spSetting = SPDataLocal.ReadData();
+            bool ret = false;
+            try
+            {
+                for (int i = 0; i < m_spSetting.PortName.Count; i++)
+                {
+                    if (CSPAbstract.SetProperty(m_spSetting.PortName[i], m_spSetting.BaudRate,
+                     m_spSetting.Parity, m_spSetting.DataBits, m_spSetting.StopBits))
+                    {
+                        if (!_sp.IsFree)
+                            return ret;
+                        if (!_sp.OpenPort())
+                            return ret;
+                        _sp.SetReadTimeout(3000);
+                        _sp.SetWriteTimeout(1000);
+                        _sp.ResultTrueFlag = 0xDC;
+                        foreach (byte[] bd in data)
+                        {
+                            if (!_sp.TSendPort(bd))
+                                break;
+                            ret = true;
+                        }
+                        _sp.ClosePort();
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+            finally
+            {
+                _sp.ClosePort();
+            }
+            return ret;
+        }
+    }
+}

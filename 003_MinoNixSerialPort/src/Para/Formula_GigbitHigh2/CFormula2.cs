@@ -1,0 +1,6 @@
+namespace MinoNix.SerialPort.Para.Formula_GigbitHigh2
+{
+    public class CFormula2
+    {
+    }
+}
