@@ -8,6 +8,10 @@ namespace MinoNix.DataFrame
         C31 = 6,
         D30 = 4,
         T10 = 7,
-        Unkown = 0
+        Unkown = 0,
+        Fast = C10,
+        LBD = C10,
+        Gigbit_Ethernet_Micro = T10,
+        OPD = 8
     }
 }

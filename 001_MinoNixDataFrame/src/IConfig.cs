@@ -8,9 +8,9 @@ namespace MinoNix.DataFrame
 
         event EventHandler ConfigSaveBefore;
 
-        void ConfigLoad(string path, IDevice data);
+        bool ConfigLoad(string path);
 
-        void ConfigSave(string path, IDevice data);
+        bool ConfigSave(string path, IDevice data);
 
         bool ConfigSave(string path);
     }

@@ -139,7 +139,7 @@ namespace MinoNix.Language
         /// 将指定窗体内的控件的名称读出来.
         /// </summary>
         /// <param name="control">要读取控件名称的控件</param>
-        public static void GetNames(Control control, Hashtable table)
+        public static void GetNames(Control control, Hashtable table = null)
         {
             if (table == null)
             {

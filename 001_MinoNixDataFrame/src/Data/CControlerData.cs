@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -6,6 +6,15 @@ namespace MinoNix.DataFrame.Data
 {
     public class CControlerData : CDeviceAbstract
     {
+        /// <summary>
+        /// 扫描板型号
+        /// </summary>
+        public static class ScanBoardModelType
+        {
+            public const int A1 = 0xA1;
+            public const int B1 = 0xB1;
+        }
+
         #region 属性
         public int ScanBoardModel { get; set; }
         /// <summary>

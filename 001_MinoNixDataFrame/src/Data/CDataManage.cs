@@ -141,7 +141,7 @@ namespace MinoNix.DataFrame.Data
             else return false;
         }
 
-        public bool configsave(string path, IDevice data)
+        public bool ConfigSave(string path, IDevice data)
         {
             return SaveToXml(path, data);
         }

@@ -229,6 +229,15 @@ namespace MinoNix.DataFrame.Data
         }
 
         CLampPanelLayout _lampPanelLayout = new CLampPanelLayout();
+
+        /// <summary>
+        /// 灯板地址（保存LampPanelLayout）
+        /// </summary>
+        public System.Drawing.Point[] LampPanelAddress
+        {
+            set { _lampPanelLayout.Address = value; }
+            get { return _lampPanelLayout.Address; }
+        }
         public CScanData2()
         {
             BlankCnt = 6;//消隐时钟数
@@ -285,6 +294,8 @@ namespace MinoNix.DataFrame.Data
             tmp.ResultRefresh=this.ResultRefresh;
             tmp.OE = this.OE;
             tmp.ClockRate = this.ClockRate;
+            tmp.PowerProtect = this.PowerProtect;
+            tmp.LightValue = this.LightValue;
             return tmp;
         }
 

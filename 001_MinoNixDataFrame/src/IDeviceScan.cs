@@ -1,0 +1,6 @@
+namespace MinoNix.DataFrame
+{
+    public interface IDeviceScan
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace MinoNix.Tests
+{
+    /// <summary>
+    /// The test host is not started from the test output folder, so the program's data files
+    /// (copied to that folder by the build) are put beside the test host, where Application.StartupPath points.
+    /// </summary>
+    public static class TestEnvironment
+    {
+        static TestEnvironment()
+        {
+            string from = System.AppDomain.CurrentDomain.BaseDirectory;
+            foreach (string file in Directory.GetFiles(Path.Combine(from, "Language")))
+            {
+                string to = Path.Combine(Application.StartupPath, "Language", Path.GetFileName(file));
+                Directory.CreateDirectory(Path.GetDirectoryName(to));
+                File.Copy(file, to, true);
+            }
+        }
+
+        public static string StartupPath
+        {
+            get { return Application.StartupPath; }
+        }
+    }
+}
