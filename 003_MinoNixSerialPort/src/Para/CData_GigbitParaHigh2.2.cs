@@ -5,7 +5,7 @@ namespace MinoNix.SerialPort.Para
     /// <summary>
     /// 参数包高级参数2
     /// </summary>
-    public class CData_GigbitParaHigh2
+    public partial class CData_GigbitParaHigh2
     {
         #region 成员变量
 
@@ -17,7 +17,7 @@ namespace MinoNix.SerialPort.Para
         /// <summary>
         /// 行时同 2Byte
         /// </summary>
-        private byte[] m_ltCnt;
+        private byte[] m_ltCnt = new byte[2];
 
         /// <summary>
         /// 消隐个数

@@ -1,5 +1,4 @@
 using System;
-using MinoNix.SerialPort.Commu;
 using System.Windows.Forms;
 
 namespace MinoNix.SerialPort.Para
