@@ -50,7 +50,7 @@ namespace MinoNix.Control
                 case SerialPortType.LampPanelAddress:
                     if (data.Scan2.LampPanelLayout.Address != null)
                     {
-                        list = Device2LampPanelAddress1(data.Scan2);
+                        list = Device2LampPanelAddress1((CScanData2)data.Scan2);
                     }
                     break;
                 case SerialPortType.Parameters_Fast:

@@ -1,0 +1,10 @@
+namespace MinoNix.Control
+{
+    public interface ISerialPort
+    {
+    }
+
+    public interface ICurrentSerialPortType
+    {
+    }
+}
