@@ -1,0 +1,201 @@
+using System.Diagnostics;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using C_Test;
+using MinoNix.Test;
+using Xunit;
+
+namespace MinoNix.Tests
+{
+    public class ScreenTestTests
+    {
+        public ScreenTestTests()
+        {
+            Assert.NotNull(TestEnvironment.StartupPath);   // language files for the forms' GetNames
+        }
+
+        private static Form Find(string type)
+        {
+            return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type);
+        }
+
+        private static T Get<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        private static Color Pixel(Control c, int x, int y)
+        {
+            using (Bitmap b = new Bitmap(c.Width, c.Height))
+            {
+                c.DrawToBitmap(b, new Rectangle(0, 0, c.Width, c.Height));
+                return b.GetPixel(x, y);
+            }
+        }
+
+        private static string Rgb(Control c, int x, int y)
+        {
+            Color p = Pixel(c, x, y);
+            return p.R + "," + p.G + "," + p.B;
+        }
+
+        private static void Pump(int ms)
+        {
+            Stopwatch w = Stopwatch.StartNew();
+            while (w.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
+        }
+
+        private static void Call(Control c, string method, object e)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new[] { e });
+        }
+
+        [Fact]
+        public void ColorTestShowsTheChosenColourAtTheChosenLevelUntilExit()
+        {
+            CTest test = new CTest();
+            test.Test(ETestType.ColorTest);
+            Form window = Find("FrmTest");
+            Form gray = Find("FrmGrayTest");
+            Assert.Equal(Screen.PrimaryScreen.Bounds, window.Bounds);
+            Assert.True(window.TopMost);
+            Assert.False(window.ShowInTaskbar);
+
+            Get<NumericUpDown>(gray, "txtGray_ColorValue").Value = 128;
+            Get<RadioButton>(gray, "rbtnGray_Red").Checked = true;
+            Assert.Equal("128,0,0", Rgb(window, 5, 5));
+            Get<RadioButton>(gray, "rbtnGray_Blue").Checked = true;
+            Assert.Equal("0,0,128", Rgb(window, 5, 5));
+            Get<RadioButton>(gray, "rbtnGray_White").Checked = true;
+            Get<NumericUpDown>(gray, "txtGray_ColorValue").Value = 40;
+            Assert.Equal("40,40,40", Rgb(window, 5, 5));
+
+            test.Exit();
+            Assert.True(window.IsDisposed);
+            Assert.Null(Find("FrmGrayTest"));
+        }
+
+        [Fact]
+        public void GraybarFillsTheAreaSetInTheTestDialogFromBlackToWhite()
+        {
+            CTest test = new CTest();
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += delegate
+            {
+                Form dialog = Find("FrmFormSetting");
+                if (dialog == null) return;
+                timer.Stop();
+                Get<NumericUpDown>(dialog, "txtWidth").Value = 320;
+                Get<NumericUpDown>(dialog, "txtHeight").Value = 200;
+                Get<Button>(dialog, "btnOK").PerformClick();
+            };
+            timer.Start();
+            test.Test(ETestType.TEST);
+            try
+            {
+                test.Test(ETestType.Graybar);
+                Form window = Find("FrmTest");
+                Assert.Equal(new Rectangle(0, 0, 320, 200), window.Bounds);
+                Assert.Equal("0,0,0", Rgb(window, 0, 100));
+                Assert.Equal("255,255,255", Rgb(window, 319, 100));
+                Assert.Equal("17,17,17", Rgb(window, 20, 100));   // 16 bars, 20 px each
+            }
+            finally
+            {
+                test.Exit();
+            }
+        }
+
+        [Fact]
+        public void ScanTestDrawsTheChosenLinesScaleWidthApartAndMovesThemAfterStart()
+        {
+            CTest test = new CTest();
+            test.Test(ETestType.ScanTest);
+            try
+            {
+                Form window = Find("FrmTest");
+                Form grid = Find("FrmGirdTest");
+                Assert.Equal("0,0,0", Rgb(window, 5, 5));
+                Assert.Equal("255,255,255", Rgb(window, 16, 5));   // default: vertical lines 16 apart
+                Get<CheckBox>(grid, "cboxGrid_V").Checked = false;
+                Get<CheckBox>(grid, "cboxGrid_H").Checked = true;
+                Get<NumericUpDown>(grid, "txtGrid_Scale").Value = 10;
+                Get<Button>(grid, "btnApply").PerformClick();
+
+                using (Bitmap b = new Bitmap(window.Width, window.Height))
+                {
+                    window.DrawToBitmap(b, new Rectangle(0, 0, window.Width, window.Height));
+                    for (int y = 0; y < 40; y++)
+                    {
+                        Assert.Equal(y % 10 == 0 ? 255 : 0, (int)b.GetPixel(7, y).R);
+                    }
+                }
+                Pump(700);   // Speed 500 ms: one step
+                Assert.Equal("0,0,0", Rgb(window, 7, 10));
+                Assert.Equal("255,255,255", Rgb(window, 7, 11));
+            }
+            finally
+            {
+                test.Exit();
+            }
+        }
+
+        [Fact]
+        public void AutoTestAdvancesByItselfUntilExit()
+        {
+            CTest test = new CTest();
+            test.Test(ETestType.AutoTest);
+            Form window = Find("FrmTest");
+            Assert.Equal("255,0,0", Rgb(window, 5, 5));
+            Pump(1300);
+            Assert.Equal("0,255,0", Rgb(window, 5, 5));
+            test.Exit();
+            Assert.True(window.IsDisposed);
+            Assert.Null(Find("FrmTest"));
+        }
+
+        [Fact]
+        public void UnitStepsOnKeyOrClickAndEscClosesTheWindow()
+        {
+            CTest test = new CTest();
+            test.Test(ETestType.Unit);
+            Form window = Find("FrmTest");
+            Pump(1300);
+            Assert.Equal("255,0,0", Rgb(window, 5, 5));
+            Call(window, "OnKeyDown", new KeyEventArgs(Keys.Space));
+            Assert.Equal("0,255,0", Rgb(window, 5, 5));
+            Call(window, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Assert.Equal("0,0,255", Rgb(window, 5, 5));
+            Call(window, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+            Assert.True(window.IsDisposed);
+
+            test.Test(ETestType.Unit);   // a new window after Esc
+            Assert.Equal("255,0,0", Rgb(Find("FrmTest"), 5, 5));
+            test.Exit();
+        }
+
+        [Fact]
+        public void LocationTestDrawsCellsOfTheEnteredSizeAndShowsItsBounds()
+        {
+            using (FrmLocationTest frm = new FrmLocationTest())
+            {
+                frm.Show();
+                frm.Location = new Point(30, 40);
+                Control grid = Get<Panel>(frm, "pnlGrid");
+                Assert.Equal("X: 30  Y: 40  Width: " + frm.Width + "  Height: " + frm.Height, Get<Label>(frm, "lblLocation").Text);
+                Assert.Equal(255, Pixel(grid, 64, 50).R);
+                Assert.Equal(255, Pixel(grid, 50, 128).R);
+                Assert.Equal(0, Pixel(grid, 32, 50).R);
+                Get<NumericUpDown>(frm, "txtCellSize").Value = 32;
+                Assert.Equal(255, Pixel(grid, 32, 50).R);
+                frm.Close();
+            }
+        }
+    }
+}
