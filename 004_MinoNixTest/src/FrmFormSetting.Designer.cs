@@ -186,6 +186,7 @@ namespace MinoNix.Test
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Test area";
+            this.TopMost = true;
             ((System.ComponentModel.ISupportInitialize)(this.txtX)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtY)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWidth)).EndInit();
