@@ -126,6 +126,8 @@ namespace MinoNix.UI
 
             data.ColsMode = Convert.ToInt32(ScreenNumberX2.Value);
             data.LinesMode = Convert.ToInt32(ScreenNumberY2.Value);
+            data.ColsModeNumber = data.ColsMode;
+            data.LinesModeNumber = data.LinesMode;
         }
 
         public List<int> GetDisNum()
@@ -260,6 +262,16 @@ namespace MinoNix.UI
         }
         public IDevicePort GetUIData(IDevicePort device)
         {
+            CControlerData data = (CControlerData)device;
+            ControlValue2Data(data);
+            List<int[]> values = Data2ControlValue();
+            List<int> disNum = GetDisNum();
+            CDistrdutorData[] distrdutorS = data.DistrdutorS;
+            for (int i = 0; i < distrdutorS.Length; i++)
+            {
+                distrdutorS[i].Address = values[i];
+                distrdutorS[i].DisNumber = disNum[i];
+            }
             return device;
         }
 
