@@ -155,6 +155,11 @@ namespace MinoNix.UI
 
             cBoxCopy.SelectedIndex = data.DswtBackup;
 
+            rbtnPort0.Checked = true;
+            rbtnPort1.Checked = false;
+            rbtnPort2.Checked = false;
+            rbtnPort3.Checked = false;
+
             _values.Clear();
             _DisNum.Clear();
             for (int i = 0; i < data.DistrdutorS.Length; i++)
@@ -163,11 +168,7 @@ namespace MinoNix.UI
                 _DisNum.Add(data.DistrdutorS[i].DisNumber);
             }
             SetPortData();
-
-            rbtnPort0.Checked = true;
-            rbtnPort1.Checked = false;
-            rbtnPort2.Checked = false;
-            rbtnPort3.Checked = false;
+            Value2UI(0);
 
             if (data.ColsMode != 0 && data.LinesMode != 0)
             {

@@ -36,18 +36,18 @@ namespace ListViewEx
 
         public event SubItemEventHandler SubItemClicked;
 
-        protected override void OnMouseUp(MouseEventArgs e)
+        protected override void OnMouseClick(MouseEventArgs e)
         {
-            base.OnMouseUp(e);
+            base.OnMouseClick(e);
             if (!DoubleClickActivation)
                 RaiseSubItemClicked(e.Location);
         }
 
-        protected override void OnDoubleClick(EventArgs e)
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
         {
-            base.OnDoubleClick(e);
+            base.OnMouseDoubleClick(e);
             if (DoubleClickActivation)
-                RaiseSubItemClicked(PointToClient(Cursor.Position));
+                RaiseSubItemClicked(e.Location);
         }
 
         private void RaiseSubItemClicked(Point pt)

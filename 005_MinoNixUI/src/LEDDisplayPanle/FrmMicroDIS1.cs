@@ -55,6 +55,7 @@ namespace MinoNix.UI.LEDDisplayPanle
                 DataGridViewCellStyle type2 = new DataGridViewCellStyle();
                 type2.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 type2.WrapMode = DataGridViewTriState.True;
+                type2.Font = this.dataGridView1.Font;
                 this.dataGridView1.DefaultCellStyle = type2;
 
                 DataGridViewTextBoxColumn Column;
