@@ -126,6 +126,8 @@ namespace MinoNix.UI
 
             data.ColsMode = Convert.ToInt32(ScreenNumberX2.Value);
             data.LinesMode = Convert.ToInt32(ScreenNumberY2.Value);
+            data.ColsModeNumber = data.ColsMode;
+            data.LinesModeNumber = data.LinesMode;
         }
 
         public List<int> GetDisNum()
@@ -153,6 +155,11 @@ namespace MinoNix.UI
 
             cBoxCopy.SelectedIndex = data.DswtBackup;
 
+            rbtnPort0.Checked = true;
+            rbtnPort1.Checked = false;
+            rbtnPort2.Checked = false;
+            rbtnPort3.Checked = false;
+
             _values.Clear();
             _DisNum.Clear();
             for (int i = 0; i < data.DistrdutorS.Length; i++)
@@ -161,11 +168,7 @@ namespace MinoNix.UI
                 _DisNum.Add(data.DistrdutorS[i].DisNumber);
             }
             SetPortData();
-
-            rbtnPort0.Checked = true;
-            rbtnPort1.Checked = false;
-            rbtnPort2.Checked = false;
-            rbtnPort3.Checked = false;
+            Value2UI(0);
 
             if (data.ColsMode != 0 && data.LinesMode != 0)
             {
@@ -260,6 +263,16 @@ namespace MinoNix.UI
         }
         public IDevicePort GetUIData(IDevicePort device)
         {
+            CControlerData data = (CControlerData)device;
+            ControlValue2Data(data);
+            List<int[]> values = Data2ControlValue();
+            List<int> disNum = GetDisNum();
+            CDistrdutorData[] distrdutorS = data.DistrdutorS;
+            for (int i = 0; i < distrdutorS.Length; i++)
+            {
+                distrdutorS[i].Address = values[i];
+                distrdutorS[i].DisNumber = disNum[i];
+            }
             return device;
         }
 
