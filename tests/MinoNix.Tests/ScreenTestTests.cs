@@ -9,6 +9,8 @@ using Xunit;
 
 namespace MinoNix.Tests
 {
+    using Control = System.Windows.Forms.Control;
+
     public class ScreenTestTests
     {
         public ScreenTestTests()

@@ -14,6 +14,8 @@ using Xunit;
 
 namespace MinoNix.Tests
 {
+    using Control = System.Windows.Forms.Control;
+
     public class UITests
     {
         /// <summary>Runs <paramref name="tick"/> on the open dialog of type T from inside its modal loop.</summary>
