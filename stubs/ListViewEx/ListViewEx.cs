@@ -68,8 +68,10 @@ namespace ListViewEx
             Rectangle rc = item.SubItems[subItem].Bounds;
             if (subItem == 0 && Columns.Count > 0)
                 rc.Width = Columns[0].Width;
-            editor.Parent = this;
-            editor.Bounds = rc;
+            // 编辑控件留在原父控件中（Mono 会在列表项之上绘制子控件）
+            if (editor.Parent == null)
+                editor.Parent = Parent;
+            editor.Bounds = editor.Parent.RectangleToClient(RectangleToScreen(rc));
             editor.Text = item.SubItems[subItem].Text;
             editor.Visible = true;
             editor.BringToFront();

@@ -52,10 +52,9 @@ namespace MinoNix.UI.LEDDisplayPanle
             {
                 this.dataGridView1.Rows.Clear();
                 this.dataGridView1.Columns.Clear();
-                DataGridViewCellStyle type2 = new DataGridViewCellStyle();
+                DataGridViewCellStyle type2 = new DataGridViewCellStyle(this.dataGridView1.DefaultCellStyle);
                 type2.Alignment = DataGridViewContentAlignment.MiddleCenter;
                 type2.WrapMode = DataGridViewTriState.True;
-                type2.Font = this.dataGridView1.Font;
                 this.dataGridView1.DefaultCellStyle = type2;
 
                 DataGridViewTextBoxColumn Column;
