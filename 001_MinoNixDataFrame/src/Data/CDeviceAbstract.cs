@@ -6,22 +6,10 @@ namespace MinoNix.DataFrame.Data
     /// <summary>
     /// 器件数据抽象类
     /// </summary>
-    public abstract class CDeviceAbstract : IDevice
+    public abstract class CDeviceAbstract : CDevicePortAbstract, IDevice
     {
         #region 属性
         public DeviceProduct Product { get; set; }
-
-        public DeviceType DType { get; set; }
-
-        public int Index { get; set; }
-
-        public string Name { get; set; }
-
-        [XmlIgnore]
-        public IDevice ParentDevice { get; set; }
-
-        [XmlIgnore]
-        public IDevicePort[] SubDevice { get; set; }
 
         [XmlIgnore]
         public IDeviceScan2 Scan2 { get; set; }
@@ -38,19 +26,11 @@ namespace MinoNix.DataFrame.Data
 
         #region 构造
         protected CDeviceAbstract(DeviceProduct product, DeviceType type, int index, string name)
+            : base(null, type, index, name)
         {
             Product = product;
-            DType = type;
-            Index = index;
-            Name = name;
-            SubDevice = new IDevicePort[0];
             Scan2 = new CScanData2();
         }
         #endregion
-
-        public virtual void Dispose()
-        {
-            SubDevice = new IDevicePort[0];
-        }
     }
 }
