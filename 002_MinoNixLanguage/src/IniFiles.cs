@@ -27,24 +27,14 @@ namespace MinoNix
         /// </summary>
         public string ReadString(string section, string key, string defaultValue)
         {
-            string curSection = null;
-            foreach (string line in File.ReadAllLines(_fileName, Encoding.Default))
+            int sectionEnd;
+            List<string> lines = new List<string>(File.ReadAllLines(_fileName, Encoding.Default));
+            int keyLine = FindKey(lines, section, key, out sectionEnd);
+            if (keyLine < 0)
             {
-                string s = line.Trim();
-                if (s.StartsWith("[") && s.EndsWith("]"))
-                {
-                    curSection = s.Substring(1, s.Length - 2).Trim();
-                }
-                else if (string.Equals(curSection, section, StringComparison.OrdinalIgnoreCase) && s.Contains("="))
-                {
-                    int pos = s.IndexOf('=');
-                    if (string.Equals(s.Substring(0, pos).Trim(), key, StringComparison.OrdinalIgnoreCase))
-                    {
-                        return s.Substring(pos + 1).Trim();
-                    }
-                }
+                return defaultValue;
             }
-            return defaultValue;
+            return lines[keyLine].Substring(lines[keyLine].IndexOf('=') + 1).Trim();
         }
 
         /// <summary>
@@ -52,39 +42,53 @@ namespace MinoNix
         /// </summary>
         public void WriteString(string section, string key, string value)
         {
+            int sectionEnd;
             List<string> lines = new List<string>(File.ReadAllLines(_fileName, Encoding.Default));
-            int sectionLine = -1;
-            int insertLine = lines.Count;
+            int keyLine = FindKey(lines, section, key, out sectionEnd);
+            if (keyLine >= 0)
+            {
+                lines[keyLine] = key + "=" + value;
+            }
+            else if (sectionEnd >= 0)
+            {
+                lines.Insert(sectionEnd, key + "=" + value);
+            }
+            else
+            {
+                lines.Add("[" + section + "]");
+                lines.Add(key + "=" + value);
+            }
+            File.WriteAllLines(_fileName, lines.ToArray(), Encoding.Default);
+        }
+
+        /// <summary>
+        /// 查找节中键所在的行，没有时返回 -1；sectionEnd 为该节之后的行号（节不存在时为 -1）
+        /// </summary>
+        private static int FindKey(List<string> lines, string section, string key, out int sectionEnd)
+        {
+            sectionEnd = -1;
             for (int i = 0; i < lines.Count; i++)
             {
                 string s = lines[i].Trim();
                 if (s.StartsWith("[") && s.EndsWith("]"))
                 {
-                    if (sectionLine >= 0)
+                    if (sectionEnd >= 0)
                     {
-                        insertLine = i;
-                        break;
+                        sectionEnd = i;
+                        return -1;
                     }
                     if (string.Equals(s.Substring(1, s.Length - 2).Trim(), section, StringComparison.OrdinalIgnoreCase))
                     {
-                        sectionLine = i;
+                        sectionEnd = lines.Count;
                     }
                 }
-                else if (sectionLine >= 0 && s.Contains("=")
+                else if (sectionEnd >= 0 && s.Contains("=")
                     && string.Equals(s.Substring(0, s.IndexOf('=')).Trim(), key, StringComparison.OrdinalIgnoreCase))
                 {
-                    lines[i] = key + "=" + value;
-                    File.WriteAllLines(_fileName, lines.ToArray(), Encoding.Default);
-                    return;
+                    return i;
                 }
             }
-            if (sectionLine < 0)
-            {
-                lines.Add("[" + section + "]");
-                insertLine = lines.Count;
-            }
-            lines.Insert(insertLine, key + "=" + value);
-            File.WriteAllLines(_fileName, lines.ToArray(), Encoding.Default);
+            return -1;
         }
     }
 }

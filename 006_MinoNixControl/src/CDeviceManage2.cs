@@ -24,7 +24,7 @@ namespace MinoNix.Control
 
         public CDeviceManage2()
         {
-            _dataManage.AddDevice(CDeviceDataGet.GetDevice(DeviceProduct.C30));
+            AddDevice();
         }
 
         #region 器件数据
