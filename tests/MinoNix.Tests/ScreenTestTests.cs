@@ -7,6 +7,8 @@ using C_Test;
 using MinoNix.Test;
 using Xunit;
 
+using static MinoNix.Tests.TestEnvironment;
+
 namespace MinoNix.Tests
 {
     using Control = System.Windows.Forms.Control;
@@ -18,14 +20,9 @@ namespace MinoNix.Tests
             Assert.NotNull(TestEnvironment.StartupPath);   // language files for the forms' GetNames
         }
 
-        private static Form Find(string type)
+        private static Form OpenForm(string type)
         {
             return Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == type);
-        }
-
-        private static T Get<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
         }
 
         private static Color Pixel(Control c, int x, int y)
@@ -63,24 +60,24 @@ namespace MinoNix.Tests
         {
             CTest test = new CTest();
             test.Test(ETestType.ColorTest);
-            Form window = Find("FrmTest");
-            Form gray = Find("FrmGrayTest");
+            Form window = OpenForm("FrmTest");
+            Form gray = OpenForm("FrmGrayTest");
             Assert.Equal(Screen.PrimaryScreen.Bounds, window.Bounds);
             Assert.True(window.TopMost);
             Assert.False(window.ShowInTaskbar);
 
-            Get<NumericUpDown>(gray, "txtGray_ColorValue").Value = 128;
-            Get<RadioButton>(gray, "rbtnGray_Red").Checked = true;
+            Find<NumericUpDown>(gray, "txtGray_ColorValue").Value = 128;
+            Find<RadioButton>(gray, "rbtnGray_Red").Checked = true;
             Assert.Equal("128,0,0", Rgb(window, 5, 5));
-            Get<RadioButton>(gray, "rbtnGray_Blue").Checked = true;
+            Find<RadioButton>(gray, "rbtnGray_Blue").Checked = true;
             Assert.Equal("0,0,128", Rgb(window, 5, 5));
-            Get<RadioButton>(gray, "rbtnGray_White").Checked = true;
-            Get<NumericUpDown>(gray, "txtGray_ColorValue").Value = 40;
+            Find<RadioButton>(gray, "rbtnGray_White").Checked = true;
+            Find<NumericUpDown>(gray, "txtGray_ColorValue").Value = 40;
             Assert.Equal("40,40,40", Rgb(window, 5, 5));
 
             test.Exit();
             Assert.True(window.IsDisposed);
-            Assert.Null(Find("FrmGrayTest"));
+            Assert.Null(OpenForm("FrmGrayTest"));
         }
 
         [Fact]
@@ -90,19 +87,19 @@ namespace MinoNix.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += delegate
             {
-                Form dialog = Find("FrmFormSetting");
+                Form dialog = OpenForm("FrmFormSetting");
                 if (dialog == null) return;
                 timer.Stop();
-                Get<NumericUpDown>(dialog, "txtWidth").Value = 320;
-                Get<NumericUpDown>(dialog, "txtHeight").Value = 200;
-                Get<Button>(dialog, "btnOK").PerformClick();
+                Find<NumericUpDown>(dialog, "txtWidth").Value = 320;
+                Find<NumericUpDown>(dialog, "txtHeight").Value = 200;
+                Find<Button>(dialog, "btnOK").PerformClick();
             };
             timer.Start();
             test.Test(ETestType.TEST);
             try
             {
                 test.Test(ETestType.Graybar);
-                Form window = Find("FrmTest");
+                Form window = OpenForm("FrmTest");
                 Assert.Equal(new Rectangle(0, 0, 320, 200), window.Bounds);
                 Assert.Equal("0,0,0", Rgb(window, 0, 100));
                 Assert.Equal("255,255,255", Rgb(window, 319, 100));
@@ -121,14 +118,14 @@ namespace MinoNix.Tests
             test.Test(ETestType.ScanTest);
             try
             {
-                Form window = Find("FrmTest");
-                Form grid = Find("FrmGirdTest");
+                Form window = OpenForm("FrmTest");
+                Form grid = OpenForm("FrmGirdTest");
                 Assert.Equal("0,0,0", Rgb(window, 5, 5));
                 Assert.Equal("255,255,255", Rgb(window, 16, 5));   // default: vertical lines 16 apart
-                Get<CheckBox>(grid, "cboxGrid_V").Checked = false;
-                Get<CheckBox>(grid, "cboxGrid_H").Checked = true;
-                Get<NumericUpDown>(grid, "txtGrid_Scale").Value = 10;
-                Get<Button>(grid, "btnApply").PerformClick();
+                Find<CheckBox>(grid, "cboxGrid_V").Checked = false;
+                Find<CheckBox>(grid, "cboxGrid_H").Checked = true;
+                Find<NumericUpDown>(grid, "txtGrid_Scale").Value = 10;
+                Find<Button>(grid, "btnApply").PerformClick();
 
                 using (Bitmap b = new Bitmap(window.Width, window.Height))
                 {
@@ -153,13 +150,13 @@ namespace MinoNix.Tests
         {
             CTest test = new CTest();
             test.Test(ETestType.AutoTest);
-            Form window = Find("FrmTest");
+            Form window = OpenForm("FrmTest");
             Assert.Equal("255,0,0", Rgb(window, 5, 5));
             Pump(1300);
             Assert.Equal("0,255,0", Rgb(window, 5, 5));
             test.Exit();
             Assert.True(window.IsDisposed);
-            Assert.Null(Find("FrmTest"));
+            Assert.Null(OpenForm("FrmTest"));
         }
 
         [Fact]
@@ -167,7 +164,7 @@ namespace MinoNix.Tests
         {
             CTest test = new CTest();
             test.Test(ETestType.Unit);
-            Form window = Find("FrmTest");
+            Form window = OpenForm("FrmTest");
             Pump(1300);
             Assert.Equal("255,0,0", Rgb(window, 5, 5));
             Call(window, "OnKeyDown", new KeyEventArgs(Keys.Space));
@@ -178,7 +175,7 @@ namespace MinoNix.Tests
             Assert.True(window.IsDisposed);
 
             test.Test(ETestType.Unit);   // a new window after Esc
-            Assert.Equal("255,0,0", Rgb(Find("FrmTest"), 5, 5));
+            Assert.Equal("255,0,0", Rgb(OpenForm("FrmTest"), 5, 5));
             test.Exit();
         }
 
@@ -189,12 +186,12 @@ namespace MinoNix.Tests
             {
                 frm.Show();
                 frm.Location = new Point(30, 40);
-                Control grid = Get<Panel>(frm, "pnlGrid");
-                Assert.Equal("X: 30  Y: 40  Width: " + frm.Width + "  Height: " + frm.Height, Get<Label>(frm, "lblLocation").Text);
+                Control grid = Find<Panel>(frm, "pnlGrid");
+                Assert.Equal("X: 30  Y: 40  Width: " + frm.Width + "  Height: " + frm.Height, Find<Label>(frm, "lblLocation").Text);
                 Assert.Equal(255, Pixel(grid, 64, 50).R);
                 Assert.Equal(255, Pixel(grid, 50, 128).R);
                 Assert.Equal(0, Pixel(grid, 32, 50).R);
-                Get<NumericUpDown>(frm, "txtCellSize").Value = 32;
+                Find<NumericUpDown>(frm, "txtCellSize").Value = 32;
                 Assert.Equal(255, Pixel(grid, 32, 50).R);
                 frm.Close();
             }

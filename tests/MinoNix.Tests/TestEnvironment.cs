@@ -24,5 +24,13 @@ namespace MinoNix.Tests
         {
             get { return Application.StartupPath; }
         }
+
+        /// <summary>
+        /// The control of the given name inside parent.
+        /// </summary>
+        public static T Find<T>(System.Windows.Forms.Control parent, string name) where T : System.Windows.Forms.Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
     }
 }

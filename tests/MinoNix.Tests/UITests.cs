@@ -12,6 +12,8 @@ using MinoNix.DataFrame.Data;
 using MinoNix.UI;
 using Xunit;
 
+using static MinoNix.Tests.TestEnvironment;
+
 namespace MinoNix.Tests
 {
     using Control = System.Windows.Forms.Control;
@@ -30,11 +32,6 @@ namespace MinoNix.Tests
                 tick(dlg);
             };
             timer.Start();
-        }
-
-        private static C Find<C>(Control parent, string name) where C : Control
-        {
-            return (C)parent.Controls.Find(name, true)[0];
         }
 
         private static void Raise(Control ctrl, string method, EventArgs e)
