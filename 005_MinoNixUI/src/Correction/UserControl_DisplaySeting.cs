@@ -256,7 +256,7 @@ namespace MinoNix.UI.Correction
 
         private void backgroundWorker1_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
         {
-            e.Result = true;
+            e.Result = _Icorrection.CorrectionSetting((DCorrectionSetting)e.Argument);
         }
 
     }

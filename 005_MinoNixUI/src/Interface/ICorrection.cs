@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using MinoNix.DataFrame.CorrectionData;
 
 namespace MinoNix.UI.Interface
@@ -7,6 +8,8 @@ namespace MinoNix.UI.Interface
     /// </summary>
     public interface ICorrection
     {
+        bool CorrectionDataSend(List<D_C_CorrectionMain_UI> data);
+        bool CorrectionUD(UIUpAndDownData data);
         void CorrectionCancel();
         bool CorrectionCheck(UpAndDownData data);
         bool CorrectionSetting(DCorrectionSetting data);
