@@ -7,6 +7,8 @@ line is quiet for QUIET seconds) it appends the frame as one line of hex to the 
   - the time query 55 88 99 .. (CData_IDevicePassword.SearchTime): 15 bytes, the three header bytes
     and 12 data bytes: the 6 time bytes of the last AC BC CC 05 frame, then those of the last
     AC BC CC 04 frame (zeros before any);
+  - the online update's data frames (CData_OnlineUpdate): each erase or write step sends a 55 CC .. frame
+    and 15 frames of 16 bare data bytes, each answered 0xAB, then a one-byte check, a command as below;
   - any other frame (a command): one byte 0xDC.
 Mono needs the LD_PRELOAD library ioctl_shim.c to open the pseudo-terminal; ./start builds it.
 
@@ -17,7 +19,17 @@ import argparse, os, select, signal, sys, tty
 QUIET = 0.03
 
 
+def update_data(frame, state):
+    left = state.get("update", 0)   # data frames still to come in this online update step
+    if not left and frame[:2] != b"\x55\xCC":
+        return False
+    state["update"] = left - 1 if left else 15
+    return True
+
+
 def answer(frame, state):
+    if update_data(frame, state):
+        return b"\xAB"
     if frame[:4] in (b"\xAC\xBC\xCC\x05", b"\xAC\xBC\xCC\x04") and len(frame) >= 10:
         state[frame[3]] = frame[4:10]
     if frame[:3] == b"\x55\x88\x99":

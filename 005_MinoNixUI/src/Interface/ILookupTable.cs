@@ -8,5 +8,13 @@ namespace MinoNix.UI.Interface
         bool LookupTableSend(int level, float gamma);
         bool LookupTableSend(double[] r, double[] g, double[] b);
         double[] LookupTableGetGamma(int level, float gamma);
+        /// <summary>
+        /// 读取自定义表 SetData\Gamma.txt 的数字
+        /// </summary>
+        string[] Read();
+        /// <summary>
+        /// 保存表
+        /// </summary>
+        void Save(double[] data);
     }
 }
