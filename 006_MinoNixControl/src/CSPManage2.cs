@@ -18,10 +18,9 @@ using MinoNix.DataFrame.DotDetermination;
 using MinoNix.UI.DotDetermination;
 using MinoNix.SerialPort.DotDetermination;
 using MinoNix.SerialPort.Address;
-using MinoNix.UI.PrintTable;
-using MinoNix.SerialPort.PrintTable;
 using MinoNix.DataFrame.Data;
 using MinoNix.SerialPort.Para;
+using Formula_GigbitHigh = MinoNix.SerialPort.Para.Formula_GigbitHigh;
 
 namespace MinoNix.Control
 {
