@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using MinoNix.UI.Language;
 using MinoNix.DataFrame;
+using MinoNix.DataFrame.Data;
 using System.Windows.Forms;
 
 namespace MinoNix.UI
@@ -26,9 +27,12 @@ namespace MinoNix.UI
         public void SetUIData(IDevicePort device)
         {
             MinoNix.DataFrame.IDevice _device = device as MinoNix.DataFrame.IDevice;
-            MinoNix.DataFrame.IDeviceScan2 data = _device.Scan2;
+            SetUIData(_device.Scan2);
+        }
 
-            _data = data;
+        private void SetUIData(IDeviceScan2 data)
+        {
+            _data = null;
 
             SetLampPanelValue(data);
 
@@ -49,14 +53,15 @@ namespace MinoNix.UI
                     cboxGreyCnt.SelectedIndex = 2;
                     break;
             }
-            cboxLck.SelectedIndex = data.LckCnt;
+            cboxLck.SelectedItem = String.Format("{0:f1}", 125f / (data.LckCnt + 1));
+            _data = data;
 
         }
 
         public IDevicePort GetUIData(IDevicePort device)
         {
             MinoNix.DataFrame.IDevice _device = device as MinoNix.DataFrame.IDevice;
-            _device.Scan2 = _data;
+            _device.Scan2 = GetUIData(_data);
             return _device;
         }
 
@@ -726,17 +731,91 @@ namespace MinoNix.UI
 
         private void btnLoadFile_Click(object sender, EventArgs e)
         {
+            using (OpenFileDialog dlg = new OpenFileDialog())
+            {
+                dlg.Filter = "Scan file (*.config)|*.config";
+                if (dlg.ShowDialog() != DialogResult.OK) return;
+                ScanPageData page = new CDataManage().ScandataLoad(dlg.FileName);
+                if (page == null) return;
+                SetPageData(page, _data);
+                SetUIData(_data);
+            }
         }
 
         private void btnSaveFile_Click(object sender, EventArgs e)
         {
-
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "Scan file (*.config)|*.config";
+                if (dlg.ShowDialog() != DialogResult.OK) return;
+                new CDataManage().ScandataSave(dlg.FileName, GetPageData(GetUIData(_data)));
+            }
         }
 
         private void btnSaveScan_Click(object sender, EventArgs e)
         {
-
+            _scanSet.SendHighPara(GetUIData(_data));
         }
+
+        #region 扫描文件 (ScanPageData 与 IDeviceScan2 共有的字段)
+
+        private static ScanPageData GetPageData(IDeviceScan2 data)
+        {
+            ScanPageData page = new ScanPageData();
+            page.ICMode = data.ICMode;
+            page.ModuleColPixel = data.ModuleColPixel;
+            page.ModuleRowPixel = data.ModuleRowPixel;
+            page.ScanMode = data.ScanMode;
+            page.ScanDirection = data.ScanDirection;
+            page.DtArrang = data.DtArrang;
+            page.OERes = data.OERes;
+            page.DecodeSel = data.DecodeSel;
+            page.ColModuleNum = data.ColModuleNum;
+            page.RowModuleNum = data.RowModuleNum;
+            page.ColDtPixel = data.ColDtPixel;
+            page.RowDtPixel = data.RowDtPixel;
+            page.ModuleConnection = data.ModuleConnection;
+            page.ClockRate = (int)data.ClockRate;
+            page.ClockExtend = data.ClockExtend;
+            page.ClockDuty = data.ClockDuty;
+            page.Address = data.LampPanelLayout.Address;
+            page.RouteMode = data.RouteMode;
+            page.PowerProtect = data.PowerProtect;
+            page.LightValue = data.LightValue;
+            page.refreshData = data.refreshData;
+            page.grayData = data.grayData;
+            page.selectValue = data.selectValue;
+            return page;
+        }
+
+        private static void SetPageData(ScanPageData page, IDeviceScan2 data)
+        {
+            data.ICMode = page.ICMode;
+            data.ModuleColPixel = page.ModuleColPixel;
+            data.ModuleRowPixel = page.ModuleRowPixel;
+            data.ScanMode = page.ScanMode;
+            data.ScanDirection = page.ScanDirection;
+            data.DtArrang = page.DtArrang;
+            data.OERes = page.OERes;
+            data.DecodeSel = page.DecodeSel;
+            data.ColModuleNum = page.ColModuleNum;
+            data.RowModuleNum = page.RowModuleNum;
+            data.ColDtPixel = page.ColDtPixel;
+            data.RowDtPixel = page.RowDtPixel;
+            data.ModuleConnection = page.ModuleConnection;
+            data.ClockRate = page.ClockRate;
+            data.ClockExtend = page.ClockExtend;
+            data.ClockDuty = page.ClockDuty;
+            data.LampPanelLayout.Address = page.Address;
+            data.RouteMode = page.RouteMode;
+            data.PowerProtect = page.PowerProtect;
+            data.LightValue = page.LightValue;
+            data.refreshData = page.refreshData;
+            data.grayData = page.grayData;
+            data.selectValue = page.selectValue;
+        }
+
+        #endregion
 
         public enum state
         {
