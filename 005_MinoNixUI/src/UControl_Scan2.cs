@@ -53,7 +53,7 @@ namespace MinoNix.UI
                     cboxGreyCnt.SelectedIndex = 2;
                     break;
             }
-            cboxLck.SelectedItem = String.Format("{0:f1}", 125f / (data.LckCnt + 1));
+            cboxLck.SelectedIndex = Math.Max(0, cboxLck.Items.IndexOf(String.Format("{0:f1}", 125f / (data.LckCnt + 1))));
             _data = data;
 
         }
