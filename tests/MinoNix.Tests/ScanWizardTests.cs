@@ -8,9 +8,6 @@ using System.Windows.Forms;
 using MinoNix.Control;
 using MinoNix.DataFrame;
 using MinoNix.DataFrame.Data;
-using MinoNix.SerialPort.LampPanelLayout;
-using MinoNix.SerialPort.Para;
-using Formula_GigbitHigh = MinoNix.SerialPort.Para.Formula_GigbitHigh;
 using MinoNix.UI;
 using Xunit;
 
@@ -20,96 +17,6 @@ namespace MinoNix.Tests
 {
     using Control = System.Windows.Forms.Control;
 
-    /// <summary>
-    /// The scan card's IScanSet until CSPManage2 builds: the same calls as CSPManage2's "IScanSet" region
-    /// (its Send of Parameters_Low / Parameters_High / LampPanelAddress without the auto-search retry).
-    /// </summary>
-    class ScanSet : IScanSet
-    {
-        IDeviceData _iDevice;
-
-        public ScanSet(IDeviceData iDeviceData)
-        {
-            _iDevice = iDeviceData;
-        }
-
-        private bool Send(SerialPortType type)
-        {
-            IList<byte[]> listData = new CDevice2SerialPort(_iDevice).GetSendData(type);
-            if (type == SerialPortType.LampPanelAddress)
-                return new CSPLampPanelLayout().Send(listData);
-            return new CSPPara().Send(listData[0]);
-        }
-
-        public void SetWizzard(int step)
-        {
-            CControlerData scanMain = (CControlerData)_iDevice.DeviceData;
-            scanMain.AlConfig = step;
-            this.Send(SerialPortType.Parameters_Low);
-        }
-
-        public void SetDefaultOERes()
-        {
-            CControlerData scanMain = (CControlerData)_iDevice.DeviceData;
-            scanMain.Scan2.OERes = 0;
-            this.Send(SerialPortType.Parameters_High);
-        }
-
-        public void SetColor(int color)
-        {
-            CControlerData scanMain = (CControlerData)_iDevice.DeviceData;
-            scanMain.ColorAuto = color;
-            this.Send(SerialPortType.Parameters_Low);
-        }
-
-        public void SetShowDot(int dotOrder)
-        {
-            CControlerData scanMain = (CControlerData)_iDevice.DeviceData;
-            scanMain.DotOrder = dotOrder;
-            this.Send(SerialPortType.Parameters_Low);
-        }
-
-        public void SetLineOrder(int lineOrder)
-        {
-            CControlerData scanMain = (CControlerData)_iDevice.DeviceData;
-            scanMain.LineOrder = lineOrder;
-            this.Send(SerialPortType.Parameters_Low);
-        }
-
-        public void SetTranOrder(int order)
-        {
-            CControlerData scanMain = (CControlerData)_iDevice.DeviceData;
-            scanMain.Scan2.TranOrder = order;
-            this.Send(SerialPortType.Parameters_High);
-        }
-
-        public void SendHighPara(IDeviceScan2 data)
-        {
-            CControlerData scanMain = (CControlerData)_iDevice.DeviceData;
-            scanMain.Scan2 = data;
-            this.Send(SerialPortType.Parameters_High);
-        }
-
-        public void SendLampPanelAdd(IDeviceScan2 data)
-        {
-            this.Send(SerialPortType.LampPanelAddress);
-        }
-
-        public IDeviceScan2 Calculate(IDeviceScan2 data)
-        {
-            Formula_GigbitHigh.FormulaData formulaData = Formula_GigbitHigh.C2FormulaData.GetFormulaData((byte)data.LckCnt, (byte)data.BlankCnt, BitConverter.GetBytes(data.LTCNT - 1), (byte)data.GreyCnt, Convert.ToByte(1), (byte)data.ScanMode);
-            formulaData = Formula_GigbitHigh.CFormula.MainFormula2(formulaData);
-            data.RefreshCnt = formulaData.Refresh_Cnt - 1;
-            data.BlankCnt = (int)formulaData.Blank_Cnt;
-            return data;
-        }
-
-        public IDeviceScan2 Calculate1(IDeviceScan2 data, int type, int value)
-        {
-            throw new NotSupportedException();
-        }
-    }
-
     public class ScanWizardTests
     {
         /// <summary>The scan card screen on a shown form, set up as CUIManage2.ShowSubControl does.</summary>
@@ -117,7 +24,7 @@ namespace MinoNix.Tests
         {
             string unused = StartupPath;
             form.Show();
-            UControl_Scan2 screen = new UControl_Scan2(new ScanSet(manage));
+            UControl_Scan2 screen = new UControl_Scan2(new CSPManage2(manage));
             screen.Dock = DockStyle.Fill;
             form.Controls.Add(screen);
             screen.ControlInit();
