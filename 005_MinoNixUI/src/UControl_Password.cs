@@ -48,7 +48,7 @@ namespace MinoNix.UI
         {
             if (!IsRightPassword(txtPassword.Text))
             {
-                MessageBox.Show("The password is not correct.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show("Wrong password.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 txtPassword.Clear();
                 return;
             }
