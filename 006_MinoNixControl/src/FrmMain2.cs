@@ -141,6 +141,7 @@ namespace MinoNix.Control
             RunOrNot();
             powerdata = LoadPowertimeOff();
             JudgeRunPowerManage();   
+            LoadTime();
         }
         /// <summary>
         /// 向主菜单中添加语言选项
