@@ -3,13 +3,11 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
+using MinoNix.Control;
 using MinoNix.DataFrame.CorrectionData;
-using MinoNix.SerialPort.Correction;
 using MinoNix.SerialPort.Frame;
 using MinoNix.UI.Correction;
-using MinoNix.UI.Interface;
 using Xunit;
 
 using static MinoNix.Tests.TestEnvironment;
@@ -19,63 +17,23 @@ namespace MinoNix.Tests
     using Control = System.Windows.Forms.Control;
 
     /// <summary>
-    /// FrmCorrection driven from a timer. Until CSPManage2 joins the build, Correction stands in for it: the display
-    /// setting goes out through CCData as CSPManage2 sends it, the other calls only keep what the dialog hands over.
+    /// FrmCorrection opened through CSPManage2.Send as FrmMain2 does, with the controller stand-in.
     /// </summary>
     public class CorrectionTests
     {
-        private class Correction : ICorrection
+        /// <summary>Opens FrmCorrection on the given page, runs act on it and closes it; returns the texts of the message boxes it showed.</summary>
+        private static List<string> OnPage(string page, Action<TabPage> act)
         {
-            public List<D_C_CorrectionMain_UI> Data;
-            public UIUpAndDownData UpDown;
-
-            public bool CorrectionSetting(DCorrectionSetting data)
+            using (Messages messages = new Messages())
             {
-                CCData cData = new CCData();
-                return cData.SendData(cData.GetSettingData(data));
-            }
-
-            public bool CorrectionDataSend(List<D_C_CorrectionMain_UI> data) { Data = data; return true; }
-            public bool CorrectionUD(UIUpAndDownData data) { UpDown = data; return true; }
-            public void CorrectionCancel() { }
-            public bool CorrectionCheck(UpAndDownData data) { return false; }
-            public bool DistributeAdd(UpAndDownData data) { return false; }
-            public bool MultTest(D_S_Test_UI data) { return false; }
-        }
-
-        /// <summary>
-        /// Opens FrmCorrection on the given page, runs act on it from inside its modal loop and closes it;
-        /// returns the texts of the message boxes it showed meanwhile (each closed at once).
-        /// </summary>
-        private static List<string> Run(ICorrection correction, string page, Action<TabPage> act)
-        {
-            List<string> messages = new List<string>();
-            Timer closer = new Timer { Interval = 100 };
-            closer.Tick += (s, e) =>
-            {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                Run<FrmCorrection>(() => new CSPManage2(new CDeviceManage2()).Send(SerialPortType.Correction), dlg =>
                 {
-                    messages.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                    box.Close();
-                }
-            };
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                FrmCorrection dlg = Application.OpenForms.OfType<FrmCorrection>().FirstOrDefault();
-                if (dlg == null || !dlg.Visible) return;
-                timer.Stop();
-                TabControl tabs = Find<TabControl>(dlg, "tabCorrection");
-                tabs.SelectedTab = Find<TabPage>(dlg, page);
-                act(tabs.SelectedTab);
-                dlg.Close();
-            };
-            closer.Start();
-            timer.Start();
-            using (FrmCorrection frm = new FrmCorrection(correction))
-                frm.ShowDialog();
-            closer.Stop();
-            return messages;
+                    TabControl tabs = Find<TabControl>(dlg, "tabCorrection");
+                    tabs.SelectedTab = Find<TabPage>(dlg, page);
+                    act(tabs.SelectedTab);
+                });
+                return messages.Texts;
+            }
         }
 
         private static void Set(Control page, string name, int value)
@@ -88,40 +46,38 @@ namespace MinoNix.Tests
         {
             using (SerialDevice device = new SerialDevice())
             {
-                Run(new Correction(), "tabSetting", page =>
+                OnPage("tabSetting", page =>
                 {
                     Find<RadioButton>(page, "Red").Checked = true;
                     Find<RadioButton>(page, "Odd").Checked = true;
-                    Find<Button>(page, "BtnSend").PerformClick();
+                    Click(page, "BtnSend");
                 });
-                Assert.Equal("55 C7 A3 01 08 00 00 00 00 00 00 01 01 CA", device.Frames.Last());
+                Assert.Equal(new[] { "55 C7 A3 01 08 00 00 00 00 00 00 01 01 CA" }, device.Frames);
             }
         }
 
         [Fact]
-        public void CorrectionFileGivesOnePixelALineWithItsScanBoardAddress()
+        public void CorrectionFileSendsEachPixelAtItsScanBoardAddressThenTheWriteFrame()
         {
             string file = Path.GetTempFileName();
-            File.WriteAllText(file, "3 2 1 0 0 0 0.5 0 0 0 0.25\n\n20\t5\t0.1\t0\t0\t0\t1\t0\t0\t0\t1\n");
-            Correction correction = new Correction();
-            List<string> messages = Run(correction, "tabData", page =>
+            File.WriteAllText(file, "3 2 1 0 0 0 0.5 0 0 0 0.25\n\n20\t5\t0.125\t0\t0\t0\t1\t0\t0\t0\t1\n");
+            using (SerialDevice device = new SerialDevice())
             {
-                Find<TextBox>(page, "tbxFile").Text = file;
-                Set(page, "Accuracy", 12); Set(page, "ControlerPort", 2); Set(page, "DistributorPort", 3); Set(page, "DistributorID", 1);
-                Set(page, "BoardCols", 2); Set(page, "BoardRows", 1); Set(page, "BoardWidth", 16); Set(page, "BoardHeight", 8);
-                Find<Button>(page, "btnDataSend").PerformClick();
-            });
-            File.Delete(file);
-            Assert.Equal(new[] { "Send succeeded." }, messages);
-            Assert.Equal(2, correction.Data.Count);
-            D_C_CorrectionMain_UI first = correction.Data[0];
-            Assert.Equal(new object[] { 12, 2, 3, 1 }, new object[] { first.Accuracy, first.ControlerPort, first.DistributorPort, first.DistributorID });
-            Assert.Equal(new[] { 1f, 0.5f, 0.25f }, new[] { first.ExData.RR, first.ExData.GG, first.ExData.BB });
-            Assert.Equal(0.1f, correction.Data[1].ExData.RR);
-            B_UIData2LogicData logic = new B_UIData2LogicData();
-            D_C_Address_Logic[] addresses = correction.Data.Select(d => logic.GetData(new Point(d.ExData.PixelCol, d.ExData.PixelRow), d.AddData)).ToArray();
-            Assert.Equal(new[] { 0, 3, 2 }, new[] { addresses[0].ScanAddress, addresses[0].PixelAddressCol, addresses[0].PixelAddressRow });
-            Assert.Equal(new[] { 1, 4, 5 }, new[] { addresses[1].ScanAddress, addresses[1].PixelAddressCol, addresses[1].PixelAddressRow });
+                List<string> messages = OnPage("tabData", page =>
+                {
+                    Find<TextBox>(page, "tbxFile").Text = file;
+                    Set(page, "Accuracy", 12); Set(page, "ControlerPort", 2); Set(page, "DistributorPort", 3); Set(page, "DistributorID", 1);
+                    Set(page, "BoardCols", 2); Set(page, "BoardRows", 1); Set(page, "BoardWidth", 16); Set(page, "BoardHeight", 8);
+                    Click(page, "btnDataSend");
+                });
+                File.Delete(file);
+                Assert.Equal(new[] { "Send succeeded." }, messages);
+                // port 2, distributor 3 + ID 1 << 4, scan board, column, row, then the nine coefficients * 4095 (12 bits)
+                Assert.Equal(new[] {
+                    "55 CD 02 13 00 00 03 00 02 0F FF 00 00 00 00 00 00 08 00 00 00 00 00 00 00 04 00 34",
+                    "55 CD 02 13 01 00 04 00 05 02 00 00 00 00 00 00 00 0F FF 00 00 00 00 00 00 0F FF 3D",
+                    Hex(new byte[] { 0x55, 0xCD, 2, 0x13, 0 }.Concat(Enumerable.Repeat((byte)0xFF, 23)).ToArray()) }, device.Frames);
+            }
         }
 
         [Fact]
@@ -136,31 +92,39 @@ namespace MinoNix.Tests
         {
             string file = Path.GetTempFileName();
             File.WriteAllText(file, "3 2 1 0 0 0 0.5 0 0 0 0.25\n4 2 1 0\n");
-            Correction correction = new Correction();
-            List<string> messages = Run(correction, "tabData", page =>
+            using (SerialDevice device = new SerialDevice())
             {
-                Find<TextBox>(page, "tbxFile").Text = file;
-                Find<Button>(page, "btnDataSend").PerformClick();
-            });
-            File.Delete(file);
-            Assert.Null(correction.Data);
-            Assert.Equal(new[] { "Cannot read the file: Line 2: column, row and nine coefficients expected." }, messages);
+                List<string> messages = OnPage("tabData", page =>
+                {
+                    Find<TextBox>(page, "tbxFile").Text = file;
+                    Click(page, "btnDataSend");
+                });
+                File.Delete(file);
+                Assert.Empty(device.Frames);
+                Assert.Equal(new[] { "Cannot read the file: Line 2: column, row and nine coefficients expected." }, messages);
+            }
         }
 
         [Fact]
-        public void UpDownHandsOverTheLampLayoutAndDirection()
+        public void UpDownSendsTheDistributorFrameThenOneFramePerLamp()
         {
-            Correction correction = new Correction();
-            Run(correction, "tabUpDown", page =>
+            using (SerialDevice device = new SerialDevice())
             {
-                Set(page, "UILampRowNum", 2); Set(page, "UILampColNum", 3); Set(page, "UILamRowSize", 32); Set(page, "UILamColSize", 16);
-                Set(page, "UIControlPort", 1);
-                Find<ComboBox>(page, "cboxUpDown").SelectedIndex = 1;
-                Find<Button>(page, "btnUpDown").PerformClick();
-            });
-            UIUpAndDownData data = correction.UpDown;
-            Assert.Equal(new[] { 2, 3, 32, 16, 1, 1 },
-                new[] { data.UILampRowNum, data.UILampColNum, data.UILamRowSize, data.UILamColSize, data.UIControlPort, data.UIUpOrDownSelect });
+                List<string> messages = OnPage("tabUpDown", page =>
+                {
+                    Set(page, "UILampRowNum", 1); Set(page, "UILampColNum", 2); Set(page, "UILamRowSize", 32); Set(page, "UILamColSize", 16);
+                    Set(page, "UIControlPort", 1);
+                    Find<ComboBox>(page, "cboxUpDown").SelectedIndex = 1;
+                    Click(page, "btnUpDown");
+                });
+                Assert.Equal(new[] { "Send succeeded." }, messages);
+                // lamps right to left: pixel columns 32..63 then 0..31, rows 0..15; then the write frame
+                Assert.Equal(new[] {
+                    "55 C7 A2 01 00 00 00 00 00 00 01 02",
+                    "55 C7 A1 01 00 00 00 00 00 00 10 20 20 00 3F 0F 00 00 00 00 00 00 00 00 00 01 A0",
+                    "55 C7 A1 01 00 00 00 00 00 01 10 20 00 00 1F 0F 00 00 00 00 00 00 00 00 00 01 61",
+                    Hex(new byte[] { 0x55, 0xCD, 1, 0, 0 }.Concat(Enumerable.Repeat((byte)0xFF, 22)).Concat(new byte[] { 0xEB }).ToArray()) }, device.Frames);
+            }
         }
     }
 }

@@ -1,17 +1,9 @@
-using System;
-using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using MinoNix.Control;
-using MinoNix.DataFrame.Data;
-using MinoNix.SerialPort.DviEdid;
-using MinoNix.SerialPort.LookupTable;
-using MinoNix.SerialPort.OnlineUpdate;
-using MinoNix.SerialPort.Para;
+using MinoNix.SerialPort.NewSerialPort;
 using MinoNix.UI;
-using MinoNix.UI.Interface;
 using MinoNix.UI.LookupTabel;
 using Xunit;
 
@@ -19,80 +11,23 @@ using static MinoNix.Tests.TestEnvironment;
 
 namespace MinoNix.Tests
 {
-    using Control = System.Windows.Forms.Control;
-    using Timer = System.Windows.Forms.Timer;
-
     /// <summary>
-    /// The dialogs CSPManage2.Send opens, each given the send methods CSPManage2 hands it.
+    /// The dialogs CSPManage2.Send opens from FrmMain2's menu, with the controller stand-in.
     /// </summary>
     public class DialogTests
     {
-        /// <summary>Runs act once, from a timer inside the modal loop, when ready() holds.</summary>
-        private static void When(Func<bool> ready, Action act)
+        private static bool Send(SerialPortType type)
         {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                if (!ready()) return;
-                timer.Stop();
-                act();
-            };
-            timer.Start();
-        }
-
-        private static T Open<T>() where T : Form
-        {
-            return Application.OpenForms.Cast<Form>().ToList().OfType<T>().FirstOrDefault(f => f.Visible);
-        }
-
-        private static void WhenOpen<T>(Action<T> act) where T : Form
-        {
-            When(() => Open<T>() != null, () => act(Open<T>()));
-        }
-
-        private static void Click(Control dlg, string button)
-        {
-            Find<Button>(dlg, button).PerformClick();
-        }
-
-        /// <summary>Closes each message box as it opens and keeps its text.</summary>
-        private sealed class Messages : IDisposable
-        {
-            public readonly List<string> Texts = new List<string>();
-            private readonly Timer m_timer = new Timer { Interval = 100 };
-
-            public Messages()
-            {
-                m_timer.Tick += (s, e) =>
-                {
-                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                    {
-                        Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
-                        box.Close();
-                    }
-                };
-                m_timer.Start();
-            }
-
-            public void Dispose()
-            {
-                m_timer.Dispose();
-            }
-        }
-
-        /// <summary>The parameter frame of the device data sent as CSPManage2 sends it.</summary>
-        private static bool ParaSend(CDeviceManage2 manage, SerialPortType type)
-        {
-            return new CSPPara().Send(new CDevice2SerialPort(manage).GetSendData(type)[0]);
+            return new CSPManage2(new CDeviceManage2()).Send(type);
         }
 
         [Fact]
-        public void PasswordRefusesEveryEntryAndCancelCloses()
+        public void PasswordRefusesEveryEntryAndCancelKeepsTheGammaTableShut()
         {
+            FrmLookupTable.IsPassWord = false;
             using (Messages messages = new Messages())
             {
-                FrmPasswordMain password = new FrmPasswordMain { PassWordType = 0 };
-                bool stillOpen = false;
+                bool stillOpen = false, tableOpened = false;
                 WhenOpen<FrmPasswordMain>(dlg =>
                 {
                     Find<TextBox>(dlg, "tbxPassword").Text = "123456";
@@ -102,8 +37,10 @@ namespace MinoNix.Tests
                     stillOpen = dlg.Visible;
                     Click(dlg, "btnCancel");
                 });
-                Assert.Equal(DialogResult.Cancel, password.ShowDialog());
+                using (WhenOpen<FrmLookupTable>(dlg => { tableOpened = true; dlg.Close(); }))
+                    Send(SerialPortType.LookupTable);
                 Assert.True(stillOpen);
+                Assert.False(tableOpened);
                 Assert.Equal(new[] { "Wrong password.", "Wrong password." }, messages.Texts);
             }
         }
@@ -111,7 +48,6 @@ namespace MinoNix.Tests
         [Fact]
         public void ColorSendsBrightnessAndColourTemperatureInTheLowFrame()
         {
-            CDeviceManage2 manage = new CDeviceManage2();
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
@@ -124,8 +60,8 @@ namespace MinoNix.Tests
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });
-                new FrmColor((CControlerData)manage.DeviceData, () => ParaSend(manage, SerialPortType.Parameters_Low), 0).ShowDialog();
-                string[] frame = device.Frames.Last().Split(' ');
+                Send(SerialPortType.Parameters_Color);
+                string[] frame = device.Frames.Single().Split(' ');
                 Assert.Equal(new[] { "55", "CA", "A1" }, frame.Take(3));
                 Assert.Equal(new[] { "64", "96", "C8" }, frame.Skip(18).Take(3));
                 Assert.Equal("28", frame[34]);
@@ -134,10 +70,12 @@ namespace MinoNix.Tests
         }
 
         [Fact]
-        public void ColorLeavesTheBrightnessToTheAutomaticModeAndReportsAFailedSend()
+        public void ColorLeavesTheBrightnessToTheAutomaticMode()
         {
-            CControlerData data = (CControlerData)new CDeviceManage2().DeviceData;
-            using (Messages messages = new Messages())
+            CSPManage2 spManage = new CSPManage2(new CDeviceManage2());
+            spManage.BrightnessMode(2);
+            using (SerialDevice device = new SerialDevice())
+            using (new Messages())
             {
                 bool brightnessEnabled = true;
                 WhenOpen<FrmColor>(dlg =>
@@ -148,18 +86,16 @@ namespace MinoNix.Tests
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });
-                new FrmColor(data, () => false, 2).ShowDialog();
+                spManage.Send(SerialPortType.Parameters_Color);
+                string[] frame = device.Frames.Single().Split(' ');
                 Assert.False(brightnessEnabled);
-                Assert.Equal(64, data.Lighting);
-                Assert.Equal(200, data.TemperatureRed);
-                Assert.Equal(new[] { "Sending failed." }, messages.Texts);
+                Assert.Equal(new[] { "C8", "40" }, new[] { frame[20], frame[34] });
             }
         }
 
         [Fact]
         public void PowerProtectionGoesInTheHighFrame()
         {
-            CDeviceManage2 manage = new CDeviceManage2();
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
@@ -170,53 +106,18 @@ namespace MinoNix.Tests
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });
-                new FrmPowerProtect((CControlerData)manage.DeviceData, () => ParaSend(manage, SerialPortType.Parameters_High)).ShowDialog();
-                string[] frame = device.Frames.Last().Split(' ');
+                Send(SerialPortType.PowerProtect);
+                string[] frame = device.Frames.Single().Split(' ');
                 Assert.Equal(new[] { "55", "CA", "A3" }, frame.Take(3));
                 Assert.Equal(new[] { "01", "21" }, frame.Skip(5).Take(2));
                 Assert.Equal(new[] { "Sent successfully." }, messages.Texts);
             }
         }
 
-        /// <summary>The gamma table methods as CSPManage2 has them; Read and Save on a text kept here.</summary>
-        private class LookupTable : ILookupTable
-        {
-            public string GammaTxt;
-            public double[][] Sent;
-            public double[] Saved;
-
-            public bool LookupTableSend(int level, float gamma)
-            {
-                double[] table = LookupTableGetGamma(level, gamma);
-                return new CSPLookupTable().Send(new CData().GetAllColorData(table, table, table));
-            }
-
-            public bool LookupTableSend(double[] r, double[] g, double[] b)
-            {
-                Sent = new[] { r, g, b };
-                return new CSPLookupTable().Send(new CData().GetAllColorData(r, g, b));
-            }
-
-            public double[] LookupTableGetGamma(int level, float gamma)
-            {
-                return CDataOperate.GetGamma((CDataOperate.Level)level, gamma);
-            }
-
-            public string[] Read()
-            {
-                if (GammaTxt == null) throw new FileNotFoundException("Gamma.txt not found");
-                return GammaTxt.Split((",\r\n").ToCharArray());
-            }
-
-            public void Save(double[] data)
-            {
-                Saved = data;
-            }
-        }
-
         [Fact]
         public void GammaTableOfTheChosenLevelAndGammaIsSent()
         {
+            FrmLookupTable.IsPassWord = true;
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
@@ -227,7 +128,7 @@ namespace MinoNix.Tests
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });
-                new FrmLookupTable(new LookupTable()).ShowDialog();
+                Send(SerialPortType.LookupTable);
                 string[] frames = device.Frames;
                 Assert.Equal(96, frames.Length);
                 // red, values 128..135: 1023 * (128/255)^2 rounded up = 258
@@ -239,75 +140,87 @@ namespace MinoNix.Tests
             }
         }
 
+        private static readonly string SetData = Path.Combine(StartupPath, "SetData");
+
         [Fact]
         public void LoadedTableIsSentByChannelAndSaveWritesTheShownTable()
         {
-            LookupTable table = new LookupTable { GammaTxt = string.Join("\r\n", Enumerable.Range(0, 768)) };
-            using (new SerialDevice())
+            FrmLookupTable.IsPassWord = true;
+            Directory.CreateDirectory(SetData);
+            string gamma = Path.Combine(SetData, "Gamma.txt");
+            File.WriteAllText(gamma, string.Join("\r\n", Enumerable.Range(0, 768)));
+            using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                double[][] threeChannels = null;
                 WhenOpen<FrmLookupTable>(dlg =>
                 {
                     Click(dlg, "btnLoad");
                     Click(dlg, "btnSave");
-                    threeChannels = table.Sent;
-                    table.GammaTxt = string.Join(",", Enumerable.Range(0, 256));
+                    File.WriteAllText(gamma, string.Join(",", Enumerable.Range(0, 256)));
                     Click(dlg, "btnLoad");
                     Click(dlg, "btnClose");
                 });
-                new FrmLookupTable(table).ShowDialog();
-                Assert.Equal(new double[] { 0, 256, 512, 767 }, threeChannels.Select(c => c[0]).Concat(new[] { threeChannels[2][255] }));
-                Assert.Equal(Enumerable.Range(0, 768).Select(i => (double)i), table.Saved);
-                Assert.Equal(Enumerable.Range(0, 256).Select(i => (double)i), table.Sent[0]);
-                Assert.Same(table.Sent[0], table.Sent[2]);
+                Send(SerialPortType.LookupTable);
+                string[] frames = device.Frames;
+                string saved = File.ReadAllText(Path.Combine(SetData, "Gamma1.txt"));
+                Directory.Delete(SetData, true);
                 Assert.Equal(new[] { "Sent successfully.", "Table saved.", "Sent successfully." }, messages.Texts);
+                // three channels: green begins with 256, blue with 512 and ends with 767; one channel: blue is red
+                Assert.Equal(192, frames.Length);
+                Assert.StartsWith("55 CB 01 00 00 01 00 01 01 ", frames[32]);
+                Assert.StartsWith("55 CB 02 00 00 02 00 02 01 ", frames[64]);
+                Assert.Contains(" 02 FF ", frames[95]);
+                Assert.StartsWith("55 CB 02 00 00 00 00 00 01 ", frames[160]);
+                Assert.Equal(string.Concat(Enumerable.Range(0, 768).Select(i => i + "\r\n")), saved);
             }
         }
 
         [Fact]
         public void MissingOrShortTableFileIsReportedAndNothingSent()
         {
-            LookupTable table = new LookupTable();
+            FrmLookupTable.IsPassWord = true;
+            string gamma = Path.Combine(SetData, "Gamma.txt");
+            if (Directory.Exists(SetData))
+                Directory.Delete(SetData, true);
+            using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
                 WhenOpen<FrmLookupTable>(dlg =>
                 {
                     Click(dlg, "btnLoad");
-                    table.GammaTxt = "1,2,3";
+                    Directory.CreateDirectory(SetData);
+                    File.WriteAllText(gamma, "1,2,3");
                     Click(dlg, "btnLoad");
                     Click(dlg, "btnClose");
                 });
-                new FrmLookupTable(table).ShowDialog();
-                Assert.Null(table.Sent);
+                Send(SerialPortType.LookupTable);
+                Directory.Delete(SetData, true);
+                Assert.Empty(device.Frames);
                 Assert.Equal(2, messages.Texts.Count);
                 Assert.StartsWith("Cannot read SetData\\Gamma.txt", messages.Texts[0]);
                 Assert.StartsWith("SetData\\Gamma.txt must hold 256 numbers", messages.Texts[1]);
             }
         }
 
-        private static bool UpdateSend(byte[] data, byte obj, System.ComponentModel.BackgroundWorker worker)
-        {
-            return new CSPOnlineUpdate().Send(data, (CData_OnlineUpdate.UpdateObject)obj, worker);
-        }
-
         [Fact]
         public void OnlineUpdateErasesAndWritesTheFileWithProgress()
         {
+            FrmOnlineUpdate.IsPassWord1 = true;
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, Enumerable.Range(0, 300).Select(i => (byte)(i % 251)).ToArray());
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                FrmOnlineUpdate update = new FrmOnlineUpdate(CFileImport_OnlineUpdate.ReadFile, UpdateSend);
+                FrmOnlineUpdate update = null;
                 WhenOpen<FrmOnlineUpdate>(dlg =>
                 {
+                    update = dlg;
                     Find<TextBox>(dlg, "tbxFile").Text = file;
                     Find<ComboBox>(dlg, "cboObject").SelectedItem = "Gigabit scan card";
                     Click(dlg, "btnStart");
                     When(() => messages.Texts.Count > 0, () => Click(dlg, "btnCancel"));
                 });
-                update.ShowDialog();
+                Send(SerialPortType.OnlineUpdate);
                 File.Delete(file);
                 Assert.Equal(new[] { "Update finished." }, messages.Texts);
                 Assert.Equal(100, Find<ProgressBar>(update, "progressBar1").Value);
@@ -325,20 +238,24 @@ namespace MinoNix.Tests
         [Fact]
         public void OnlineUpdateCancelStopsBeforeWriting()
         {
+            FrmOnlineUpdate.IsPassWord1 = true;
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, new byte[300]);
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                FrmOnlineUpdate update = new FrmOnlineUpdate(CFileImport_OnlineUpdate.ReadFile, UpdateSend);
+                FrmOnlineUpdate update = null;
                 WhenOpen<FrmOnlineUpdate>(dlg =>
                 {
+                    update = dlg;
                     Find<TextBox>(dlg, "tbxFile").Text = file;
                     Click(dlg, "btnStart");
                     Click(dlg, "btnCancel");
                     When(() => messages.Texts.Count > 0, () => Click(dlg, "btnCancel"));
                 });
-                update.ShowDialog();
+                Send(SerialPortType.OnlineUpdate);
+                // CSPManage2 takes the cancelled update for a lost link and searches the ports, leaving the port on the last one it tried
+                CSPAbstract.SetProperty(CSPAbstract.SpSetting.PortName[0]);
                 File.Delete(file);
                 Assert.Equal(new[] { "Update failed." }, messages.Texts);
                 Assert.Contains("Upgrade has been cancelled!", Find<ListBox>(update, "lstMessage").Items.Cast<string>());
@@ -361,7 +278,7 @@ namespace MinoNix.Tests
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });
-                new FrmDviEdid(CFileImport_DviEdid.ReadFile, new CSPDviEdid().Send).ShowDialog();
+                Send(SerialPortType.DviEdid);
                 File.Delete(file);
                 Assert.Equal(new[] { "55 C1 00 00 01 02 03 04 05 06 07 1C", "55 C1 01 08 09 0A 0B 0C 0D 0E 0F 5C" }, device.Frames);
                 Assert.Equal(new[] { "Sent successfully." }, messages.Texts);

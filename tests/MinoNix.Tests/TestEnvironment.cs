@@ -1,4 +1,8 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace MinoNix.Tests
@@ -31,6 +35,74 @@ namespace MinoNix.Tests
         public static T Find<T>(System.Windows.Forms.Control parent, string name) where T : System.Windows.Forms.Control
         {
             return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        public static void Click(System.Windows.Forms.Control parent, string button)
+        {
+            Find<Button>(parent, button).PerformClick();
+        }
+
+        /// <summary>Runs act once, from a timer inside the modal loop, when ready() holds; disposing the timer gives up.</summary>
+        public static Timer When(Func<bool> ready, Action act)
+        {
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                if (!ready()) return;
+                timer.Stop();
+                act();
+            };
+            timer.Start();
+            return timer;
+        }
+
+        /// <summary>The shown dialog of type T, or null.</summary>
+        public static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.Cast<Form>().ToList().OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        /// <summary>Runs act on the dialog of type T from inside its modal loop once it shows.</summary>
+        public static Timer WhenOpen<T>(Action<T> act) where T : Form
+        {
+            return When(() => Open<T>() != null, () => act(Open<T>()));
+        }
+
+        /// <summary>Runs open (which shows the dialog of type T), with act run on the dialog and the dialog then closed.</summary>
+        public static void Run<T>(Action open, Action<T> act) where T : Form
+        {
+            WhenOpen<T>(dlg => { act(dlg); dlg.Close(); });
+            open();
+        }
+
+        public static string Hex(params byte[] frame)
+        {
+            return string.Join(" ", frame.Select(b => b.ToString("X2")));
+        }
+
+        /// <summary>Closes each message box as it opens and keeps its text.</summary>
+        public sealed class Messages : IDisposable
+        {
+            public readonly List<string> Texts = new List<string>();
+            private readonly Timer m_timer = new Timer { Interval = 100 };
+
+            public Messages()
+            {
+                m_timer.Tick += (s, e) =>
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        box.Close();
+                    }
+                };
+                m_timer.Start();
+            }
+
+            public void Dispose()
+            {
+                m_timer.Dispose();
+            }
         }
     }
 }

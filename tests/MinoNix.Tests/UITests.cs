@@ -20,20 +20,6 @@ namespace MinoNix.Tests
 
     public class UITests
     {
-        /// <summary>Runs <paramref name="tick"/> on the open dialog of type T from inside its modal loop.</summary>
-        private static void WhenOpen<T>(Action<T> tick) where T : Form
-        {
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                T dlg = Application.OpenForms.Cast<Form>().ToList().OfType<T>().FirstOrDefault();
-                if (dlg == null || !dlg.Visible) return;
-                timer.Stop();
-                tick(dlg);
-            };
-            timer.Start();
-        }
-
         private static void Raise(Control ctrl, string method, EventArgs e)
         {
             ctrl.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
