@@ -22,18 +22,18 @@ namespace MinoNix.Control
         private UControl_VideoInputSource _uVideoInputSource;
         private UControl_Controler _uControler;
         private UControl_Scan _uScan;
-        private MinoNix.UI.Scan.UControl_Scan1 _uScan1;
+        private UControl_Scan2 _uScan1;
         private UControl_Scan2 _uScan2;
         private UControl_MicroDistributor _uDisMicro;
         private UControl_LEDDispalyPanle _uDisplayPanle;
         private UControl_Micro _uMicro;
-        private UControl_Micro1 _uMicro1;
+        private UControl_Micro _uMicro1;
         private UControl_Password _uPassword;
 
 
         private UControl_Fast_Main _uFastMain;
         private UControl_FastControler1 _uFastControler1;
-        private UControl_FastDistributor2 _uFastDistributor2;
+        private UControl_FastDistributorComplex _uFastDistributor2;
 
 
 
@@ -64,18 +64,18 @@ namespace MinoNix.Control
             _uVideoInputSource = new UControl_VideoInputSource();
             _uControler = new UControl_Controler();
             _uScan = new UControl_Scan(ParaHighCalculate1);
-            _uScan1 = new MinoNix.UI.Scan.UControl_Scan1(iScanSet);
+            _uScan1 = new UControl_Scan2(iScanSet);
             _uScan2 = new UControl_Scan2(iScanSet);
             _uDisMicro = new UControl_MicroDistributor();
             _uDisplayPanle = new UControl_LEDDispalyPanle();
             _uMicro = new UControl_Micro();
-            _uMicro1 = new UControl_Micro1();
+            _uMicro1 = new UControl_Micro();
             _uPassword = new UControl_Password(this);
 
 
             _uFastMain = new UControl_Fast_Main();
             _uFastControler1 = new UControl_FastControler1();
-            _uFastDistributor2 = new UControl_FastDistributor2();
+            _uFastDistributor2 = new UControl_FastDistributorComplex();
 
             _uMain.btnVideoInputSource.Click += new EventHandler(VideoInputSource_Click);
             _uMain.btnControler.Click += new EventHandler(Controler_Click);
@@ -102,7 +102,12 @@ namespace MinoNix.Control
             switch (type)
             {
                 case DeviceType.Display:
-                    if (_data.Product == DeviceProduct.Gigbit_Ethernet_Micro)
+                    if (_data.Product == DeviceProduct.Fast)
+                    {
+                        ctrl = _uFastMain;
+                        _currentSerialPortType = SerialPortType.Parameters_Fast;
+                    }
+                    else if (_data.Product == DeviceProduct.Gigbit_Ethernet_Micro)
                     {
                         ctrl = _uMainMicro;
                          _currentSerialPortType = SerialPortType.Parameters_Low;
