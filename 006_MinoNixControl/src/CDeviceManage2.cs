@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using MinoNix.DataFrame;
 using MinoNix.DataFrame.Data;
+using MinoNix.Control.OtherSet;
+using MinoNix.LightSensor.UI.Cstruct;
 
 namespace MinoNix.Control
 {
@@ -79,6 +82,28 @@ namespace MinoNix.Control
         public CPowerTimeOff PowerTimeLoad(string path)
         {
             return (CPowerTimeOff)_dataManage.LoadFromXml(path, typeof(CPowerTimeOff));
+        }
+        #endregion
+
+        #region 自动调光、定时时限
+        public bool BrightnessSave(string path, List<DataLight> data)
+        {
+            return _dataManage.SaveToXml(path, data);
+        }
+
+        public List<DataLight> BrightnessLoad(string path)
+        {
+            return (List<DataLight>)_dataManage.LoadFromXml(path, typeof(List<DataLight>));
+        }
+
+        public bool TimeSave(string path, CTime time)
+        {
+            return _dataManage.SaveToXml(path, time);
+        }
+
+        public CTime TimeLoad(string path)
+        {
+            return (CTime)_dataManage.LoadFromXml(path, typeof(CTime));
         }
         #endregion
     }

@@ -8,9 +8,12 @@ line is quiet for QUIET seconds) it appends the frame as one line of hex to the 
     and 12 data bytes: the 6 time bytes of the last AC BC CC 05 frame, then those of the last
     AC BC CC 04 frame (zeros before any);
   - any other frame (a command): one byte 0xDC.
+With --light LEVEL it is also the light sensor (MinoNix.LightSensor.SerialPort.GetData): the level query
+55 E1 .. and the presence test 55 E6 .. get 15 bytes: 55 and the command byte, four zeros, then LEVEL
+(high, low byte; 06 00 for the test) and seven zeros. Without --light these are commands as above.
 Mono needs the LD_PRELOAD library ioctl_shim.c to open the pseudo-terminal; ./start builds it.
 
-usage: serial_device.py [FOLDER] [--name COM1] [--log FILE]   (log default: FOLDER/NAME.log)
+usage: serial_device.py [FOLDER] [--name COM1] [--log FILE] [--light LEVEL]   (log default: FOLDER/NAME.log)
 """
 import argparse, os, select, signal, sys, tty
 
@@ -22,7 +25,14 @@ def answer(frame, state):
         state[frame[3]] = frame[4:10]
     if frame[:3] == b"\x55\x88\x99":
         return frame[:3] + state[0x05] + state[0x04]
+    if frame[:2] in (b"\x55\xE1", b"\x55\xE6") and state["light"] is not None:
+        return sensor(frame, state["light"])
     return b"\xDC"
+
+
+def sensor(frame, light):
+    data = b"\x06\x00" if frame[1] == 0xE6 else light.to_bytes(2, "big")
+    return frame[:2] + bytes(4) + data + bytes(7)
 
 
 def main():
@@ -30,6 +40,7 @@ def main():
     p.add_argument("folder", nargs="?", default=".")
     p.add_argument("--name", default="COM1")
     p.add_argument("--log")
+    p.add_argument("--light", type=int)
     a = p.parse_args()
     link = os.path.join(a.folder, a.name)
     log = a.log or link + ".log"
@@ -47,7 +58,7 @@ def main():
     signal.signal(signal.SIGTERM, stop)
     signal.signal(signal.SIGINT, stop)
 
-    state = {0x05: bytes(6), 0x04: bytes(6)}
+    state = {0x05: bytes(6), 0x04: bytes(6), "light": a.light}
     frame = b""
     while True:
         ready, _, _ = select.select([master], [], [], QUIET if frame else None)

@@ -15,11 +15,13 @@ namespace MinoNix.Tests
         private readonly string m_log = Path.GetTempFileName();
         private readonly Process m_process;
 
-        public SerialDevice()
+        /// <param name="light">the light level the stand-in answers as the light sensor; null: no sensor</param>
+        public SerialDevice(int? light = null)
         {
             string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "serial-device", "serial_device.py");
             m_process = Process.Start(new ProcessStartInfo("python3",
-                string.Format("\"{0}\" \"{1}\" --log \"{2}\"", script, Directory.GetCurrentDirectory(), m_log)) { UseShellExecute = false });
+                string.Format("\"{0}\" \"{1}\" --log \"{2}\"{3}", script, Directory.GetCurrentDirectory(), m_log,
+                    light == null ? "" : " --light " + light)) { UseShellExecute = false });
             for (int i = 0; i < 100 && !File.Exists(m_link); i++)
                 Thread.Sleep(50);
         }
