@@ -81,28 +81,28 @@ namespace MinoNix.LightSensor.UI
             // 
             // rbOff
             // 
-            this.rbOff.AutoSize = true;
             this.rbOff.Checked = true;
             this.rbOff.Location = new System.Drawing.Point(10, 20);
             this.rbOff.Name = "rbOff";
+            this.rbOff.Size = new System.Drawing.Size(60, 20);
             this.rbOff.TabIndex = 1;
             this.rbOff.Text = "Off";
             this.rbOff.CheckedChanged += new System.EventHandler(this.rbMode_CheckedChanged);
             // 
             // rbTimed
             // 
-            this.rbTimed.AutoSize = true;
             this.rbTimed.Location = new System.Drawing.Point(80, 20);
             this.rbTimed.Name = "rbTimed";
+            this.rbTimed.Size = new System.Drawing.Size(80, 20);
             this.rbTimed.TabIndex = 2;
             this.rbTimed.Text = "Timed";
             this.rbTimed.CheckedChanged += new System.EventHandler(this.rbMode_CheckedChanged);
             // 
             // rbSensor
             // 
-            this.rbSensor.AutoSize = true;
             this.rbSensor.Location = new System.Drawing.Point(170, 20);
             this.rbSensor.Name = "rbSensor";
+            this.rbSensor.Size = new System.Drawing.Size(120, 20);
             this.rbSensor.TabIndex = 3;
             this.rbSensor.Text = "Light sensor";
             this.rbSensor.CheckedChanged += new System.EventHandler(this.rbMode_CheckedChanged);

@@ -81,9 +81,9 @@ namespace MinoNix.Control.OtherSet
             // 
             // chkStart
             // 
-            this.chkStart.AutoSize = true;
-            this.chkStart.Location = new System.Drawing.Point(12, 12);
+            this.chkStart.Location = new System.Drawing.Point(12, 10);
             this.chkStart.Name = "chkStart";
+            this.chkStart.Size = new System.Drawing.Size(150, 20);
             this.chkStart.TabIndex = 6;
             this.chkStart.Text = "Power timer on";
             // 
@@ -112,7 +112,7 @@ namespace MinoNix.Control.OtherSet
             this.lvPeriods.Location = new System.Drawing.Point(12, 68);
             this.lvPeriods.MultiSelect = false;
             this.lvPeriods.Name = "lvPeriods";
-            this.lvPeriods.Size = new System.Drawing.Size(466, 150);
+            this.lvPeriods.Size = new System.Drawing.Size(496, 150);
             this.lvPeriods.TabIndex = 8;
             this.lvPeriods.View = System.Windows.Forms.View.Details;
             this.lvPeriods.SelectedIndexChanged += new System.EventHandler(this.lvPeriods_SelectedIndexChanged);
@@ -120,42 +120,42 @@ namespace MinoNix.Control.OtherSet
             // colStart
             // 
             this.colStart.Text = "Start hour";
-            this.colStart.Width = 80;
+            this.colStart.Width = 72;
             // 
             // colStop
             // 
             this.colStop.Text = "Stop hour";
-            this.colStop.Width = 80;
+            this.colStop.Width = 72;
             // 
             // colPower1
             // 
             this.colPower1.Text = "Power 1";
-            this.colPower1.Width = 50;
+            this.colPower1.Width = 58;
             // 
             // colPower2
             // 
             this.colPower2.Text = "Power 2";
-            this.colPower2.Width = 50;
+            this.colPower2.Width = 58;
             // 
             // colPower3
             // 
             this.colPower3.Text = "Power 3";
-            this.colPower3.Width = 50;
+            this.colPower3.Width = 58;
             // 
             // colPower4
             // 
             this.colPower4.Text = "Power 4";
-            this.colPower4.Width = 50;
+            this.colPower4.Width = 58;
             // 
             // colPower5
             // 
             this.colPower5.Text = "Power 5";
-            this.colPower5.Width = 50;
+            this.colPower5.Width = 58;
             // 
             // colPower6
             // 
             this.colPower6.Text = "Power 6";
-            this.colPower6.Width = 50;
+            this.colPower6.Width = 58;
             // 
             // lblStart
             // 
@@ -189,49 +189,49 @@ namespace MinoNix.Control.OtherSet
             // 
             // chkPower1
             // 
-            this.chkPower1.AutoSize = true;
-            this.chkPower1.Location = new System.Drawing.Point(12, 258);
+            this.chkPower1.Location = new System.Drawing.Point(12, 256);
             this.chkPower1.Name = "chkPower1";
+            this.chkPower1.Size = new System.Drawing.Size(72, 20);
             this.chkPower1.TabIndex = 0;
             this.chkPower1.Text = "Power 1";
             // 
             // chkPower2
             // 
-            this.chkPower2.AutoSize = true;
-            this.chkPower2.Location = new System.Drawing.Point(88, 258);
+            this.chkPower2.Location = new System.Drawing.Point(88, 256);
             this.chkPower2.Name = "chkPower2";
+            this.chkPower2.Size = new System.Drawing.Size(72, 20);
             this.chkPower2.TabIndex = 1;
             this.chkPower2.Text = "Power 2";
             // 
             // chkPower3
             // 
-            this.chkPower3.AutoSize = true;
-            this.chkPower3.Location = new System.Drawing.Point(164, 258);
+            this.chkPower3.Location = new System.Drawing.Point(164, 256);
             this.chkPower3.Name = "chkPower3";
+            this.chkPower3.Size = new System.Drawing.Size(72, 20);
             this.chkPower3.TabIndex = 2;
             this.chkPower3.Text = "Power 3";
             // 
             // chkPower4
             // 
-            this.chkPower4.AutoSize = true;
-            this.chkPower4.Location = new System.Drawing.Point(240, 258);
+            this.chkPower4.Location = new System.Drawing.Point(240, 256);
             this.chkPower4.Name = "chkPower4";
+            this.chkPower4.Size = new System.Drawing.Size(72, 20);
             this.chkPower4.TabIndex = 3;
             this.chkPower4.Text = "Power 4";
             // 
             // chkPower5
             // 
-            this.chkPower5.AutoSize = true;
-            this.chkPower5.Location = new System.Drawing.Point(316, 258);
+            this.chkPower5.Location = new System.Drawing.Point(316, 256);
             this.chkPower5.Name = "chkPower5";
+            this.chkPower5.Size = new System.Drawing.Size(72, 20);
             this.chkPower5.TabIndex = 4;
             this.chkPower5.Text = "Power 5";
             // 
             // chkPower6
             // 
-            this.chkPower6.AutoSize = true;
-            this.chkPower6.Location = new System.Drawing.Point(392, 258);
+            this.chkPower6.Location = new System.Drawing.Point(392, 256);
             this.chkPower6.Name = "chkPower6";
+            this.chkPower6.Size = new System.Drawing.Size(72, 20);
             this.chkPower6.TabIndex = 5;
             this.chkPower6.Text = "Power 6";
             // 
@@ -265,7 +265,7 @@ namespace MinoNix.Control.OtherSet
             // btnOK
             // 
             this.btnOK.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.btnOK.Location = new System.Drawing.Point(322, 330);
+            this.btnOK.Location = new System.Drawing.Point(352, 330);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
             this.btnOK.TabIndex = 14;
@@ -274,7 +274,7 @@ namespace MinoNix.Control.OtherSet
             // btnCancel
             // 
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(403, 330);
+            this.btnCancel.Location = new System.Drawing.Point(433, 330);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 15;
@@ -285,7 +285,7 @@ namespace MinoNix.Control.OtherSet
             this.AcceptButton = this.btnOK;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.CancelButton = this.btnCancel;
-            this.ClientSize = new System.Drawing.Size(490, 365);
+            this.ClientSize = new System.Drawing.Size(520, 365);
             this.Controls.Add(this.chkStart);
             this.Controls.Add(this.lblInterval);
             this.Controls.Add(this.nudInterval);
