@@ -75,6 +75,18 @@ namespace MinoNix.Tests
             open();
         }
 
+        /// <summary>Picks the file in the open/save file dialog once it is shown.</summary>
+        public static void WhenFileDialog(string path, string button)
+        {
+            Func<Form> dialog = () => Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+            When(() => dialog() != null, () =>
+            {
+                Form dlg = dialog();
+                dlg.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                dlg.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            });
+        }
+
         public static string Hex(params byte[] frame)
         {
             return string.Join(" ", frame.Select(b => b.ToString("X2")));
