@@ -117,8 +117,6 @@ namespace MinoNix.Tests
                 Get<Timer>(timer).Stop();
             Form.Dispose();
             SynchronizationContext.SetSynchronizationContext(m_context);
-            // the light sensor's search leaves the shared port on the last port it tried
-            CSPAbstract.SetProperty(CSPAbstract.SpSetting.PortName[0]);
             Clean();
         }
     }
@@ -508,6 +506,8 @@ namespace MinoNix.Tests
                 Assert.Equal(0, main.Mode);
                 Assert.False(main.Get<Timer>("timer1").Enabled);
                 Assert.Equal(new[] { "55 E6" }, device.Frames.Select(f => f.Substring(0, 5)));
+                // the search leaves the controller on its own port
+                Assert.True(new MinoNix.SerialPort.DviEdid.CSPDviEdid().Send(new byte[8]));
             }
         }
 

@@ -32,11 +32,6 @@ namespace MinoNix.Tests
             return screen;
         }
 
-        private static void Raise(Control ctrl, string method, EventArgs e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ctrl, new object[] { e });
-        }
-
         private static Action<Form> Press(string button, Action<Form> answer = null)
         {
             return f =>
@@ -147,21 +142,6 @@ namespace MinoNix.Tests
                 Assert.Same(original, scan);
                 Assert.Equal(new[] { 1, 0x11, 3 }, new[] { scan.OERes, scan.DtArrang, scan.ScanMode });
             }
-        }
-
-        /// <summary>Picks the file in the program's open/save file dialog once it is shown.</summary>
-        private static void WhenFileDialog(string path, string button)
-        {
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                Form dlg = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-                if (dlg == null) return;
-                timer.Stop();
-                dlg.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                dlg.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            };
-            timer.Start();
         }
 
         [Fact]

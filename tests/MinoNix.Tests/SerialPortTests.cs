@@ -3,15 +3,12 @@ using System.Linq;
 using MinoNix.SerialPort.Para;
 using Xunit;
 
+using static MinoNix.Tests.TestEnvironment;
+
 namespace MinoNix.Tests
 {
     public class SerialPortTests
     {
-        private static string Hex(byte[] frame)
-        {
-            return string.Join(" ", frame.Select(b => b.ToString("X2")));
-        }
-
         [Fact]
         public void ParaLowFrameArrivesAtTheDeviceAndSendSucceeds()
         {

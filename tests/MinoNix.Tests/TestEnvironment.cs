@@ -87,6 +87,13 @@ namespace MinoNix.Tests
             });
         }
 
+        /// <summary>Raises a control's protected On... method as a user action would.</summary>
+        public static void Raise(System.Windows.Forms.Control ctrl, string method, EventArgs e)
+        {
+            ctrl.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(ctrl, new object[] { e });
+        }
+
         public static string Hex(params byte[] frame)
         {
             return string.Join(" ", frame.Select(b => b.ToString("X2")));

@@ -20,12 +20,6 @@ namespace MinoNix.Tests
 
     public class UITests
     {
-        private static void Raise(Control ctrl, string method, EventArgs e)
-        {
-            ctrl.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
-                .Invoke(ctrl, new object[] { e });
-        }
-
         [Fact]
         public void ConfigDialogShowsTheSettingsAndOkReturnsTheChosenOnes()
         {

@@ -46,6 +46,8 @@ namespace MinoNix.LightSensor.SerialPort
             finally
             {
                 m_sp.ClosePort();
+                //控制器仍用配置的串口
+                CSPAbstract.SetProperty(CSPAbstract.SpSetting.PortName.FirstOrDefault());
             }
             return rec;
         }
