@@ -41,10 +41,7 @@ namespace MinoNix.UI
             _data.TemperatureRed = (int)nudRed.Value;
             _data.TemperatureGreen = (int)nudGreen.Value;
             _data.TemperatureBlue = (int)nudBlue.Value;
-            if (_send())
-                MessageBox.Show("Sent successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else
-                MessageBox.Show("Sending failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            CSendResult.Show(_send());
         }
     }
 }

@@ -60,19 +60,13 @@ namespace MinoNix.UI
             return ports.SelectMany(n => new byte[] { (byte)((int)n.Value >> 8), (byte)(int)n.Value }).ToArray();
         }
 
-        private static void Result(bool flag)
-        {
-            if (!flag)
-                MessageBox.Show("Send failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-        }
-
         private void btnSet_Click(object sender, EventArgs e)
         {
             byte[] pw = PassWord();
             if (pw == null)
                 return;
             SetSport();
-            Result(_devicePassword.Setting(Time(dtpStart.Value), Time(dtpEnd.Value), Boards(), pw));
+            CSendResult.Show(_devicePassword.Setting(Time(dtpStart.Value), Time(dtpEnd.Value), Boards(), pw));
         }
 
         private void btnSetPassword_Click(object sender, EventArgs e)
@@ -81,7 +75,7 @@ namespace MinoNix.UI
             if (pw == null)
                 return;
             SetSport();
-            Result(_devicePassword.Setting(pw));
+            CSendResult.Show(_devicePassword.Setting(pw));
         }
 
         private void btnQuery_Click(object sender, EventArgs e)
@@ -89,7 +83,7 @@ namespace MinoNix.UI
             SetSport();
             byte[] b = _devicePassword.Demand1();
             if (b == null)
-                Result(false);
+                CSendResult.Show(false);
             else
                 lblTime.Text = "Start: " + Time(b, 0) + "\nEnd: " + Time(b, 6);
         }
@@ -97,13 +91,13 @@ namespace MinoNix.UI
         private void btnWrite_Click(object sender, EventArgs e)
         {
             SetSport();
-            Result(_devicePassword.Write(0x01));
+            CSendResult.Show(_devicePassword.Write(0x01));
         }
 
         private void btnRead_Click(object sender, EventArgs e)
         {
             SetSport();
-            Result(_devicePassword.Read(0x02));
+            CSendResult.Show(_devicePassword.Read(0x02));
         }
     }
 }

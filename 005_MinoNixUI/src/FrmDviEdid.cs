@@ -36,10 +36,8 @@ namespace MinoNix.UI
             byte[] data = tbxFile.Text.Length > 0 ? _readFile(tbxFile.Text) : null;
             if (data == null)
                 MessageBox.Show("Choose a readable EDID file.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-            else if (_send(data))
-                MessageBox.Show("Sent successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             else
-                MessageBox.Show("Sending failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                CSendResult.Show(_send(data));
         }
     }
 }

@@ -27,10 +27,7 @@ namespace MinoNix.UI
         {
             _data.Scan2.PowerProtect = chkPowerProtect.Checked;
             _data.Scan2.LightValue = (int)nudLightValue.Value;
-            if (_send())
-                MessageBox.Show("Sent successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else
-                MessageBox.Show("Sending failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            CSendResult.Show(_send());
         }
     }
 }

@@ -71,7 +71,7 @@ namespace MinoNix.Tests
                     Click(page, "btnDataSend");
                 });
                 File.Delete(file);
-                Assert.Equal(new[] { "Send succeeded." }, messages);
+                Assert.Equal(new[] { "Sent successfully." }, messages);
                 // port 2, distributor 3 + ID 1 << 4, scan board, column, row, then the nine coefficients * 4095 (12 bits)
                 Assert.Equal(new[] {
                     "55 CD 02 13 00 00 03 00 02 0F FF 00 00 00 00 00 00 08 00 00 00 00 00 00 00 04 00 34",
@@ -117,7 +117,7 @@ namespace MinoNix.Tests
                     Find<ComboBox>(page, "cboxUpDown").SelectedIndex = 1;
                     Click(page, "btnUpDown");
                 });
-                Assert.Equal(new[] { "Send succeeded." }, messages);
+                Assert.Equal(new[] { "Sent successfully." }, messages);
                 // lamps right to left: pixel columns 32..63 then 0..31, rows 0..15; then the write frame
                 Assert.Equal(new[] {
                     "55 C7 A2 01 00 00 00 00 00 00 01 02",

@@ -28,6 +28,7 @@ namespace MinoNix.Tests
         public void DotDeterminationFrameCarriesItsFields()
         {
             using (SerialDevice device = new SerialDevice())
+            using (Messages messages = new Messages())
             {
                 Run<FrmDotDetermination>(Menu(SerialPortType.DotDetermination), dlg =>
                 {
@@ -39,6 +40,7 @@ namespace MinoNix.Tests
                     Click(dlg, "btnSend");
                 });
                 Assert.Equal(new[] { Hex(0x55, 0xED, 0xA1, 1, 2, 3, 4, 0x20, 0x2A) }, device.Frames);
+                Assert.Equal(new[] { "Sent successfully." }, messages.Texts);
             }
         }
 
@@ -46,6 +48,7 @@ namespace MinoNix.Tests
         public void ImageScanFindsTwoPaintedDotsAndSendsTheirAddresses()
         {
             using (SerialDevice device = new SerialDevice())
+            using (Messages messages = new Messages())
             {
                 Run<FrmImageScan>(Menu(SerialPortType.ImageScanDot), dlg =>
                 {
@@ -61,6 +64,7 @@ namespace MinoNix.Tests
                 // card address: row << 4 plus the column's high byte, then the column's low byte
                 Assert.Equal(new[] { Hex(0x55, 0xCE, 0xA3, 1, 2, 3, 0, 0, 0, 0x00, 0x60, 5, 1, 0x6C),
                                      Hex(0x55, 0xCE, 0xA3, 1, 2, 3, 0, 1, 0, 0x02, 0x80, 100, 1, 0xEE) }, device.Frames);
+                Assert.Equal(new[] { "Sent successfully." }, messages.Texts);
             }
         }
 
@@ -68,6 +72,7 @@ namespace MinoNix.Tests
         public void DevicePasswordSetSendsItsFramesAndQueryShowsTheTime()
         {
             using (SerialDevice device = new SerialDevice())
+            using (Messages messages = new Messages())
             {
                 string time = null;
                 Run<FrmDevicePassword>(Menu(SerialPortType.DevicePassword), dlg =>
@@ -90,6 +95,7 @@ namespace MinoNix.Tests
                 Assert.StartsWith(Hex(0xAC, 0xBC, 0xCC, 0x03, 1, 2, 3, 4, 5, 6), frames[3]);
                 Assert.StartsWith(Hex(0x55, 0x88, 0x99), frames[4]);
                 Assert.Equal("Start: 2024-01-02 03:04:05\nEnd: 2025-12-31 23:59:58", time);
+                Assert.Equal(new[] { "Sent successfully." }, messages.Texts);
             }
         }
     }

@@ -87,11 +87,6 @@ namespace MinoNix.UI.Correction
             return (int)((NumericUpDown)tabData.Controls[name]).Value;
         }
 
-        private static void ShowResult(bool ok)
-        {
-            MessageBox.Show(ok ? "Send succeeded." : "Send failed.");
-        }
-
         #region 校正数据
         private void btnBrowse_Click(object sender, EventArgs e)
         {
@@ -146,7 +141,7 @@ namespace MinoNix.UI.Correction
                 MessageBox.Show("Cannot read the file: " + ex.Message);
                 return;
             }
-            ShowResult(_correction.CorrectionDataSend(data));
+            CSendResult.Show(_correction.CorrectionDataSend(data));
         }
         #endregion
 
@@ -160,7 +155,7 @@ namespace MinoNix.UI.Correction
 
         private void btnUpDown_Click(object sender, EventArgs e)
         {
-            ShowResult(_correction.CorrectionUD(ReadUpDown()));
+            CSendResult.Show(_correction.CorrectionUD(ReadUpDown()));
         }
 
         private void btnCancel_Click(object sender, EventArgs e)
@@ -181,20 +176,20 @@ namespace MinoNix.UI.Correction
             data.PixRowNum = ui.UILamRowSize;
             data.PixStopCol = ui.UILamRowSize * ui.UILampColNum - 1;
             data.PixStopRow = ui.UILamColSize * ui.UILampRowNum - 1;
-            ShowResult(_correction.CorrectionCheck(data));
+            CSendResult.Show(_correction.CorrectionCheck(data));
         }
 
         private void btnDistributor_Click(object sender, EventArgs e)
         {
             UpAndDownData data = new UpAndDownData();
             data.ControlPort = ReadUpDown().UIControlPort;
-            ShowResult(_correction.DistributeAdd(data));
+            CSendResult.Show(_correction.DistributeAdd(data));
         }
         #endregion
 
         private void btnTest_Click(object sender, EventArgs e)
         {
-            ShowResult(_correction.MultTest(Read<D_S_Test_UI>(tabTest)));
+            CSendResult.Show(_correction.MultTest(Read<D_S_Test_UI>(tabTest)));
         }
     }
 }

@@ -29,8 +29,7 @@ namespace MinoNix.UI.DotDetermination
             data.Micro_Addr_X = (int)nudMicroX.Value;
             data.Micro_Addr_Y = (int)nudMicroY.Value;
             data.Command = (byte)nudCommand.Value;
-            if (!_dot.DeterminationDataSend(data))
-                MessageBox.Show("Send failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            CSendResult.Show(_dot.DeterminationDataSend(data));
         }
     }
 }

@@ -72,18 +72,12 @@ namespace MinoNix.UI.ImageScanDot
 
         private void btnSendDot_Click(object sender, EventArgs e)
         {
-            Result(_imageDot.ImageDotSend(GetInfo()));
+            CSendResult.Show(_imageDot.ImageDotSend(GetInfo()));
         }
 
         private void btnSendAddr_Click(object sender, EventArgs e)
         {
-            Result(_imageDot.ImageAddrSend(GetInfo()));
-        }
-
-        private static void Result(bool flag)
-        {
-            if (!flag)
-                MessageBox.Show("Send failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            CSendResult.Show(_imageDot.ImageAddrSend(GetInfo()));
         }
     }
 }

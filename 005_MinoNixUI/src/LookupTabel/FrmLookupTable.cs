@@ -60,18 +60,10 @@ namespace MinoNix.UI.LookupTabel
             }
         }
 
-        private static void ShowResult(bool ok)
-        {
-            if (ok)
-                MessageBox.Show("Sent successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else
-                MessageBox.Show("Sending failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
-
         private void btnSend_Click(object sender, EventArgs e)
         {
             Gamma_Changed(sender, e);
-            ShowResult(_lookupTable.LookupTableSend(Level, (float)nudGamma.Value));
+            CSendResult.Show(_lookupTable.LookupTableSend(Level, (float)nudGamma.Value));
         }
 
         /// <summary>
@@ -103,7 +95,7 @@ namespace MinoNix.UI.LookupTabel
             for (int c = 0; c < n; c++)
                 _table[c] = values.GetRange(c * 256, 256).ToArray();
             picCurve.Invalidate();
-            ShowResult(_lookupTable.LookupTableSend(_table[0], _table[n / 2], _table[n - 1]));
+            CSendResult.Show(_lookupTable.LookupTableSend(_table[0], _table[n / 2], _table[n - 1]));
         }
 
         private void btnSave_Click(object sender, EventArgs e)

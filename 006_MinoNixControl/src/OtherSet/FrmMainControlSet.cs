@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using MinoNix.DataFrame;
 using MinoNix.DataFrame.Data;
+using MinoNix.UI;
 
 namespace MinoNix.Control.OtherSet
 {
@@ -56,10 +57,7 @@ namespace MinoNix.Control.OtherSet
             _data.StartY4 = (int)nudStartY4.Value;
             _data.Width4 = (int)nudWidth4.Value;
             _data.Height4 = (int)nudHeight4.Value;
-            if (_send())
-                MessageBox.Show("Sent successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else
-                MessageBox.Show("Sending failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            CSendResult.Show(_send());
         }
     }
 }

@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using MinoNix.DataFrame;
+using MinoNix.UI;
 
 namespace MinoNix.Control.OtherSet
 {
@@ -51,10 +52,7 @@ namespace MinoNix.Control.OtherSet
             scan.RowDtPixel = (int)nudRowDtPixel.Value;
             scan.RGBSequence = (int)nudRGBSequence.Value;
             scan.TranOrder = (int)nudTranOrder.Value;
-            if (_send())
-                MessageBox.Show("Sent successfully.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
-            else
-                MessageBox.Show("Sending failed.", Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            CSendResult.Show(_send());
         }
     }
 }
