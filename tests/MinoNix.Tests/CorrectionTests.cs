@@ -36,11 +36,6 @@ namespace MinoNix.Tests
             }
         }
 
-        private static void Set(Control page, string name, int value)
-        {
-            Find<NumericUpDown>(page, name).Value = value;
-        }
-
         [Fact]
         public void DisplaySettingSendsTheSettingFrameWithTheChosenColourAndPattern()
         {

@@ -140,11 +140,6 @@ namespace MinoNix.Tests
             });
         }
 
-        private static void Set(Control dlg, string name, int value)
-        {
-            Find<NumericUpDown>(dlg, name).Value = value;
-        }
-
         private static string[] Frame(SerialDevice device, string start)
         {
             return device.Frames.Single(f => f.StartsWith(start)).Split(' ');

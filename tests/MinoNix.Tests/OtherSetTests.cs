@@ -18,11 +18,6 @@ namespace MinoNix.Tests
     /// </summary>
     public class OtherSetTests
     {
-        private static void Set(Control dlg, string name, int value)
-        {
-            Find<NumericUpDown>(dlg, name).Value = value;
-        }
-
         private static byte[] LastFrame(SerialDevice device)
         {
             return device.Frames.Last().Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray();

@@ -37,6 +37,12 @@ namespace MinoNix.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        /// <summary>Sets the value of the NumericUpDown of the given name inside parent.</summary>
+        public static void Set(System.Windows.Forms.Control parent, string name, int value)
+        {
+            Find<NumericUpDown>(parent, name).Value = value;
+        }
+
         public static void Click(System.Windows.Forms.Control parent, string button)
         {
             Find<Button>(parent, button).PerformClick();
