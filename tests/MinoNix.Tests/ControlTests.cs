@@ -19,7 +19,6 @@ namespace MinoNix.Tests
         private static CDeviceManage2 NewManage(DeviceProduct product)
         {
             CDeviceManage2 manage = new CDeviceManage2();
-            manage.AddDevice();
             if (product != DeviceProduct.C30)
             {
                 string path = Path.GetTempFileName();
@@ -65,7 +64,6 @@ namespace MinoNix.Tests
         public void FastParametersOfTheFibreSystem()
         {
             CDeviceManage2 manage = NewManage(DeviceProduct.C10);
-            CControlerData data = (CControlerData)manage.DeviceData;
             byte[] frame = new CDevice2SerialPort(manage).GetSendData(SerialPortType.Parameters_Fast).Single();
             Assert.Equal(new byte[] { 0x55, 0xCA }, frame.Take(2));
             Assert.Equal(new byte[] { 255, 255, 255, 0, 8 }, frame.Skip(2).Take(5));
