@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -18,11 +17,6 @@ namespace MinoNix.Tests
     /// </summary>
     public class OtherSetTests
     {
-        private static byte[] LastFrame(SerialDevice device)
-        {
-            return device.Frames.Last().Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray();
-        }
-
         [Fact]
         public void SpecialParametersGoInTheHighFrame()
         {
@@ -39,7 +33,7 @@ namespace MinoNix.Tests
                     Click(dlg, "btnClose");
                 });
                 main.Click("tsmSpecial");
-                byte[] frame = LastFrame(device);
+                byte[] frame = Bytes(device.Frames.Last());
                 Assert.Equal(new byte[] { 0x55, 0xCA, 0xA3 }, frame.Take(3));
                 Assert.Equal(new byte[] { 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21 },
                     new[] { 29, 27, 30, 25, 31, 12, 11, 16, 15, 23, 10 }.Select(i => frame[i]));
@@ -65,7 +59,7 @@ namespace MinoNix.Tests
                     Click(dlg, "btnClose");
                 });
                 main.Click("tsmiMainControlSet");
-                byte[] frame = LastFrame(device);
+                byte[] frame = Bytes(device.Frames.Last());
                 Assert.Equal(new byte[] { 0x55, 0xCA, 0xA2, 3, 4, 0, 5, 0, 1, 0, 2 }, frame.Take(11));
                 Assert.Equal(new byte[] { 0x0A, 0x0B }, frame.Skip(29).Take(2));
                 Assert.Equal(new[] { "Sent successfully." }, messages.Texts);

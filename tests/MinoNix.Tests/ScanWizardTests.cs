@@ -64,7 +64,7 @@ namespace MinoNix.Tests
 
         private static List<byte[]> Frames(SerialDevice device, string start)
         {
-            return device.Frames.Where(l => l.StartsWith(start)).Select(l => l.Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray()).ToList();
+            return device.Frames.Where(l => l.StartsWith(start)).Select(Bytes).ToList();
         }
 
         /// <summary>The wizard steps the controller went through: AlConfig of the low frames, repeats left out.</summary>

@@ -68,7 +68,7 @@ namespace MinoNix.Tests
             using (SerialDevice device = new SerialDevice())
             {
                 Assert.True(SPManage.Send(UI.CurrentSerialPortType));
-                return device.Frames.Select(l => l.Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray()).ToList();
+                return device.Frames.Select(Bytes).ToList();
             }
         }
 

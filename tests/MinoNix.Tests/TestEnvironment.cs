@@ -105,6 +105,12 @@ namespace MinoNix.Tests
             return string.Join(" ", frame.Select(b => b.ToString("X2")));
         }
 
+        /// <summary>The bytes of a frame in hex ("55 CA A1 ...").</summary>
+        public static byte[] Bytes(string hex)
+        {
+            return hex.Split(' ').Select(h => Convert.ToByte(h, 16)).ToArray();
+        }
+
         /// <summary>Closes each message box as it opens and keeps its text.</summary>
         public sealed class Messages : IDisposable
         {
