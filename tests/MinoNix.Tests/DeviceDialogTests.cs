@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using MinoNix.Control;
 using MinoNix.UI;
@@ -32,11 +31,11 @@ namespace MinoNix.Tests
             {
                 Run<FrmDotDetermination>(Menu(SerialPortType.DotDetermination), dlg =>
                 {
-                    Find<NumericUpDown>(dlg, "nudMainPort").Value = 1;
-                    Find<NumericUpDown>(dlg, "nudDistPHY").Value = 2;
-                    Find<NumericUpDown>(dlg, "nudDistPort").Value = 3;
-                    Find<NumericUpDown>(dlg, "nudMicroPHY").Value = 4;
-                    Find<NumericUpDown>(dlg, "nudCommand").Value = 0x20;
+                    Set(dlg, "nudMainPort", 1);
+                    Set(dlg, "nudDistPHY", 2);
+                    Set(dlg, "nudDistPort", 3);
+                    Set(dlg, "nudMicroPHY", 4);
+                    Set(dlg, "nudCommand", 0x20);
                     Click(dlg, "btnSend");
                 });
                 Assert.Equal(new[] { Hex(0x55, 0xED, 0xA1, 1, 2, 3, 4, 0x20, 0x2A) }, device.Frames);
@@ -53,12 +52,11 @@ namespace MinoNix.Tests
                 Run<FrmImageScan>(Menu(SerialPortType.ImageScanDot), dlg =>
                 {
                     Control picture = Find<PictureBoxEx>(dlg, "pictureBoxEx1");
-                    MethodInfo mouseDown = typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic);
-                    mouseDown.Invoke(picture, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 5, 6, 0) });
-                    mouseDown.Invoke(picture, new object[] { new MouseEventArgs(MouseButtons.Right, 1, 100, 40, 0) });
-                    Find<NumericUpDown>(dlg, "nudMain").Value = 1;
-                    Find<NumericUpDown>(dlg, "nudDistAddr").Value = 2;
-                    Find<NumericUpDown>(dlg, "nudDistID").Value = 3;
+                    Raise(picture, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 6, 0));
+                    Raise(picture, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 100, 40, 0));
+                    Set(dlg, "nudMain", 1);
+                    Set(dlg, "nudDistAddr", 2);
+                    Set(dlg, "nudDistID", 3);
                     Click(dlg, "btnSendAddr");
                 });
                 // card address: row << 4 plus the column's high byte, then the column's low byte
@@ -81,8 +79,8 @@ namespace MinoNix.Tests
                     Find<TextBox>(dlg, "tbxPassword").Text = "123456";
                     Find<DateTimePicker>(dlg, "dtpStart").Value = new DateTime(2024, 1, 2, 3, 4, 5);
                     Find<DateTimePicker>(dlg, "dtpEnd").Value = new DateTime(2025, 12, 31, 23, 59, 58);
-                    Find<NumericUpDown>(dlg, "nudPort1").Value = 1;
-                    Find<NumericUpDown>(dlg, "nudPort4").Value = 300;
+                    Set(dlg, "nudPort1", 1);
+                    Set(dlg, "nudPort4", 300);
                     Click(dlg, "btnSet");
                     Click(dlg, "btnQuery");
                     time = Find<Label>(dlg, "lblTime").Text;

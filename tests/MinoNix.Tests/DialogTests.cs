@@ -53,10 +53,10 @@ namespace MinoNix.Tests
             {
                 WhenOpen<FrmColor>(dlg =>
                 {
-                    Find<NumericUpDown>(dlg, "nudBrightness").Value = 40;
-                    Find<NumericUpDown>(dlg, "nudRed").Value = 200;
-                    Find<NumericUpDown>(dlg, "nudGreen").Value = 150;
-                    Find<NumericUpDown>(dlg, "nudBlue").Value = 100;
+                    Set(dlg, "nudBrightness", 40);
+                    Set(dlg, "nudRed", 200);
+                    Set(dlg, "nudGreen", 150);
+                    Set(dlg, "nudBlue", 100);
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });
@@ -81,8 +81,8 @@ namespace MinoNix.Tests
                 WhenOpen<FrmColor>(dlg =>
                 {
                     brightnessEnabled = Find<NumericUpDown>(dlg, "nudBrightness").Enabled;
-                    Find<NumericUpDown>(dlg, "nudBrightness").Value = 40;
-                    Find<NumericUpDown>(dlg, "nudRed").Value = 200;
+                    Set(dlg, "nudBrightness", 40);
+                    Set(dlg, "nudRed", 200);
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });
@@ -102,7 +102,7 @@ namespace MinoNix.Tests
                 WhenOpen<FrmPowerProtect>(dlg =>
                 {
                     Find<CheckBox>(dlg, "chkPowerProtect").Checked = true;
-                    Find<NumericUpDown>(dlg, "nudLightValue").Value = 33;
+                    Set(dlg, "nudLightValue", 33);
                     Click(dlg, "btnSend");
                     Click(dlg, "btnClose");
                 });

@@ -37,7 +37,7 @@ namespace MinoNix.Tests
             return f =>
             {
                 if (answer != null) answer(f);
-                Find<Button>(f, button).PerformClick();
+                Click(f, button);
             };
         }
 
@@ -57,7 +57,7 @@ namespace MinoNix.Tests
                 else answers[seen.Count - 1](dlg);
             };
             timer.Start();
-            Find<Button>(screen, "btnWizzard").PerformClick();
+            Click(screen, "btnWizzard");
             timer.Stop();
             return seen;
         }
@@ -87,10 +87,10 @@ namespace MinoNix.Tests
                 List<string> seen = RunWizard(screen,
                     Press("btnNext", f => Find<ComboBox>(f, "cboxChip").SelectedIndex = 1),
                     Press("btnNext", f => Find<RadioButton>(f, "rbtnDark").Checked = true),
-                    Press("btnNext", f => Find<NumericUpDown>(f, "numCols").Value = 8),
+                    Press("btnNext", f => Set(f, "numCols", 8)),
                     Press("btnNext", f => Find<ComboBox>(f, "cboxScanMode").SelectedIndex = 7),
                     Press("btnNext", f => { Find<RadioButton>(f, "rbtnReverse").Checked = true; Find<RadioButton>(f, "rbtn595").Checked = true; }),
-                    Press("btnNext", f => { Find<Button>(f, "btnGreen").PerformClick(); Find<ComboBox>(f, "cboxRGB").SelectedIndex = 2; }),
+                    Press("btnNext", f => { Click(f, "btnGreen"); Find<ComboBox>(f, "cboxRGB").SelectedIndex = 2; }),
                     Press("btnNext", f =>
                     {
                         Panel grid = Find<Panel>(f, "palGrid");
@@ -163,7 +163,7 @@ namespace MinoNix.Tests
                 {
                     UControl_Scan2 screen = Show(form, saved);
                     WhenFileDialog(path, "Save");
-                    Find<Button>(screen, "btnSaveFile").PerformClick();
+                    Click(screen, "btnSaveFile");
                     Assert.True(File.Exists(path));
                     // showing and saving keeps the clock
                     Assert.Equal(9, a.LckCnt);
@@ -172,7 +172,7 @@ namespace MinoNix.Tests
                     loaded.DeviceData.Scan2.LckCnt = 5;
                     screen.SetUIData((IDevicePort)loaded.DeviceData);
                     WhenFileDialog(path, "Open");
-                    Find<Button>(screen, "btnLoadFile").PerformClick();
+                    Click(screen, "btnLoadFile");
                     IDeviceScan2 b = ((IDevice)screen.GetUIData((IDevicePort)loaded.DeviceData)).Scan2;
                     Assert.Equal(expected, fields(b));
                     Assert.Equal(a.LampPanelLayout.Address, b.LampPanelLayout.Address);
@@ -194,9 +194,9 @@ namespace MinoNix.Tests
             using (Form form = new Form { ClientSize = new Size(760, 520) })
             {
                 UControl_Scan2 screen = Show(form, manage);
-                Find<NumericUpDown>(screen, "numDisplayPanelColNum").Value = 4;
+                Set(screen, "numDisplayPanelColNum", 4);
                 Assert.Equal(3, ((IDevice)screen.GetUIData((IDevicePort)manage.DeviceData)).Scan2.ColModuleNum);
-                Find<Button>(screen, "btnSaveScan").PerformClick();
+                Click(screen, "btnSaveScan");
                 Assert.Equal(3, Frames(device, "55 CA A3").Single()[19]);
             }
         }

@@ -1,7 +1,6 @@
 using System.Diagnostics;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using C_Test;
 using MinoNix.Test;
@@ -50,11 +49,6 @@ namespace MinoNix.Tests
             }
         }
 
-        private static void Call(Control c, string method, object e)
-        {
-            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new[] { e });
-        }
-
         [Fact]
         public void ColorTestShowsTheChosenColourAtTheChosenLevelUntilExit()
         {
@@ -66,13 +60,13 @@ namespace MinoNix.Tests
             Assert.True(window.TopMost);
             Assert.False(window.ShowInTaskbar);
 
-            Find<NumericUpDown>(gray, "txtGray_ColorValue").Value = 128;
+            Set(gray, "txtGray_ColorValue", 128);
             Find<RadioButton>(gray, "rbtnGray_Red").Checked = true;
             Assert.Equal("128,0,0", Rgb(window, 5, 5));
             Find<RadioButton>(gray, "rbtnGray_Blue").Checked = true;
             Assert.Equal("0,0,128", Rgb(window, 5, 5));
             Find<RadioButton>(gray, "rbtnGray_White").Checked = true;
-            Find<NumericUpDown>(gray, "txtGray_ColorValue").Value = 40;
+            Set(gray, "txtGray_ColorValue", 40);
             Assert.Equal("40,40,40", Rgb(window, 5, 5));
 
             test.Exit();
@@ -84,17 +78,13 @@ namespace MinoNix.Tests
         public void GraybarFillsTheAreaSetInTheTestDialogFromBlackToWhite()
         {
             CTest test = new CTest();
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += delegate
+            When(() => OpenForm("FrmFormSetting") != null, () =>
             {
                 Form dialog = OpenForm("FrmFormSetting");
-                if (dialog == null) return;
-                timer.Stop();
-                Find<NumericUpDown>(dialog, "txtWidth").Value = 320;
-                Find<NumericUpDown>(dialog, "txtHeight").Value = 200;
-                Find<Button>(dialog, "btnOK").PerformClick();
-            };
-            timer.Start();
+                Set(dialog, "txtWidth", 320);
+                Set(dialog, "txtHeight", 200);
+                Click(dialog, "btnOK");
+            });
             test.Test(ETestType.TEST);
             try
             {
@@ -124,8 +114,8 @@ namespace MinoNix.Tests
                 Assert.Equal("255,255,255", Rgb(window, 16, 5));   // default: vertical lines 16 apart
                 Find<CheckBox>(grid, "cboxGrid_V").Checked = false;
                 Find<CheckBox>(grid, "cboxGrid_H").Checked = true;
-                Find<NumericUpDown>(grid, "txtGrid_Scale").Value = 10;
-                Find<Button>(grid, "btnApply").PerformClick();
+                Set(grid, "txtGrid_Scale", 10);
+                Click(grid, "btnApply");
 
                 using (Bitmap b = new Bitmap(window.Width, window.Height))
                 {
@@ -167,11 +157,11 @@ namespace MinoNix.Tests
             Form window = OpenForm("FrmTest");
             Pump(1300);
             Assert.Equal("255,0,0", Rgb(window, 5, 5));
-            Call(window, "OnKeyDown", new KeyEventArgs(Keys.Space));
+            Raise(window, "OnKeyDown", new KeyEventArgs(Keys.Space));
             Assert.Equal("0,255,0", Rgb(window, 5, 5));
-            Call(window, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+            Raise(window, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
             Assert.Equal("0,0,255", Rgb(window, 5, 5));
-            Call(window, "OnKeyDown", new KeyEventArgs(Keys.Escape));
+            Raise(window, "OnKeyDown", new KeyEventArgs(Keys.Escape));
             Assert.True(window.IsDisposed);
 
             test.Test(ETestType.Unit);   // a new window after Esc
@@ -191,7 +181,7 @@ namespace MinoNix.Tests
                 Assert.Equal(255, Pixel(grid, 64, 50).R);
                 Assert.Equal(255, Pixel(grid, 50, 128).R);
                 Assert.Equal(0, Pixel(grid, 32, 50).R);
-                Find<NumericUpDown>(frm, "txtCellSize").Value = 32;
+                Set(frm, "txtCellSize", 32);
                 Assert.Equal(255, Pixel(grid, 32, 50).R);
                 frm.Close();
             }

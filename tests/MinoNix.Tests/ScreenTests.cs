@@ -138,9 +138,9 @@ namespace MinoNix.Tests
                 UControl_VideoInputSource screen = main.Show<UControl_VideoInputSource>(DeviceType.LOW);
                 Find<ComboBox>(screen, "cboxVideoInput").SelectedIndex = 1;
                 Find<ComboBox>(screen, "cboxFrame").SelectedIndex = 0;
-                Find<NumericUpDown>(screen, "numSourceWidth").Value = 1280;
-                Find<NumericUpDown>(screen, "numStartX").Value = 16;
-                Find<NumericUpDown>(screen, "numSizeWidth").Value = 1024;
+                Set(screen, "numSourceWidth", 1280);
+                Set(screen, "numStartX", 16);
+                Set(screen, "numSizeWidth", 1024);
                 // CSPManage2 sends Parameters_Pix as the low parameters
                 byte[] frame = main.Send().Single();
 
@@ -177,13 +177,13 @@ namespace MinoNix.Tests
                 Find<ComboBox>(screen, "cboxSplitMode").SelectedIndex = 1;
                 Find<ComboBox>(screen, "cboxStructure").SelectedIndex = 2;
                 Find<ComboBox>(screen, "cboxScreenMode").SelectedIndex = 3;
-                Find<NumericUpDown>(screen, "numCopy").Value = 2;
+                Set(screen, "numCopy", 2);
                 Find<ComboBox>(screen, "cboxDISMode").SelectedIndex = 1;
-                Find<NumericUpDown>(screen, "numSingleWidth").Value = 200;
+                Set(screen, "numSingleWidth", 200);
                 Find<ComboBox>(screen, "cboxDviClock").SelectedIndex = 1;
                 Find<CheckBox>(screen, "chkScreenLock").Checked = true;
                 Find<CheckBox>(screen, "chkScreenOn").Checked = true;
-                Find<NumericUpDown>(screen, "numAmp").Value = 7;
+                Set(screen, "numAmp", 7);
 
                 byte[] frame = main.Send().Single();
                 Assert.Equal(new byte[] { 1, 7 }, frame.Skip(3).Take(2));          // split mode, scan line amplitude
@@ -202,13 +202,13 @@ namespace MinoNix.Tests
                 UControl_FastControler1 screen = main.Show<UControl_FastControler1>(DeviceType.Fast_Controler);
                 Find<CheckBox>(screen, "chkScreenOn").Checked = true;
                 Find<CheckBox>(screen, "chkScreenLock").Checked = true;
-                Find<NumericUpDown>(screen, "numScreenMode").Value = 2;
+                Set(screen, "numScreenMode", 2);
                 Find<ComboBox>(screen, "cboxCCT").SelectedIndex = 1;
                 Find<ComboBox>(screen, "cboxFrameMode").SelectedIndex = 1;
-                Find<NumericUpDown>(screen, "numDswtAddress").Value = 3;
-                Find<NumericUpDown>(screen, "numStartX").Value = 0x0102;
-                Find<NumericUpDown>(screen, "numStartY").Value = 0x0304;
-                Find<NumericUpDown>(screen, "numSizeX").Value = 0x0506;
+                Set(screen, "numDswtAddress", 3);
+                Set(screen, "numStartX", 0x0102);
+                Set(screen, "numStartY", 0x0304);
+                Set(screen, "numSizeX", 0x0506);
 
                 byte[] frame = main.Send().Single();
                 Assert.Equal(new byte[] { 5, 6, 3, 4, 1, 2 }, frame.Skip(5).Take(6)); // size X, start Y, start X
@@ -255,7 +255,7 @@ namespace MinoNix.Tests
                 screen.ControlInit();
                 screen.SetUIData(main.Data);
                 Find<ComboBox>(screen, "cboxGreyCnt").SelectedIndex = 1;
-                Find<NumericUpDown>(screen, "numRefresh").Value = 960;
+                Set(screen, "numRefresh", 960);
 
                 Assert.Equal(new[] { 16, 1, 960 }, calls.Single());   // the shown results do not start another calculation
                 Assert.Equal(9, Find<NumericUpDown>(screen, "numClock").Value);
@@ -263,7 +263,7 @@ namespace MinoNix.Tests
                 Assert.Equal("48", Find<Label>(screen, "lblBlankTimeValue").Text);
                 Assert.Equal((20.83).ToString("0.00"), Find<Label>(screen, "lblClockRateValue").Text);
 
-                Find<NumericUpDown>(screen, "numOE").Value = 60;
+                Set(screen, "numOE", 60);
                 Assert.Equal(new[] { 16, 0, 60 }, calls.Last());
             }
         }

@@ -33,7 +33,7 @@ namespace MinoNix.Tests
                 shown = string.Join(" ", new[] { "cboxBaudRate", "cboxParity", "cboxDataBits", "cboxStopBits", "tbxComDisplay" }
                     .Select(n => Find<Control>(dlg, n).Text));
                 Find<ComboBox>(dlg, "cboxBaudRate").SelectedItem = "115200";
-                Find<Button>(dlg, "btnOK").PerformClick();
+                Click(dlg, "btnOK");
             });
             Assert.Equal(DialogResult.OK, config.ShowDialog());
             Assert.True(advancedHidden);
@@ -54,7 +54,7 @@ namespace MinoNix.Tests
             {
                 LinkLabel link = Find<LinkLabel>(dlg, "linkDefault");
                 Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
-                Find<Button>(dlg, "btnOK").PerformClick();
+                Click(dlg, "btnOK");
             });
             Assert.Equal(DialogResult.OK, config.ShowDialog());
             FrmConfigNew.SpSetting def = FrmConfigNew.SpSetting.Default;
