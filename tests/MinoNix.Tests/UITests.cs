@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using MinoNix.DataFrame;
@@ -103,13 +102,9 @@ namespace MinoNix.Tests
         [Fact]
         public void FastDistributorScreenRoundTripsTheDistributorAddresses()
         {
-            string unused = TestEnvironment.StartupPath;
-            using (Form form = new Form())
+            using (Main2 main = new Main2(DeviceProduct.C10))
             {
-                UControl_FastDistributorComplex screen = new UControl_FastDistributorComplex();
-                form.Controls.Add(screen);
-                form.Show();
-                screen.ControlInit();
+                UControl_FastDistributorComplex screen = main.Show<UControl_FastDistributorComplex>(DeviceType.Distributor2);
                 // the screen is shown again for a second device, as CUIManage2 does
                 screen.SetUIData(C10(0));
                 CControlerData data = C10(100);
@@ -129,13 +124,9 @@ namespace MinoNix.Tests
         [Fact]
         public void FastDistributorCellEditIsWrittenToTheDevice()
         {
-            string unused = TestEnvironment.StartupPath;
-            using (Form form = new Form())
+            using (Main2 main = new Main2(DeviceProduct.C10))
             {
-                UControl_FastDistributorComplex screen = new UControl_FastDistributorComplex();
-                form.Controls.Add(screen);
-                form.Show();
-                screen.ControlInit();
+                UControl_FastDistributorComplex screen = main.Show<UControl_FastDistributorComplex>(DeviceType.Distributor2);
                 CControlerData data = C10(0);
                 screen.SetUIData(data);
 
