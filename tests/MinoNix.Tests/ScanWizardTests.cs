@@ -23,6 +23,7 @@ namespace MinoNix.Tests
         private static UControl_Scan2 Show(Form form, CDeviceManage2 manage)
         {
             string unused = StartupPath;
+            form.ClientSize = new Size(760, 520);
             form.Show();
             UControl_Scan2 screen = new UControl_Scan2(new CSPManage2(manage));
             screen.Dock = DockStyle.Fill;
@@ -81,7 +82,7 @@ namespace MinoNix.Tests
         {
             CDeviceManage2 manage = new CDeviceManage2();
             using (SerialDevice device = new SerialDevice())
-            using (Form form = new Form { ClientSize = new Size(760, 520) })
+            using (Form form = new Form())
             {
                 UControl_Scan2 screen = Show(form, manage);
                 List<string> seen = RunWizard(screen,
@@ -131,7 +132,7 @@ namespace MinoNix.Tests
             original.DtArrang = 0x11;
             original.ScanMode = 3;
             using (SerialDevice device = new SerialDevice())
-            using (Form form = new Form { ClientSize = new Size(760, 520) })
+            using (Form form = new Form())
             {
                 UControl_Scan2 screen = Show(form, manage);
                 List<string> seen = RunWizard(screen, Press("btnNext"), Press("btnNext"), Press("btnBack"), Press("btnCancel"));
@@ -159,7 +160,7 @@ namespace MinoNix.Tests
             int[] expected = fields(a);
             try
             {
-                using (Form form = new Form { ClientSize = new Size(760, 520) })
+                using (Form form = new Form())
                 {
                     UControl_Scan2 screen = Show(form, saved);
                     WhenFileDialog(path, "Save");
@@ -191,7 +192,7 @@ namespace MinoNix.Tests
         {
             CDeviceManage2 manage = new CDeviceManage2();
             using (SerialDevice device = new SerialDevice())
-            using (Form form = new Form { ClientSize = new Size(760, 520) })
+            using (Form form = new Form())
             {
                 UControl_Scan2 screen = Show(form, manage);
                 Set(screen, "numDisplayPanelColNum", 4);
