@@ -131,11 +131,10 @@ namespace MinoNix.Tests
         /// <summary>Answers the next message box with the button of that text; its text is added to <paramref name="texts"/>.</summary>
         private static void Answer(string button, List<string> texts)
         {
-            Func<Form> box = () => Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Visible && f.GetType().Name == "MessageBoxForm");
-            When(() => box() != null, () =>
+            When(() => Open("MessageBoxForm") != null, () =>
             {
-                Form dlg = box();
-                texts.Add((string)dlg.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dlg));
+                Form dlg = Open("MessageBoxForm");
+                texts.Add(Messages.Text(dlg));
                 dlg.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
             });
         }
@@ -361,7 +360,7 @@ namespace MinoNix.Tests
                 }
                 Assert.Equal(items, opened);
 
-                Func<bool> testShown = () => Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.GetType().Name == "FrmTest");
+                Func<bool> testShown = () => Open("FrmTest") != null;
                 main.Click("tbtnTest");
                 Assert.True(testShown());
                 main.Click("btnMenuExitTest");

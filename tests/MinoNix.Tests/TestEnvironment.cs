@@ -68,6 +68,12 @@ namespace MinoNix.Tests
             return Application.OpenForms.Cast<Form>().ToList().OfType<T>().FirstOrDefault(f => f.Visible);
         }
 
+        /// <summary>The shown form whose type has that name (for Mono's own dialogs), or null.</summary>
+        public static Form Open(string type)
+        {
+            return Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Visible && f.GetType().Name == type);
+        }
+
         /// <summary>Runs act on the dialog of type T from inside its modal loop once it shows.</summary>
         public static Timer WhenOpen<T>(Action<T> act) where T : Form
         {
@@ -84,10 +90,9 @@ namespace MinoNix.Tests
         /// <summary>Picks the file in the open/save file dialog once it is shown.</summary>
         public static void WhenFileDialog(string path, string button)
         {
-            Func<Form> dialog = () => Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-            When(() => dialog() != null, () =>
+            When(() => Open("DialogForm") != null, () =>
             {
-                Form dlg = dialog();
+                Form dlg = Open("DialogForm");
                 dlg.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 dlg.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
             });
@@ -123,11 +128,17 @@ namespace MinoNix.Tests
                 {
                     foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                     {
-                        Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box));
+                        Texts.Add(Text(box));
                         box.Close();
                     }
                 };
                 m_timer.Start();
+            }
+
+            /// <summary>The text of a message box.</summary>
+            public static string Text(Form box)
+            {
+                return (string)box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
             }
 
             public void Dispose()
