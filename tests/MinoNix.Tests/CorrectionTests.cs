@@ -26,7 +26,7 @@ namespace MinoNix.Tests
         {
             using (Messages messages = new Messages())
             {
-                Run<FrmCorrection>(() => new CSPManage2(new CDeviceManage2()).Send(SerialPortType.Correction), dlg =>
+                Run<FrmCorrection>(() => DialogTests.Send(SerialPortType.Correction), dlg =>
                 {
                     TabControl tabs = Find<TabControl>(dlg, "tabCorrection");
                     tabs.SelectedTab = Find<TabPage>(dlg, page);

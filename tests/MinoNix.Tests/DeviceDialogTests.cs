@@ -17,19 +17,13 @@ namespace MinoNix.Tests
     /// </summary>
     public class DeviceDialogTests
     {
-        /// <summary>The menu item of FrmMain2 that opens the dialog.</summary>
-        private static Action Menu(SerialPortType type)
-        {
-            return () => new CSPManage2(new CDeviceManage2()).Send(type);
-        }
-
         [Fact]
         public void DotDeterminationFrameCarriesItsFields()
         {
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                Run<FrmDotDetermination>(Menu(SerialPortType.DotDetermination), dlg =>
+                Run<FrmDotDetermination>(() => DialogTests.Send(SerialPortType.DotDetermination), dlg =>
                 {
                     Set(dlg, "nudMainPort", 1);
                     Set(dlg, "nudDistPHY", 2);
@@ -49,7 +43,7 @@ namespace MinoNix.Tests
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                Run<FrmImageScan>(Menu(SerialPortType.ImageScanDot), dlg =>
+                Run<FrmImageScan>(() => DialogTests.Send(SerialPortType.ImageScanDot), dlg =>
                 {
                     Control picture = Find<PictureBoxEx>(dlg, "pictureBoxEx1");
                     Raise(picture, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, 5, 6, 0));
@@ -73,7 +67,7 @@ namespace MinoNix.Tests
             using (Messages messages = new Messages())
             {
                 string time = null;
-                Run<FrmDevicePassword>(Menu(SerialPortType.DevicePassword), dlg =>
+                Run<FrmDevicePassword>(() => DialogTests.Send(SerialPortType.DevicePassword), dlg =>
                 {
                     Find<ComboBox>(dlg, "cboxPort").Text = "COM1";
                     Find<TextBox>(dlg, "tbxPassword").Text = "123456";

@@ -16,7 +16,8 @@ namespace MinoNix.Tests
     /// </summary>
     public class DialogTests
     {
-        private static bool Send(SerialPortType type)
+        /// <summary>FrmMain2's menu item of that dialog: CSPManage2.Send.</summary>
+        internal static bool Send(SerialPortType type)
         {
             return new CSPManage2(new CDeviceManage2()).Send(type);
         }
