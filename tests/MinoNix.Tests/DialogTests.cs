@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -203,26 +204,36 @@ namespace MinoNix.Tests
             }
         }
 
-        [Fact]
-        public void OnlineUpdateErasesAndWritesTheFileWithProgress()
+        /// <summary>The online update of a file of these bytes: start runs on the dialog, which is left after the first message.</summary>
+        private static FrmOnlineUpdate Update(byte[] bytes, Messages messages, Action<FrmOnlineUpdate> start)
         {
             FrmOnlineUpdate.IsPassWord1 = true;
             string file = Path.GetTempFileName();
-            File.WriteAllBytes(file, Enumerable.Range(0, 300).Select(i => (byte)(i % 251)).ToArray());
+            File.WriteAllBytes(file, bytes);
+            FrmOnlineUpdate update = null;
+            WhenOpen<FrmOnlineUpdate>(dlg =>
+            {
+                update = dlg;
+                Find<TextBox>(dlg, "tbxFile").Text = file;
+                start(dlg);
+                When(() => messages.Texts.Count > 0, () => Click(dlg, "btnCancel"));
+            });
+            Send(SerialPortType.OnlineUpdate);
+            File.Delete(file);
+            return update;
+        }
+
+        [Fact]
+        public void OnlineUpdateErasesAndWritesTheFileWithProgress()
+        {
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                FrmOnlineUpdate update = null;
-                WhenOpen<FrmOnlineUpdate>(dlg =>
+                FrmOnlineUpdate update = Update(Enumerable.Range(0, 300).Select(i => (byte)(i % 251)).ToArray(), messages, dlg =>
                 {
-                    update = dlg;
-                    Find<TextBox>(dlg, "tbxFile").Text = file;
                     Find<ComboBox>(dlg, "cboObject").SelectedItem = "Gigabit scan card";
                     Click(dlg, "btnStart");
-                    When(() => messages.Texts.Count > 0, () => Click(dlg, "btnCancel"));
                 });
-                Send(SerialPortType.OnlineUpdate);
-                File.Delete(file);
                 Assert.Equal(new[] { "Update finished." }, messages.Texts);
                 Assert.Equal(100, Find<ProgressBar>(update, "progressBar1").Value);
                 Assert.Equal("Upgrade was successful!", Find<ListBox>(update, "lstMessage").Items.Cast<string>().Last());
@@ -239,25 +250,16 @@ namespace MinoNix.Tests
         [Fact]
         public void OnlineUpdateCancelStopsBeforeWriting()
         {
-            FrmOnlineUpdate.IsPassWord1 = true;
-            string file = Path.GetTempFileName();
-            File.WriteAllBytes(file, new byte[300]);
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                FrmOnlineUpdate update = null;
-                WhenOpen<FrmOnlineUpdate>(dlg =>
+                FrmOnlineUpdate update = Update(new byte[300], messages, dlg =>
                 {
-                    update = dlg;
-                    Find<TextBox>(dlg, "tbxFile").Text = file;
                     Click(dlg, "btnStart");
                     Click(dlg, "btnCancel");
-                    When(() => messages.Texts.Count > 0, () => Click(dlg, "btnCancel"));
                 });
-                Send(SerialPortType.OnlineUpdate);
                 // CSPManage2 takes the cancelled update for a lost link and searches the ports, leaving the port on the last one it tried
                 CSPAbstract.SetProperty(CSPAbstract.SpSetting.PortName[0]);
-                File.Delete(file);
                 Assert.Equal(new[] { "Update failed." }, messages.Texts);
                 Assert.Contains("Upgrade has been cancelled!", Find<ListBox>(update, "lstMessage").Items.Cast<string>());
                 // the update stops at its next step: nothing is written
