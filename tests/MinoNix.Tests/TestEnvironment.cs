@@ -22,6 +22,8 @@ namespace MinoNix.Tests
                 Directory.CreateDirectory(Path.GetDirectoryName(to));
                 File.Copy(file, to, true);
             }
+            // Mono's file dialog starts in the desktop folder and stops on a message box when that folder is missing
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
         }
 
         public static string StartupPath
