@@ -10,11 +10,14 @@ namespace MinoNix.UI
     public partial class FrmSendProcess : Form
     {
         private BackgroundWorker _worker;
+        private bool _showResult;
 
-        public FrmSendProcess(BackgroundWorker worker)
+        /// <param name="showResult">完成后提示后台发送的结果(bool)</param>
+        public FrmSendProcess(BackgroundWorker worker, bool showResult = false)
         {
             InitializeComponent();
             _worker = worker;
+            _showResult = showResult;
             _worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(worker_RunWorkerCompleted);
         }
 
@@ -31,6 +34,7 @@ namespace MinoNix.UI
         private void worker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             this.Close();
+            if (_showResult) CSendResult.Show((bool)e.Result);
         }
 
         private void FrmSendProcess_FormClosed(object sender, FormClosedEventArgs e)

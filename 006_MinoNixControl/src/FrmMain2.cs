@@ -399,6 +399,7 @@ namespace MinoNix.Control
                 if (this._deviceManage2.ConfigLoad(openFileDialog1.FileName))
                 {
                     this._uiManage2.Init();
+                    this._uiManage2.ShowSubControl(this._uiManage2.Data.Product == DeviceProduct.OPD ? DeviceType.OPD : DeviceType.HOME);
                     this.tlblDeviceName.Text = this._deviceManage2.DeviceData.ToString();
                     System.Windows.Forms.MessageBox.Show(UserLanguageOperate.ReadLanguage("Importsuccess"), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
@@ -566,7 +567,7 @@ namespace MinoNix.Control
                 this._uiManage2.CurSubControl2Data();
                 // Start the asynchronous operation.
                 backgroundWorker1.RunWorkerAsync();
-                FrmSendProcess frm = new FrmSendProcess(backgroundWorker1);
+                FrmSendProcess frm = new FrmSendProcess(backgroundWorker1, true);
                 frm.ShowDialog();
             }
         }

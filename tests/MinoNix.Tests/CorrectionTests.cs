@@ -41,13 +41,14 @@ namespace MinoNix.Tests
         {
             using (SerialDevice device = new SerialDevice())
             {
-                OnPage("tabSetting", page =>
+                List<string> messages = OnPage("tabSetting", page =>
                 {
                     Find<RadioButton>(page, "Red").Checked = true;
                     Find<RadioButton>(page, "Odd").Checked = true;
                     Click(page, "BtnSend");
                 });
                 Assert.Equal(new[] { "55 C7 A3 01 08 00 00 00 00 00 00 01 01 CA" }, device.Frames);
+                Assert.Equal(new[] { "Sent successfully." }, messages);
             }
         }
 

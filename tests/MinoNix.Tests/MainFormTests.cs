@@ -215,6 +215,31 @@ namespace MinoNix.Tests
         }
 
         [Fact]
+        public void ImportOfAMicroFileOverAFibreDeviceSendsTheMicroFrame()
+        {
+            string file = Path.GetTempFileName();
+            new CDataManage().ConfigSave(file, CDeviceDataGet.GetDevice(DeviceProduct.T10));
+            try
+            {
+                using (SerialDevice device = new SerialDevice())
+                using (MainWindow main = new MainWindow(files: m => new CDataManage().ConfigSave(MainWindow.SetData("Device.xml"), CDeviceDataGet.GetDevice(DeviceProduct.C10))))
+                using (new Messages())
+                {
+                    WhenFileDialog(file, "Open");
+                    main.Click("btnMenuImportFile");
+                    Assert.IsType<UControl_MainMicro>(main.Screen);
+                    main.Get<Button>("btnSend").PerformClick();
+                    // the Micro's parameter frame, not the fibre controller's (55 CA FF FF FF ...)
+                    Assert.StartsWith("55 CA A1 02", device.Frames.Single());
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void LanguageMenuListsTheLanguagesAndTheChosenOneIsWritten()
         {
             try
@@ -297,22 +322,28 @@ namespace MinoNix.Tests
         }
 
         [Fact]
-        public void SendTakesTheShownScreensFramesToTheControllerThroughTheProgressWindow()
+        public void SendTakesTheShownScreensFramesToTheControllerThroughTheProgressWindowAndSaysHowItWent()
         {
-            using (SerialDevice device = new SerialDevice())
             using (MainWindow main = new MainWindow())
+            using (Messages messages = new Messages())
             {
                 main.Click("tbtnGo");
                 Set(main.Screen, "numStartX", 16);
-                // the progress window closes itself when the background send ends
-                bool stuck = false;
-                Stopwatch watch = Stopwatch.StartNew();
-                using (When(() => watch.ElapsedMilliseconds > 10000, () => { stuck = true; Open<FrmSendProcess>().Close(); }))
-                    main.Get<Button>("btnSend").PerformClick();
-                Assert.False(stuck);
-                string[] frame = Frame(device, "55 CA A1");
-                Assert.Equal(new[] { "00", "10" }, frame.Skip(16).Take(2));
+                // with no controller nothing goes out
+                main.Get<Button>("btnSend").PerformClick();
+                using (SerialDevice device = new SerialDevice())
+                {
+                    // the progress window closes itself when the background send ends
+                    bool stuck = false;
+                    Stopwatch watch = Stopwatch.StartNew();
+                    using (When(() => watch.ElapsedMilliseconds > 10000, () => { stuck = true; Open<FrmSendProcess>().Close(); }))
+                        main.Get<Button>("btnSend").PerformClick();
+                    Assert.False(stuck);
+                    string[] frame = Frame(device, "55 CA A1");
+                    Assert.Equal(new[] { "00", "10" }, frame.Skip(16).Take(2));
+                }
                 Assert.Equal(16, main.Data.StartX);
+                Assert.Equal(new[] { "Sending failed.", "Sent successfully." }, messages.Texts);
             }
         }
 

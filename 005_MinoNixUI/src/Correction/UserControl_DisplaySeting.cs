@@ -243,7 +243,7 @@ namespace MinoNix.UI.Correction
             if (!backgroundWorker1.IsBusy)
             {
                 backgroundWorker1.RunWorkerAsync(_BCorrectionSetting);
-                FrmSendProcess frmSendProcess = new FrmSendProcess(backgroundWorker1);
+                FrmSendProcess frmSendProcess = new FrmSendProcess(backgroundWorker1, true);
                 frmSendProcess.ShowDialog();
             }
         }
