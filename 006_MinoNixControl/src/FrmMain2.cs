@@ -42,6 +42,7 @@ namespace MinoNix.Control
         int mode = 0;
         List<DataLight> Autodata;
         CPowerTimeOff powerdata;
+        private bool _loaded = false;   //ShowInTaskbar改变时(Mono)会重建窗口并再次触发Load
 
 
         /// <summary>
@@ -54,6 +55,7 @@ namespace MinoNix.Control
             args = str;
             this._language = new SLanguage();
             InitializeComponent();
+            if (args.Length != 0 && !Debugger.IsAttached) this.ShowInTaskbar = false; //托盘启动:隐藏任务栏图标
 
             this._resources = new System.ComponentModel.ComponentResourceManager(typeof(MinoNixLanguage));
             this._deviceManage2 = new CDeviceManage2();
@@ -87,6 +89,8 @@ namespace MinoNix.Control
         /// </summary>
         private void FrmMain2_Load(object sender, EventArgs e)
         {
+            if (_loaded) return;
+            _loaded = true;
             if(!Debugger.IsAttached)
             {
                 if (args.Length == 0)
@@ -101,8 +105,7 @@ namespace MinoNix.Control
                 }
                 else
                 {
-                    this.ShowInTaskbar = false; //隐藏任务栏图标
-                    this.Hide();                //隐藏窗体
+                    this.BeginInvoke(new MethodInvoker(this.Hide));                //隐藏窗体
                     notifyIcon1.Text = Application.ProductName;
                     this.notifyIcon1.Visible = true;
                 }
@@ -965,8 +968,8 @@ namespace MinoNix.Control
             {
                 powerdata = frmPowertimeOff.listViewData();
                 SavePowertimeOff();
-                JudgeRunPowerManage();
             }
+            JudgeRunPowerManage();
 
         }
 

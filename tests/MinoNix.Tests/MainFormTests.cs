@@ -49,7 +49,7 @@ namespace MinoNix.Tests
             if (fromTray) ShowFromTray();
         }
 
-        /// <summary>A double click on the tray icon; the window comes back (Mono recreates its handle from the message queue).</summary>
+        /// <summary>A double click on the tray icon; the window comes back in the task bar (Mono recreates its handle).</summary>
         public void ShowFromTray()
         {
             Call("notifyIcon1_MouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
@@ -247,8 +247,7 @@ namespace MinoNix.Tests
                 LanguageOperate.WriteDefaultLanguage("EN", "Language");
                 using (MainWindow main = new MainWindow())
                 {
-                    // under Mono FrmMain2_Load runs more than once on the tray start, and each run adds the list again
-                    ToolStripMenuItem[] items = main.Get<ToolStripMenuItem>("btnMenuLangage").DropDownItems.Cast<ToolStripMenuItem>().Take(2).ToArray();
+                    ToolStripMenuItem[] items = main.Get<ToolStripMenuItem>("btnMenuLangage").DropDownItems.Cast<ToolStripMenuItem>().ToArray();
                     Assert.Equal(new[] { "English-EN", "中文-CHS" }, items.Select(i => i.Text));
                     Assert.Equal(new[] { true, false }, items.Select(i => i.Checked));
 
@@ -426,12 +425,9 @@ namespace MinoNix.Tests
             using (new Messages())
             {
                 NotifyIcon icon = main.Get<NotifyIcon>("notifyIcon1");
-                Assert.True(icon.Visible);
-                Assert.False(main.Form.ShowInTaskbar);
+                Assert.Equal(new[] { true, false, false }, new[] { icon.Visible, main.Form.Visible, main.Form.ShowInTaskbar });
                 main.ShowFromTray();
-                // (under Mono ShowInTaskbar recreates the window, FrmMain2_Load runs again and takes it out of the task bar again)
-                Assert.False(icon.Visible);
-                Assert.True(main.Form.Visible);
+                Assert.Equal(new[] { false, true, true }, new[] { icon.Visible, main.Form.Visible, main.Form.ShowInTaskbar });
 
                 WhenOpen<FrmColor>(dlg =>
                 {
@@ -565,6 +561,10 @@ namespace MinoNix.Tests
                 Assert.Equal("25", Frame(device, "55 CA A1")[8]);
                 Timer timer4 = main.Get<Timer>("timer4");
                 Assert.Equal(new object[] { true, 5 * 60000 }, new object[] { timer4.Enabled, timer4.Interval });
+                // Cancel keeps the plan running
+                WhenOpen<FrmPowerTimeOff>(dlg => Click(dlg, "btnCancel"));
+                main.Click("btnPowertimeOff");
+                Assert.True(timer4.Enabled);
                 CPowerTimeOff back = main.Devices.PowerTimeLoad(MainWindow.SetData("Powertime.xml"));
                 CPowerTimeOff.PowerSwich p = back.listData.Last();
                 Assert.Equal(new object[] { true, 5, 2, hour, "X", "", "X", "", "", "X" }, new object[] { back.ISstrart, back.Interval, back.listData.Count,
