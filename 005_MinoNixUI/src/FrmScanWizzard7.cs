@@ -23,8 +23,8 @@ namespace MinoNix.UI
             _scanSet = scanSet;
             _cols = data.ModuleColPixel + 1;
             _rows = data.ModuleRowPixel + 1;
-            //一组数据的点数 (第3步的数据排列)
-            _dotNum = ((data.DtArrang >> 4) + 1) * ((data.DtArrang & 0x0f) + 1);
+            //一路的点数: 发送时每路ModuleLtCnt个点, 点出的点按扫描数重复 (CDevice2SerialPort.Device2LampPanelAddress1)
+            _dotNum = data.ModuleLtCnt / (data.ScanMode + 1);
             ShowDot();
         }
 

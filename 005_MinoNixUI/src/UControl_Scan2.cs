@@ -67,6 +67,7 @@ namespace MinoNix.UI
 
         public void ControlInit()
         {
+            _data = null;
             cboxModuleConnection.DataSource = new String[] { _resources.GetString("String95"), _resources.GetString("String96"), _resources.GetString("String97"), _resources.GetString("String98") };
             List<String> FreqList = new List<String>();
             float temp = 0;
@@ -215,13 +216,13 @@ namespace MinoNix.UI
             switch (data.DecodeSel)
             {
                 case 0:
-                    stringValue = _resources.GetString("String114");
-                    break;
-                case 1:
                     stringValue = _resources.GetString("String27");
                     break;
-                case 2:
+                case 1:
                     stringValue = _resources.GetString("String28");
+                    break;
+                case 2:
+                    stringValue = _resources.GetString("String114");
                     break;
             }
 

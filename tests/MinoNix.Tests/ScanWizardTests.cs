@@ -28,9 +28,15 @@ namespace MinoNix.Tests
             UControl_Scan2 screen = new UControl_Scan2(new CSPManage2(manage));
             screen.Dock = DockStyle.Fill;
             form.Controls.Add(screen);
+            ShowAgain(screen, manage);
+            return screen;
+        }
+
+        /// <summary>Shows the screen again as CUIManage2.ShowSubControl does: the lists refilled (ControlInit), then the device's data.</summary>
+        private static void ShowAgain(UControl_Scan2 screen, CDeviceManage2 manage)
+        {
             screen.ControlInit();
             screen.SetUIData((IDevicePort)manage.DeviceData);
-            return screen;
         }
 
         private static Action<Form> Press(string button, Action<Form> answer = null)
@@ -63,6 +69,15 @@ namespace MinoNix.Tests
             return seen;
         }
 
+        /// <summary>Clicks the first dots of the top row on step 7's grid of a cols x rows module.</summary>
+        private static void ClickDots(Form step7, int cols, int rows, int dots)
+        {
+            Panel grid = Find<Panel>(step7, "palGrid");
+            int cell = Math.Min(grid.ClientSize.Width / cols, grid.ClientSize.Height / rows);
+            for (int i = 0; i < dots; i++)
+                Raise(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, i * cell + cell / 2, cell / 2, 0));
+        }
+
         private static List<byte[]> Frames(SerialDevice device, string start)
         {
             return device.Frames.Where(l => l.StartsWith(start)).Select(Bytes).ToList();
@@ -92,13 +107,7 @@ namespace MinoNix.Tests
                     Press("btnNext", f => Find<ComboBox>(f, "cboxScanMode").SelectedIndex = 7),
                     Press("btnNext", f => { Find<RadioButton>(f, "rbtnReverse").Checked = true; Find<RadioButton>(f, "rbtn595").Checked = true; }),
                     Press("btnNext", f => { Click(f, "btnGreen"); Find<ComboBox>(f, "cboxRGB").SelectedIndex = 2; }),
-                    Press("btnNext", f =>
-                    {
-                        Panel grid = Find<Panel>(f, "palGrid");
-                        int cell = Math.Min(grid.ClientSize.Width / 32, grid.ClientSize.Height / 16);
-                        for (int i = 0; i < 8; i++)
-                            Raise(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, i * cell + cell / 2, cell / 2, 0));
-                    }));
+                    Press("btnNext", f => ClickDots(f, 32, 16, 8)));
                 Assert.Equal(new[] { "1", "2", "3", "4", "5", "6", "7" }, seen);
 
                 // Step8 shows the answers, and the device takes them
@@ -120,6 +129,32 @@ namespace MinoNix.Tests
                 List<byte[]> lamp = Frames(device, "55 C5 A2");
                 Assert.Equal(64, lamp.Count);
                 Assert.Equal(new byte[] { 0, 0, 0, 0, 1, 0, 2 }, lamp[0].Skip(3).Take(7));
+            }
+        }
+
+        [Fact]
+        public void WizardAsksForTheDotsOfOneRouteAndSendsThem()
+        {
+            CDeviceManage2 manage = new CDeviceManage2();
+            using (SerialDevice device = new SerialDevice())
+            using (Form form = new Form())
+            {
+                UControl_Scan2 screen = Show(form, manage);
+                string asked = null;
+                RunWizard(screen,
+                    Press("btnNext", f => { Set(f, "numWidth", 16); Set(f, "numHeight", 8); }),
+                    Press("btnNext"),
+                    Press("btnNext", f => Set(f, "numCols", 4)),
+                    Press("btnNext", f => Find<ComboBox>(f, "cboxScanMode").SelectedIndex = 3),
+                    Press("btnNext"),
+                    Press("btnNext"),
+                    Press("btnNext", f => { asked = Find<Label>(f, "lblDot").Text; ClickDots(f, 16, 8, 8); }));
+
+                // a route holds 16 * 8 / 4 scan = 32 dots, 8 clicked and repeated 4 times down (forward scan)
+                Assert.Equal("Dot 1 of 8", asked);
+                List<byte[]> lamp = Frames(device, "55 C5 A2");
+                Assert.Equal(64, lamp.Count);
+                Assert.Equal(Enumerable.Range(0, 32).SelectMany(i => new[] { (byte)(i / 8), (byte)(i % 8) }), lamp[0].Skip(4).Take(64));
             }
         }
 
@@ -184,6 +219,43 @@ namespace MinoNix.Tests
             finally
             {
                 File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ScreenShownAgainKeepsTheSettings()
+        {
+            CDeviceManage2 manage = new CDeviceManage2();
+            using (SerialDevice device = new SerialDevice())
+            using (Form form = new Form())
+            {
+                UControl_Scan2 screen = Show(form, manage);
+                Find<ComboBox>(screen, "cboxModuleConnection").SelectedIndex = 2;
+                // 12.5 MHz
+                Find<ComboBox>(screen, "cboxLck").SelectedIndex = 4;
+                Find<ComboBox>(screen, "cboxGreyCnt").SelectedIndex = 2;
+                // Home takes the screen's data, Scan card shows it again
+                screen.GetUIData((IDevicePort)manage.DeviceData);
+                ShowAgain(screen, manage);
+                Click(screen, "btnSaveScan");
+                byte[] high = Frames(device, "55 CA A3").Single();
+                Assert.Equal(new[] { 2, 32, 9 }, new int[] { high[17], high[28], high[34] });
+            }
+        }
+
+        [Fact]
+        public void ScreenShowsTheDecoderAsTheWizardsLastStep()
+        {
+            CDeviceManage2 manage = new CDeviceManage2();
+            using (Form form = new Form())
+            {
+                UControl_Scan2 screen = Show(form, manage);
+                Assert.Equal(new[] { "138 decoder", "595 decoder", "No decoder" }, new[] { 0, 1, 2 }.Select(d =>
+                {
+                    manage.DeviceData.Scan2.DecodeSel = d;
+                    ShowAgain(screen, manage);
+                    return Find<Label>(screen, "lblDecode").Text;
+                }));
             }
         }
 

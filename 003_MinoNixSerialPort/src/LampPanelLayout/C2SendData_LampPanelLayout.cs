@@ -129,7 +129,7 @@ namespace MinoNix.SerialPort.LampPanelLayout
                 {
                     for (int i = 0; i < 64; i++)
                     {
-                        if (i + j * 64 < singleByteNum)
+                        if (i + j * 64 < singleByteNum && start + i + j * 64 < data.Address.Length)
                         {
                             lstAdr.Add(data.Address[start + i + j * 64]);
                         }
