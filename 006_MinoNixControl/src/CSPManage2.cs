@@ -348,6 +348,7 @@ namespace MinoNix.Control
 
             }
 
+            Directory.CreateDirectory(candidatePath);
             FileStream fs = new FileStream(candidatePath + "\\" + candidateFile, FileMode.Create, FileAccess.Write);
             StreamWriter sw = new StreamWriter(fs);
             try

@@ -121,5 +121,27 @@ namespace MinoNix.Tests
                     Hex(new byte[] { 0x55, 0xCD, 1, 0, 0 }.Concat(Enumerable.Repeat((byte)0xFF, 22)).Concat(new byte[] { 0xEB }).ToArray()) }, device.Frames);
             }
         }
+
+        [Fact]
+        public void MultiTestTakesDistributorPortAndIdUpTo15InOneByte()
+        {
+            using (SerialDevice device = new SerialDevice())
+            {
+                decimal maximum = 0;
+                List<string> messages = OnPage("tabTest", page =>
+                {
+                    maximum = Find<NumericUpDown>(page, "DistributorID").Maximum;
+                    Set(page, "ControlerPort", 2); Set(page, "ScanAddress", 1); Set(page, "DistributorPort", 15); Set(page, "DistributorID", 15);
+                    Set(page, "RRH", 1);
+                    Click(page, "btnTest");
+                });
+                Assert.Equal(15, maximum);
+                Assert.Equal(new[] { "Sent successfully." }, messages);
+                // one pixel: distributor 15 + ID 15 << 4 = FF, RR 01 00; then the write frame
+                Assert.Equal(new[] {
+                    Hex(new byte[] { 0x55, 0xCD, 2, 0xFF, 1, 0, 0, 0, 0, 1 }.Concat(new byte[17]).Concat(new byte[] { 3 }).ToArray()),
+                    Hex(new byte[] { 0x55, 0xCD, 2, 0xFF, 1 }.Concat(Enumerable.Repeat((byte)0xFF, 22)).Concat(new byte[] { 0xEC }).ToArray()) }, device.Frames);
+            }
+        }
     }
 }

@@ -204,6 +204,26 @@ namespace MinoNix.Tests
             }
         }
 
+        [Fact]
+        public void SaveOnANewInstallationCreatesTheSetDataFolder()
+        {
+            FrmLookupTable.IsPassWord = true;
+            if (Directory.Exists(SetData))
+                Directory.Delete(SetData, true);
+            using (Messages messages = new Messages())
+            {
+                WhenOpen<FrmLookupTable>(dlg =>
+                {
+                    Click(dlg, "btnSave");
+                    Click(dlg, "btnClose");
+                });
+                Send(SerialPortType.LookupTable);
+                Assert.Equal(new[] { "Table saved." }, messages.Texts);
+                Assert.Equal(256, File.ReadAllLines(Path.Combine(SetData, "Gamma1.txt")).Length);
+                Directory.Delete(SetData, true);
+            }
+        }
+
         /// <summary>The online update of a file of these bytes: start runs on the dialog, which is left after the first message.</summary>
         private static FrmOnlineUpdate Update(byte[] bytes, Messages messages, Action<FrmOnlineUpdate> start)
         {

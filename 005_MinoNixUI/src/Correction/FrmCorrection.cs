@@ -32,8 +32,8 @@ namespace MinoNix.UI.Correction
             AddNumbers(tabUpDown, 20, 20, 170, 1, 255, "UILampRowNum:Lamp rows", "UILampColNum:Lamp columns",
                 "UILamRowSize:Pixels per lamp row", "UILamColSize:Pixels per lamp column");
             AddNumbers(tabUpDown, 20, 140, 170, 0, 255, "UIControlPort:Controller port");
-            AddNumbers(tabTest, 20, 20, 170, 0, 255, "ControlerPort:Controller port", "ScanAddress:Scan address",
-                "DistributorPort:Distributor port", "DistributorID:Distributor ID");
+            AddNumbers(tabTest, 20, 20, 170, 0, 255, "ControlerPort:Controller port", "ScanAddress:Scan address");
+            AddNumbers(tabTest, 20, 80, 170, 0, 15, "DistributorPort:Distributor port", "DistributorID:Distributor ID");
             AddNumbers(tabTest, 20, 140, 170, 0, 65535, "PixelStartCol:Start column", "PixelStartRow:Start row",
                 "PixelEndCol:End column", "PixelEndRow:End row");
             AddNumbers(tabTest, 380, 50, 50, 0, 255, "RRH:RR", "RGH:RG", "RBH:RB", "GRH:GR", "GGH:GG", "GBH:GB", "BRH:BR", "BGH:BG", "BBH:BB");

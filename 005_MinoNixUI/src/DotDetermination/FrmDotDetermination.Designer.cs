@@ -14,12 +14,6 @@ namespace MinoNix.UI.DotDetermination
         private System.Windows.Forms.NumericUpDown nudDistPort;
         private System.Windows.Forms.Label lblMicroPHY;
         private System.Windows.Forms.NumericUpDown nudMicroPHY;
-        private System.Windows.Forms.Label lblMicroPara;
-        private System.Windows.Forms.NumericUpDown nudMicroPara;
-        private System.Windows.Forms.Label lblMicroX;
-        private System.Windows.Forms.NumericUpDown nudMicroX;
-        private System.Windows.Forms.Label lblMicroY;
-        private System.Windows.Forms.NumericUpDown nudMicroY;
         private System.Windows.Forms.Label lblCommand;
         private System.Windows.Forms.NumericUpDown nudCommand;
         private System.Windows.Forms.Button btnSend;
@@ -48,12 +42,6 @@ namespace MinoNix.UI.DotDetermination
             this.nudDistPort = new System.Windows.Forms.NumericUpDown();
             this.lblMicroPHY = new System.Windows.Forms.Label();
             this.nudMicroPHY = new System.Windows.Forms.NumericUpDown();
-            this.lblMicroPara = new System.Windows.Forms.Label();
-            this.nudMicroPara = new System.Windows.Forms.NumericUpDown();
-            this.lblMicroX = new System.Windows.Forms.Label();
-            this.nudMicroX = new System.Windows.Forms.NumericUpDown();
-            this.lblMicroY = new System.Windows.Forms.Label();
-            this.nudMicroY = new System.Windows.Forms.NumericUpDown();
             this.lblCommand = new System.Windows.Forms.Label();
             this.nudCommand = new System.Windows.Forms.NumericUpDown();
             this.btnSend = new System.Windows.Forms.Button();
@@ -61,9 +49,6 @@ namespace MinoNix.UI.DotDetermination
             ((System.ComponentModel.ISupportInitialize)(this.nudDistPHY)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudDistPort)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMicroPHY)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudMicroPara)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudMicroX)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudMicroY)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudCommand)).BeginInit();
             this.SuspendLayout();
             // 
@@ -127,61 +112,16 @@ namespace MinoNix.UI.DotDetermination
             this.nudMicroPHY.Size = new System.Drawing.Size(80, 20);
             this.nudMicroPHY.TabIndex = 3;
             // 
-            // lblMicroPara
-            // 
-            this.lblMicroPara.AutoSize = true;
-            this.lblMicroPara.Location = new System.Drawing.Point(12, 129);
-            this.lblMicroPara.Name = "lblMicroPara";
-            this.lblMicroPara.Text = "Micro parameter";
-            // 
-            // nudMicroPara
-            // 
-            this.nudMicroPara.Location = new System.Drawing.Point(130, 126);
-            this.nudMicroPara.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
-            this.nudMicroPara.Name = "nudMicroPara";
-            this.nudMicroPara.Size = new System.Drawing.Size(80, 20);
-            this.nudMicroPara.TabIndex = 4;
-            // 
-            // lblMicroX
-            // 
-            this.lblMicroX.AutoSize = true;
-            this.lblMicroX.Location = new System.Drawing.Point(12, 157);
-            this.lblMicroX.Name = "lblMicroX";
-            this.lblMicroX.Text = "Micro address X";
-            // 
-            // nudMicroX
-            // 
-            this.nudMicroX.Location = new System.Drawing.Point(130, 154);
-            this.nudMicroX.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
-            this.nudMicroX.Name = "nudMicroX";
-            this.nudMicroX.Size = new System.Drawing.Size(80, 20);
-            this.nudMicroX.TabIndex = 5;
-            // 
-            // lblMicroY
-            // 
-            this.lblMicroY.AutoSize = true;
-            this.lblMicroY.Location = new System.Drawing.Point(12, 185);
-            this.lblMicroY.Name = "lblMicroY";
-            this.lblMicroY.Text = "Micro address Y";
-            // 
-            // nudMicroY
-            // 
-            this.nudMicroY.Location = new System.Drawing.Point(130, 182);
-            this.nudMicroY.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
-            this.nudMicroY.Name = "nudMicroY";
-            this.nudMicroY.Size = new System.Drawing.Size(80, 20);
-            this.nudMicroY.TabIndex = 6;
-            // 
             // lblCommand
             // 
             this.lblCommand.AutoSize = true;
-            this.lblCommand.Location = new System.Drawing.Point(12, 213);
+            this.lblCommand.Location = new System.Drawing.Point(12, 129);
             this.lblCommand.Name = "lblCommand";
             this.lblCommand.Text = "Command";
             // 
             // nudCommand
             // 
-            this.nudCommand.Location = new System.Drawing.Point(130, 210);
+            this.nudCommand.Location = new System.Drawing.Point(130, 126);
             this.nudCommand.Maximum = new decimal(new int[] { 255, 0, 0, 0 });
             this.nudCommand.Name = "nudCommand";
             this.nudCommand.Size = new System.Drawing.Size(80, 20);
@@ -189,7 +129,7 @@ namespace MinoNix.UI.DotDetermination
             // 
             // btnSend
             // 
-            this.btnSend.Location = new System.Drawing.Point(135, 242);
+            this.btnSend.Location = new System.Drawing.Point(135, 158);
             this.btnSend.Name = "btnSend";
             this.btnSend.Size = new System.Drawing.Size(75, 23);
             this.btnSend.TabIndex = 8;
@@ -200,7 +140,7 @@ namespace MinoNix.UI.DotDetermination
             // FrmDotDetermination
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.ClientSize = new System.Drawing.Size(224, 277);
+            this.ClientSize = new System.Drawing.Size(224, 193);
             this.Controls.Add(this.lblMainPort);
             this.Controls.Add(this.nudMainPort);
             this.Controls.Add(this.lblDistPHY);
@@ -209,12 +149,6 @@ namespace MinoNix.UI.DotDetermination
             this.Controls.Add(this.nudDistPort);
             this.Controls.Add(this.lblMicroPHY);
             this.Controls.Add(this.nudMicroPHY);
-            this.Controls.Add(this.lblMicroPara);
-            this.Controls.Add(this.nudMicroPara);
-            this.Controls.Add(this.lblMicroX);
-            this.Controls.Add(this.nudMicroX);
-            this.Controls.Add(this.lblMicroY);
-            this.Controls.Add(this.nudMicroY);
             this.Controls.Add(this.lblCommand);
             this.Controls.Add(this.nudCommand);
             this.Controls.Add(this.btnSend);
@@ -230,9 +164,6 @@ namespace MinoNix.UI.DotDetermination
             ((System.ComponentModel.ISupportInitialize)(this.nudDistPHY)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudDistPort)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMicroPHY)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudMicroPara)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudMicroX)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nudMicroY)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudCommand)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -25,9 +25,6 @@ namespace MinoNix.UI.DotDetermination
             data.Dist_PHY = (byte)nudDistPHY.Value;
             data.Dist_Port = (byte)nudDistPort.Value;
             data.Micro_PHY = (int)nudMicroPHY.Value;
-            data.Micro_sp_para = (byte)nudMicroPara.Value;
-            data.Micro_Addr_X = (int)nudMicroX.Value;
-            data.Micro_Addr_Y = (int)nudMicroY.Value;
             data.Command = (byte)nudCommand.Value;
             CSendResult.Show(_dot.DeterminationDataSend(data));
         }

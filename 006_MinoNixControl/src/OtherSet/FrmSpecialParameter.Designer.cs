@@ -165,6 +165,7 @@ namespace MinoNix.Control.OtherSet
             // 
             // nudLtCnt
             // 
+            this.nudLtCnt.Enabled = false;
             this.nudLtCnt.Location = new System.Drawing.Point(152, 152);
             this.nudLtCnt.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.nudLtCnt.Name = "nudLtCnt";
@@ -180,6 +181,7 @@ namespace MinoNix.Control.OtherSet
             // 
             // nudModuleLtCnt
             // 
+            this.nudModuleLtCnt.Enabled = false;
             this.nudModuleLtCnt.Location = new System.Drawing.Point(152, 180);
             this.nudModuleLtCnt.Maximum = new decimal(new int[] { 65535, 0, 0, 0 });
             this.nudModuleLtCnt.Name = "nudModuleLtCnt";

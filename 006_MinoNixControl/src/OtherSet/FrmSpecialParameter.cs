@@ -44,8 +44,6 @@ namespace MinoNix.Control.OtherSet
             scan.BlackOpt = (int)nudBlackOpt.Value;
             scan.RefreshCnt = (int)nudRefreshCnt.Value;
             scan.BlankCnt = (int)nudBlankCnt.Value;
-            scan.LTCNT = (int)nudLtCnt.Value;
-            scan.ModuleLtCnt = (int)nudModuleLtCnt.Value;
             scan.ColumnRes = (int)nudColumnRes.Value;
             scan.RowRes = (int)nudRowRes.Value;
             scan.ColDtPixel = (int)nudColDtPixel.Value;
