@@ -29,6 +29,18 @@ namespace MinoNix.Tests
             Assert.Equal(63, loaded.Scan2.ModuleColPixel);
             Assert.True(loaded.Scan2.PowerProtect);
             Assert.Equal(new System.Drawing.Point(2, 3), loaded.Scan2.LampPanelLayout.Address[0]);
+            Assert.Same(loaded, loaded.Ports[1].ParentDevice);
+        }
+
+        [Fact]
+        public void UpdateDeviceReplacesThePortWithTheSameIndex()
+        {
+            CDataManage manage = new CDataManage();
+            manage.AddDevice(CDeviceDataGet.GetDevice(DeviceProduct.C30));
+            CControlerPortData port = new CControlerPortData();
+            port.Index = manage.Device.SubDevice[2].Index;
+            manage.UpdateDevice(port);
+            Assert.Same(port, manage.Device.SubDevice[2]);
         }
 
         [Fact]
@@ -38,14 +50,20 @@ namespace MinoNix.Tests
         }
 
         [Fact]
-        public void ScanDataCloneKeepsPowerProtectAndLight()
+        public void ScanDataCloneKeepsPowerProtectLightRefreshGrayAndSelection()
         {
             CScanData2 scan = new CScanData2();
             scan.PowerProtect = true;
             scan.LightValue = 12;
+            scan.refreshData = 1200;
+            scan.grayData = 50;
+            scan.selectValue = 3;
             CScanData2 copy = (CScanData2)scan.Clone();
             Assert.True(copy.PowerProtect);
             Assert.Equal(12, copy.LightValue);
+            Assert.Equal(1200, copy.refreshData);
+            Assert.Equal(50, copy.grayData);
+            Assert.Equal(3, copy.selectValue);
         }
     }
 }

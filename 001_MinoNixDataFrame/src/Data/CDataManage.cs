@@ -53,7 +53,8 @@ namespace MinoNix.DataFrame.Data
         {
             if (device.DType == DeviceType.Controler)
             {
-                _Device.Dispose();
+                device.Dispose();
+                _Device = null;
             }
             else
             {
@@ -86,9 +87,31 @@ namespace MinoNix.DataFrame.Data
         public void UpdateDevice(IDevicePort device)
         {
             IDevicePort dp = FindData(_Device, device.Index);
-            if (dp != null)
+            if (dp == _Device)
             {
-                dp = device;
+                _Device = (IDevice)device;
+            }
+            else if (dp != null)
+            {
+                ReplaceData(_Device, dp, device);
+            }
+        }
+
+        private void ReplaceData(IDevicePort data, IDevicePort old, IDevicePort device)
+        {
+            if (data.SubDevice != null)
+            {
+                for (int i = 0; i < data.SubDevice.Length; i++)
+                {
+                    if (data.SubDevice[i] == old)
+                    {
+                        data.SubDevice[i] = device;
+                    }
+                    else
+                    {
+                        ReplaceData(data.SubDevice[i], old, device);
+                    }
+                }
             }
         }
 

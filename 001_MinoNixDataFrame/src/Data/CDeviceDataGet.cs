@@ -291,7 +291,7 @@ namespace MinoNix.DataFrame.Data
             //重置信息
             for (int i = 0; i < tempDevice.SubDevice.Length; i++)
             {
-                device.SubDevice[i].ParentDevice = tempDevice.SubDevice[i].ParentDevice;
+                device.SubDevice[i].ParentDevice = device;
                 device.SubDevice[i].DType = tempDevice.SubDevice[i].DType;
                 device.SubDevice[i].Index = tempDevice.SubDevice[i].Index;
                 device.SubDevice[i].Name = tempDevice.SubDevice[i].Name;

@@ -296,6 +296,9 @@ namespace MinoNix.DataFrame.Data
             tmp.ClockRate = this.ClockRate;
             tmp.PowerProtect = this.PowerProtect;
             tmp.LightValue = this.LightValue;
+            tmp.refreshData = this.refreshData;
+            tmp.grayData = this.grayData;
+            tmp.selectValue = this.selectValue;
             return tmp;
         }
 
