@@ -60,6 +60,12 @@ namespace MinoNix.Language
             if (!isIn)
             {
                 _UIList.Add(iLanguage);
+                //! 窗口销毁后移出变化表
+                Control control = iLanguage as Control;
+                if (control != null)
+                {
+                    control.Disposed += delegate { _UIList.Remove(iLanguage); };
+                }
             }
         }
        

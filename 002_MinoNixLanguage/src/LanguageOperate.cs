@@ -229,7 +229,7 @@ namespace MinoNix.Language
         }
         private static void GetSubControls(ColumnHeader col, Hashtable table)
         {
-            if (table.Contains(col.Tag.ToString().ToLower()))
+            if (col.Tag != null && table.Contains(col.Tag.ToString().ToLower()))
                 col.Text = table[col.Tag.ToString().ToLower()] as string;
         }
         #endregion

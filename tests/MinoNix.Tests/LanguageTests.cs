@@ -1,3 +1,4 @@
+using System.Collections;
 using System.IO;
 using System.Windows.Forms;
 using MinoNix.Language;
@@ -34,6 +35,52 @@ namespace MinoNix.Tests
                 Assert.Equal(2, LanguageOperate.GetLanguageList().Count);
                 LanguageOperate.WriteDefaultLanguage("CHS", "Language");
                 Assert.Equal("左", UserLanguageOperate.ReadLanguage("Left"));
+            }
+            finally
+            {
+                File.Delete(IniPath);
+            }
+        }
+
+        [Fact]
+        public void ColumnWithoutTagKeepsItsTextOnLanguageChange()
+        {
+            using (Form form = new Form())
+            {
+                ListView list = new ListView();
+                list.Columns.Add("Column");
+                form.Controls.Add(list);
+                LanguageOperate.GetNames(form, new Hashtable());
+                Assert.Equal("Column", list.Columns[0].Text);
+            }
+        }
+
+        private class Window : Form, ILanguage1
+        {
+            public int Changes;
+
+            public void ChangeLanguage()
+            {
+                Changes++;
+            }
+        }
+
+        [Fact]
+        public void DisposedWindowIsNoLongerCalledOnLanguageChange()
+        {
+            try
+            {
+                LanguageOperate.WriteDefaultLanguage("EN", "Language");
+                using (Window open = new Window())
+                {
+                    Window closed = new Window();
+                    new CLanguage(open);
+                    new CLanguage(closed);
+                    closed.Dispose();
+                    new CLanguage().SetCurLanuage(ELanguage.EN);
+                    Assert.Equal(1, open.Changes);
+                    Assert.Equal(0, closed.Changes);
+                }
             }
             finally
             {
