@@ -24,6 +24,8 @@ namespace MinoNix.Test
         #region Operate
         private void rbtnGray_Red_CheckedChanged(object sender, EventArgs e)
         {
+            if (!rbtnGray_Red.Checked) return;
+
             SGray pGrayData = new SGray();
             pGrayData.Color = EColor.Red;
             pGrayData.Value = (int)txtGray_ColorValue.Value;
@@ -33,6 +35,8 @@ namespace MinoNix.Test
 
         private void rbtnGray_Green_CheckedChanged(object sender, EventArgs e)
         {
+            if (!rbtnGray_Green.Checked) return;
+
             SGray pGrayData = new SGray();
             pGrayData.Color = EColor.Green;
             pGrayData.Value = (int)txtGray_ColorValue.Value;
@@ -42,6 +46,8 @@ namespace MinoNix.Test
 
         private void rbtnGray_Blue_CheckedChanged(object sender, EventArgs e)
         {
+            if (!rbtnGray_Blue.Checked) return;
+
             SGray pGrayData = new SGray();
             pGrayData.Color = EColor.Blue;
             pGrayData.Value = (int)txtGray_ColorValue.Value;
@@ -51,6 +57,8 @@ namespace MinoNix.Test
 
         private void rbtnGray_White_CheckedChanged(object sender, EventArgs e)
         {
+            if (!rbtnGray_White.Checked) return;
+
             SGray pGrayData = new SGray();
             pGrayData.Color = EColor.White;
             pGrayData.Value = (int)txtGray_ColorValue.Value;
