@@ -103,7 +103,7 @@ namespace MinoNix.UI
             else
             {
                 data.SW = 0;
-                data.DIRC = 1;
+                data.DIRC = cBoxDIRC2.SelectedIndex;
             }
 
             if (cBoxStructureMode2.SelectedIndex == 0)

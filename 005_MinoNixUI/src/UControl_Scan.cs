@@ -33,14 +33,39 @@ namespace MinoNix.UI
             get { return DeviceType.Scan; }
         }
 
+        /// <summary>
+        /// 器件的扫描数据 (Scan2) 与本页数据对应: Clock = LckCnt, BlankTime = BlankCnt (同 IScanSet.Calculate1)
+        /// </summary>
         public void SetUIData(IDevicePort device)
         {
+            IDeviceScan2 scan = ((IDevice)device).Scan2;
+            _data.Clock = scan.LckCnt;
+            _data.BlankTime = scan.BlankCnt;
+            _data.GreyCnt = scan.GreyCnt;
+            _data.Frame = scan.Frame;
+            _data.ScanMode = scan.ScanMode;
+            _data.RouteMode = scan.RouteMode;
+            _data.ResultRefresh = scan.ResultRefresh;
+            _data.OE = scan.OE;
+            _data.ResultBlankTime = scan.ResultBlankTime;
+            _data.ClockRate = scan.ClockRate;
             Data2UI();
         }
 
         public IDevicePort GetUIData(IDevicePort device)
         {
             UI2Data();
+            IDeviceScan2 scan = ((IDevice)device).Scan2;
+            scan.LckCnt = _data.Clock;
+            scan.BlankCnt = _data.BlankTime;
+            scan.GreyCnt = _data.GreyCnt;
+            scan.Frame = _data.Frame;
+            scan.ScanMode = _data.ScanMode;
+            scan.RouteMode = _data.RouteMode;
+            scan.ResultRefresh = _data.ResultRefresh;
+            scan.OE = _data.OE;
+            scan.ResultBlankTime = _data.ResultBlankTime;
+            scan.ClockRate = _data.ClockRate;
             return device;
         }
 

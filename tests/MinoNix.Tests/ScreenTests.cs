@@ -267,5 +267,30 @@ namespace MinoNix.Tests
                 Assert.Equal(new[] { 16, 0, 60 }, calls.Last());
             }
         }
+
+        [Fact]
+        public void OldScanScreenShowsTheDeviceScanSettingsAndWritesTheEditsBack()
+        {
+            UControl_Scan screen = new UControl_Scan((data, type, value) => { });
+            using (Main2 main = new Main2(DeviceProduct.C30))
+            {
+                IDeviceScan2 scan = main.Data.Scan2;
+                scan.LckCnt = 7;
+                scan.BlankCnt = 12;
+                scan.GreyCnt = 32;
+                scan.Frame = 0;
+                scan.ScanMode = 3;
+                main.Panel.Controls.Add(screen);
+                screen.ControlInit();
+                screen.SetUIData(main.Data);
+                Assert.Equal(new decimal[] { 7, 12, 3 }, new[] { "numClock", "numBlankTime", "numScanMode" }.Select(n => Find<NumericUpDown>(screen, n).Value));
+                Assert.Equal(new[] { 2, 0 }, new[] { "cboxGreyCnt", "cboxFrame" }.Select(n => Find<ComboBox>(screen, n).SelectedIndex));
+
+                Set(screen, "numClock", 9);
+                Find<ComboBox>(screen, "cboxGreyCnt").SelectedIndex = 1;
+                Assert.Same(main.Data, screen.GetUIData(main.Data));
+                Assert.Equal(new[] { 9, 12, 16, 0, 3 }, new[] { scan.LckCnt, scan.BlankCnt, scan.GreyCnt, scan.Frame, scan.ScanMode });
+            }
+        }
     }
 }

@@ -122,6 +122,23 @@ namespace MinoNix.Tests
         }
 
         [Fact]
+        public void FastDistributorScreenKeepsTheChosenDirection()
+        {
+            using (Main2 main = new Main2(DeviceProduct.C10))
+            {
+                UControl_FastDistributorComplex screen = main.Show<UControl_FastDistributorComplex>(DeviceType.Distributor2);
+                CControlerData data = C10(0);
+                data.DIRC = 2;
+                screen.SetUIData(data);
+                screen.GetUIData(data);
+                Assert.Equal(2, data.DIRC);
+                Find<ComboBox>(screen, "cBoxDIRC2").SelectedIndex = 3;
+                screen.GetUIData(data);
+                Assert.Equal(3, data.DIRC);
+            }
+        }
+
+        [Fact]
         public void FastDistributorCellEditIsWrittenToTheDevice()
         {
             using (Main2 main = new Main2(DeviceProduct.C10))
