@@ -87,7 +87,7 @@ namespace MinoNix.UI
                     }
                 }
             }
-            tbxComDisplay.Text = str;
+            tbxComDisplay.Text = str.TrimEnd('-');
         }
     }
 
@@ -124,8 +124,11 @@ namespace MinoNix.UI
         private void btnAutoFind_Click(object sender, EventArgs e)
         {
             backgroundWorker1.RunWorkerAsync();
-            _FrmProcess = new FrmSendProcess(backgroundWorker1);
-            _FrmProcess.ShowDialog();
+            using (FrmSendProcess process = new FrmSendProcess(backgroundWorker1))
+            {
+                _FrmProcess = process;
+                process.ShowDialog();
+            }
         }
 
         private void linkAdvanced_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -172,9 +175,9 @@ namespace MinoNix.UI
                 _FrmProcess = null;
             }
 
-            if (!_IsSearchOK)
+            if (e.Error != null || !_IsSearchOK)
             {
-                MessageBox.Show(MinoNix.Language.UserLanguageOperate.ReadLanguage("String2"), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(MinoNix.Language.UserLanguageOperate.ReadLanguage("String2") + (e.Error != null ? Environment.NewLine + e.Error.Message : string.Empty), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
             else
             {
@@ -205,12 +208,14 @@ namespace MinoNix.UI
         private void tbxComDisplay_DoubleClick(object sender, EventArgs e)
         {
             portNames = SerialPort.GetPortNames();
-            FrmSerialList serialList = new FrmSerialList(portNames, _data.PortName);
-            serialList.ShowDialog();
-            if (serialList.DialogResult == DialogResult.OK)
+            using (FrmSerialList serialList = new FrmSerialList(portNames, _data.PortName))
             {
-                _data.PortName = serialList.GetData();
-                DisplayCom(_data.PortName.ToArray());
+                serialList.ShowDialog();
+                if (serialList.DialogResult == DialogResult.OK)
+                {
+                    _data.PortName = serialList.GetData();
+                    DisplayCom(_data.PortName.ToArray());
+                }
             }
         }
     }

@@ -35,8 +35,10 @@ namespace MinoNix.UI.ImageScanDot
             open.Filter = "Pictures|*.bmp;*.png;*.jpg;*.gif|All files|*.*";
             if (open.ShowDialog() != DialogResult.OK)
                 return;
+            Image old = pictureBoxEx1.Image;
             using (Image image = Image.FromFile(open.FileName))
                 pictureBoxEx1.Image = new Bitmap(image);
+            old.Dispose();
             pictureBoxEx1.Size = pictureBoxEx1.Image.Size;
             TextChange(pictureBoxEx1.Width, pictureBoxEx1.Height);
         }

@@ -185,7 +185,7 @@ namespace MinoNix.UI.ImageScanDot
         /// <returns></returns>
         private EnumMousePointPosition MousePointPosition(Size size, MouseEventArgs e)
         {
-            if (e.X >= -Band || e.X <= size.Width || e.Y >= -Band || e.Y <= size.Height)
+            if (e.X >= -Band && e.X <= size.Width && e.Y >= -Band && e.Y <= size.Height)
             {
                 if (e.X < 5)            //若鼠标在控件的左边界范围之内
                 {
@@ -397,11 +397,12 @@ namespace MinoNix.UI.ImageScanDot
         {
             //获得picturebox内容的副本
             Bitmap bmp_new = new Bitmap(this.Width, this.Height, PixelFormat.Format32bppArgb);
-            Graphics graphic = Graphics.FromImage(bmp_new);
-
-            graphic.InterpolationMode = InterpolationMode.HighQualityBicubic;
-            graphic.Clear(Color.Transparent);
-            graphic.DrawImage(this.Image, new Rectangle(0, 0, this.Width, this.Height));
+            using (Graphics graphic = Graphics.FromImage(bmp_new))
+            {
+                graphic.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                graphic.Clear(Color.Transparent);
+                graphic.DrawImage(this.Image, new Rectangle(0, 0, this.Width, this.Height));
+            }
             return bmp_new;
         }
 
@@ -491,14 +492,20 @@ namespace MinoNix.UI.ImageScanDot
         {
             try
             {
-                Bitmap bitmap = new Bitmap(220, 220);
-                System.Drawing.Graphics dest = System.Drawing.Graphics.FromImage(bitmap);
-                Metafile metafile = new Metafile(filePath, dest.GetHdc());
-                System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((Image)metafile);
-                Draw(graphics);
-                graphics.Save();
-                graphics.Dispose();
-                metafile.Dispose();
+                using (Bitmap bitmap = new Bitmap(220, 220))
+                using (System.Drawing.Graphics dest = System.Drawing.Graphics.FromImage(bitmap))
+                {
+                    IntPtr hdc = dest.GetHdc();
+                    using (Metafile metafile = new Metafile(filePath, hdc))
+                    {
+                        dest.ReleaseHdc(hdc);
+                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((Image)metafile))
+                        {
+                            Draw(graphics);
+                            graphics.Save();
+                        }
+                    }
+                }
                 return true;
             }
             catch

@@ -282,6 +282,7 @@ namespace MinoNix.UI.LEDDisplayPanle
         private void cboxMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             ComboBox cbox = (ComboBox)sender;
+            System.Drawing.Image old = this.pictureBox1.Image;
             switch (cbox.SelectedIndex)
             {
                 case 0:
@@ -349,6 +350,8 @@ namespace MinoNix.UI.LEDDisplayPanle
                     this.pictureBox1.Image = Properties.Resources._16;
                     break;
             }
+            if (old != null && old != this.pictureBox1.Image)
+                old.Dispose();
         }
 
         #endregion

@@ -163,7 +163,7 @@ namespace MinoNix.UI.Language
                 if(typeof(MenuStrip).IsInstanceOfType(control))
                 {
                     MenuStrip mnuStrip = control as MenuStrip;
-                    foreach(ToolStripMenuItem item in mnuStrip.Items)
+                    foreach(ToolStripItem item in mnuStrip.Items)
                     {
                         res.ApplyResources(item, (item as ToolStripItem).Name);
                         //继续更改该菜单子控件的语言文本
