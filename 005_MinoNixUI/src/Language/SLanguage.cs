@@ -252,7 +252,8 @@ namespace MinoNix.UI.Language
                 //更新ListView列表控件显示
                 foreach(ColumnHeader head in view.Columns)
                 {
-                    res.ApplyResources(head, head.Tag.ToString());
+                    if (head.Tag != null)
+                        res.ApplyResources(head, head.Tag.ToString());
                 }
             }
             else if (typeof(Control).IsInstanceOfType(obj))
