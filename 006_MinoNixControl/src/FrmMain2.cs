@@ -101,6 +101,7 @@ namespace MinoNix.Control
                     {
                         this.Close();
                         Application.Exit();
+                        return;
                     }
                 }
                 else
@@ -385,8 +386,8 @@ namespace MinoNix.Control
             if (saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 this._uiManage2.CurSubControl2Data();
-                this._deviceManage2.ConfigSave(saveFileDialog1.FileName);
-                System.Windows.Forms.MessageBox.Show(UserLanguageOperate.ReadLanguage("SaveSuccess"), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                if (this._deviceManage2.ConfigSave(saveFileDialog1.FileName))
+                    System.Windows.Forms.MessageBox.Show(UserLanguageOperate.ReadLanguage("SaveSuccess"), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
         }
 
@@ -782,7 +783,7 @@ namespace MinoNix.Control
             }
             else
             {
-                if (data > 201) data = 210;
+                if (data > 201) data = 201;
                 _sPManage2.AutoLight(data - 1);
             }
         }
