@@ -121,6 +121,7 @@ namespace MinoNix.Control
                         FrmLookupTable lookTable = new FrmLookupTable(this);
                         FrmLookupTable.IsPassWord = true;
                         lookTable.ShowDialog();
+                        lookTable.Dispose();
                     }
                     if (passwordMain != null)
                     {
@@ -134,6 +135,7 @@ namespace MinoNix.Control
                     passwordMain1.PassWordType = 2;
                     if (!(FrmOnlineUpdate.IsPassWord1||passwordMain1.ShowDialog() == DialogResult.OK))
                     {
+                        passwordMain1.Dispose();
                         return false;
                     }
                     else
@@ -141,12 +143,15 @@ namespace MinoNix.Control
                         FrmOnlineUpdate lookTable1 = new FrmOnlineUpdate(SerialPort.OnlineUpdate.CFileImport_OnlineUpdate.ReadFile, OnlineUpdateSend);
                         FrmOnlineUpdate.IsPassWord1 = true;
                         lookTable1.ShowDialog();
+                        lookTable1.Dispose();
+                        passwordMain1.Dispose();
                     }
                     break;
                 case SerialPortType.DviEdid:
                     CSPDviEdid spDviEdid = new CSPDviEdid();
                     FrmDviEdid DviEdid = new FrmDviEdid(CFileImport_DviEdid.ReadFile, spDviEdid.Send);
                     DviEdid.ShowDialog();
+                    DviEdid.Dispose();
                     break;
                 case SerialPortType.Parameters_Color:
                     if (_iDevice.DeviceData != null)
@@ -163,6 +168,7 @@ namespace MinoNix.Control
                         }
                         
                         color.ShowDialog();
+                        color.Dispose();
                     }
                     break;
                 case SerialPortType.PowerProtect:
@@ -170,6 +176,7 @@ namespace MinoNix.Control
                     {
                         FrmPowerProtect power = new FrmPowerProtect((CControlerData)_iDevice.DeviceData, this.ParaHighSend);
                         power.ShowDialog();
+                        power.Dispose();
                     }
                     break;
                 case SerialPortType.Parameters_Area:
@@ -190,6 +197,7 @@ namespace MinoNix.Control
                     //鍔ㄧ畝鏄撳彂閫佽
                     FrmTemperature temperature = new FrmTemperature();
                     temperature.ShowDialog();
+                    temperature.Dispose();
                     return true;
                 case SerialPortType.LampPanelAddress:
 
@@ -244,10 +252,12 @@ namespace MinoNix.Control
                 case SerialPortType.DevicePassword:
                     FrmDevicePassword fDevicePassword = new FrmDevicePassword(new FrmConfigNew.SpSetting() { PortName = SerialPort.NewSerialPort.CSPAbstract.SpSetting.PortName,BaudRate = SerialPort.NewSerialPort.CSPAbstract.SpSetting.BaudRate,Parity = SerialPort.NewSerialPort.CSPAbstract.SpSetting.Parity,StopBits = SerialPort.NewSerialPort.CSPAbstract.SpSetting.StopBits,DataBits=SerialPort.NewSerialPort.CSPAbstract.SpSetting.DataBits }, this);
                     fDevicePassword.ShowDialog();
+                    fDevicePassword.Dispose();
                     break;
                 case SerialPortType.ImageScanDot:
                     FrmImageScan fImageScan = new FrmImageScan(this);
                     fImageScan.ShowDialog();
+                    fImageScan.Dispose();
                     break;
                 default:
                     break;
@@ -719,6 +729,8 @@ namespace MinoNix.Control
                 {
                     byte[] byteUD = CData.GetData(data);
                     flag = CData.SendData(byteUD);
+                    if (!flag)
+                        return flag;
                     System.Threading.Thread.Sleep(500);//鏆傚仠
                 }
 

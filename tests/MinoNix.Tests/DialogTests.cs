@@ -224,23 +224,30 @@ namespace MinoNix.Tests
             }
         }
 
-        /// <summary>The online update of a file of these bytes: start runs on the dialog, which is left after the first message.</summary>
-        private static FrmOnlineUpdate Update(byte[] bytes, Messages messages, Action<FrmOnlineUpdate> start)
+        /// <summary>The online update of a file of these bytes: start runs on the dialog, which is left after the first message;
+        /// gives the dialog's message list and progress as they were then (CSPManage2 disposes the dialog).</summary>
+        private static string[] Update(byte[] bytes, Messages messages, Action<FrmOnlineUpdate> start, out int progress)
         {
             FrmOnlineUpdate.IsPassWord1 = true;
             string file = Path.GetTempFileName();
             File.WriteAllBytes(file, bytes);
-            FrmOnlineUpdate update = null;
+            string[] lines = null;
+            int value = 0;
             WhenOpen<FrmOnlineUpdate>(dlg =>
             {
-                update = dlg;
                 Find<TextBox>(dlg, "tbxFile").Text = file;
                 start(dlg);
-                When(() => messages.Texts.Count > 0, () => Click(dlg, "btnCancel"));
+                When(() => messages.Texts.Count > 0, () =>
+                {
+                    lines = Find<ListBox>(dlg, "lstMessage").Items.Cast<string>().ToArray();
+                    value = Find<ProgressBar>(dlg, "progressBar1").Value;
+                    Click(dlg, "btnCancel");
+                });
             });
             Send(SerialPortType.OnlineUpdate);
             File.Delete(file);
-            return update;
+            progress = value;
+            return lines;
         }
 
         [Fact]
@@ -249,14 +256,15 @@ namespace MinoNix.Tests
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                FrmOnlineUpdate update = Update(Enumerable.Range(0, 300).Select(i => (byte)(i % 251)).ToArray(), messages, dlg =>
+                int progress;
+                string[] lines = Update(Enumerable.Range(0, 300).Select(i => (byte)(i % 251)).ToArray(), messages, dlg =>
                 {
                     Find<ComboBox>(dlg, "cboObject").SelectedItem = "Gigabit scan card";
                     Click(dlg, "btnStart");
-                });
+                }, out progress);
                 Assert.Equal(new[] { "Update finished." }, messages.Texts);
-                Assert.Equal(100, Find<ProgressBar>(update, "progressBar1").Value);
-                Assert.Equal("Upgrade was successful!", Find<ListBox>(update, "lstMessage").Items.Cast<string>().Last());
+                Assert.Equal(100, progress);
+                Assert.Equal("Upgrade was successful!", lines.Last());
                 string[] frames = device.Frames;
                 // two erase steps, then pages 0, 0, 1: a 55 CC frame, 15 frames of data and a check byte each
                 Assert.Equal(85, frames.Length);
@@ -273,15 +281,16 @@ namespace MinoNix.Tests
             using (SerialDevice device = new SerialDevice())
             using (Messages messages = new Messages())
             {
-                FrmOnlineUpdate update = Update(new byte[300], messages, dlg =>
+                int progress;
+                string[] lines = Update(new byte[300], messages, dlg =>
                 {
                     Click(dlg, "btnStart");
                     Click(dlg, "btnCancel");
-                });
+                }, out progress);
                 // CSPManage2 takes the cancelled update for a lost link and searches the ports, leaving the port on the last one it tried
                 CSPAbstract.SetProperty(CSPAbstract.SpSetting.PortName[0]);
                 Assert.Equal(new[] { "Update failed." }, messages.Texts);
-                Assert.Contains("Upgrade has been cancelled!", Find<ListBox>(update, "lstMessage").Items.Cast<string>());
+                Assert.Contains("Upgrade has been cancelled!", lines);
                 // the update stops at its next step: nothing is written
                 Assert.DoesNotContain(device.Frames, f => f.StartsWith("55 CC A0 02"));
             }
