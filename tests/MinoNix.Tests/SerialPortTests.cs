@@ -1,6 +1,17 @@
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using MinoNix.SerialPort.Address;
+using MinoNix.SerialPort.DviEdid;
+using MinoNix.SerialPort.LampPanelLayout;
+using MinoNix.SerialPort.NewSerialPort;
+using MinoNix.SerialPort.OnlineUpdate;
 using MinoNix.SerialPort.Para;
+using MinoNix.SerialPort.Para.Formula_GigbitHigh;
 using Xunit;
 
 using static MinoNix.Tests.TestEnvironment;
@@ -28,6 +39,81 @@ namespace MinoNix.Tests
         public void SendWithoutDeviceFails()
         {
             Assert.False(new CSPPara().Send(C2SendData_GigbitParaLow.GetSendData(new CData_GigbitParaLow())));
+        }
+
+        /// <summary>Runs send while the device stand-in stops once it has received the given number of frames.</summary>
+        private static bool SendWhileDeviceStops(Func<bool> send, int frames = 1)
+        {
+            SerialDevice device = new SerialDevice();
+            Task stop = Task.Run(() =>
+            {
+                for (int i = 0; i < 2000 && device.Frames.Length < frames; i++)
+                    Thread.Sleep(5);
+                device.Dispose();
+            });
+            try
+            {
+                return send();
+            }
+            finally
+            {
+                stop.Wait();
+            }
+        }
+
+        [Fact]
+        public void AddressSendsFailWhenTheDeviceStopsPartWay()
+        {
+            IList<byte[]> frames = C2SendData_TDistributorAddress.GetDISData(
+                Enumerable.Range(0, 8).Select(j => new CData_TDistributorAddress1 { Dist_PHY = (byte)j, Command = 1 }).ToArray());
+            Assert.False(SendWhileDeviceStops(() => new CSPAddress().Send(frames)));
+            Assert.False(SendWhileDeviceStops(() => new CSPAddress().TSend(frames), 2));
+        }
+
+        [Fact]
+        public void LampPanelLayoutFailsWhenTheDeviceStopsPartWay()
+        {
+            IList<byte[]> frames = C2SendData_LampPanelLayout.GetSendData(new CData_LampPanelLayout { Address = new byte[64] }, 64);
+            Assert.False(SendWhileDeviceStops(() => new CSPLampPanelLayout().Send(frames)));
+        }
+
+        [Fact]
+        public void OnlineUpdateFailsWhenTheDeviceStopsWhileTheEraseSettles()
+        {
+            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true };
+            // the first erase step is a 55 CC frame, 15 data frames and a check frame; then the update waits 5 s
+            Assert.False(SendWhileDeviceStops(() =>
+                new CSPOnlineUpdate().Send(new byte[256], CData_OnlineUpdate.UpdateObject.GigabitScan, worker), 17));
+        }
+
+        [Fact]
+        public void DisposingOnePortLeavesTheOthersUsable()
+        {
+            new CSPSendBasic().Dispose();
+            using (new SerialDevice())
+            {
+                Assert.True(new CSPPara().Send(C2SendData_GigbitParaLow.GetSendData(new CData_GigbitParaLow())));
+            }
+        }
+
+        [Fact]
+        public void EdidOfMoreThanThirtyTwoPacketsIsNotSentOverItsStart()
+        {
+            using (SerialDevice device = new SerialDevice())
+            {
+                Assert.False(new CSPDviEdid().Send(new byte[384]));
+                Assert.Empty(device.Frames);
+            }
+        }
+
+        [Fact]
+        public void UpdateFileOfMoreThanEightMegabytesIsRead()
+        {
+            string file = Path.GetTempFileName();
+            using (FileStream fs = File.OpenWrite(file))
+                fs.SetLength(8 * 1024 * 1024 + 1);
+            Assert.Equal(8 * 1024 * 1024 + 256, CFileImport_OnlineUpdate.ReadFile(file).Length);
+            File.Delete(file);
         }
 
         [Fact]
@@ -63,6 +149,13 @@ namespace MinoNix.Tests
                 0xFF, 0xFF, 1, 2, 0xFF, 0xFF, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12,
                 13, 14, 15, 0xB6, 16, 17, 18, 19, 20, 21, 22, 23, 24, 0x0A, 0x0B, 25 }, frame.Take(35).ToArray());
             Assert.Equal(36, frame.Length);
+        }
+
+        [Fact]
+        public void LtCountOfTripleRouteModesIsThreeTimesTheColumns()
+        {
+            Assert.Equal(new byte[] { 0, 47 }, new CData_GigbitParaHigh2().GetLtCnt(15, 8));
+            Assert.Equal(48, C2FormulaData.GetFormulaData(0, 6, 0x10, 0, 7, 15, 9).Latch_Points);
         }
 
         [Fact]

@@ -23,9 +23,9 @@ namespace MinoNix.SerialPort.Config
 		public static SpSetting ReadData()
 		{
 			SpSetting sp = SpSetting.Default;
+			XmlReader mXmlr = null;
 			try
 			{
-				XmlReader mXmlr = null;
 				if (File.Exists(m_strPath))
 					mXmlr = new XmlTextReader(m_strPath) { DtdProcessing = DtdProcessing.Ignore };
 				else
@@ -61,11 +61,15 @@ namespace MinoNix.SerialPort.Config
 							break;
 					}
 				}
-				mXmlr.Close();
 			}
 			catch (Exception)
 			{
 
+			}
+			finally
+			{
+				if (mXmlr != null)
+					mXmlr.Close();
 			}
 
 			return sp;

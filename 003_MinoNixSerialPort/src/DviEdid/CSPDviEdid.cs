@@ -48,6 +48,8 @@ namespace MinoNix.SerialPort.DviEdid
                 m_sp.ResultTrueFlag = (byte)0xDC;   //设置接收成功的帧命令码
                 //发布所有数据包
                 IList<byte[]> send_Data = GetSendData(fileData);
+                if (send_Data.Count == 0)
+                    return bResult;
                 foreach (byte[] d in send_Data)
                 {
                     if (!m_sp.SendPort(d))
@@ -83,7 +85,9 @@ namespace MinoNix.SerialPort.DviEdid
             for (int i = 0; i < fileData.Length; i += 8)
             {
                 data = new CData_DviEdid();
-                data.SetOrder((byte)(i / 8));
+                // An order above 31 (a file of more than 256 bytes) is not sent.
+                if (!data.SetOrder((byte)(i / 8)))
+                    return new List<byte[]>();
                 singleData.Initialize();
                 for (int j = 0; j < 8; j++)
                 {

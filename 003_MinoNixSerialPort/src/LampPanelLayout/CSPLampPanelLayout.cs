@@ -44,16 +44,19 @@ namespace MinoNix.SerialPort.LampPanelLayout
                         m_spSetting.BaudRate,m_spSetting.Parity,m_spSetting.DataBits,m_spSetting.StopBits))
                     {
                         if (!m_sp.IsFree) return bResult;
-                        if (!m_sp.OpenPort()) return bResult;    //打开串口
+                        if (!m_sp.OpenPort()) continue;    //打开串口
                         m_sp.SetReadTimeout(3000);//设置读总毫秒数
                         m_sp.SetWriteTimeout(1000);//设置写总毫秒数
                         m_sp.ResultTrueFlag = (byte)0xDC;   //设置接收成功的帧命令码
+                        bool bSent = false;
                         foreach (byte[] d in data)  //逐帧发送
                         {
-                            if (!m_sp.SendPort(d))  //发送失败则停止
+                            bSent = m_sp.SendPort(d);
+                            if (!bSent)  //发送失败则停止
                                 break;
-                            bResult = true;    //发送成功?
                         }
+                        if (bSent)
+                            bResult = true;    //发送成功?
                         m_sp.ClosePort();
                     }
                 }

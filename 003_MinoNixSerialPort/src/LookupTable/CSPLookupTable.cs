@@ -27,7 +27,7 @@ namespace MinoNix.SerialPort.LookupTable
                         if (!m_sp.IsFree)
                             return ret;
                         if (!m_sp.OpenPort())
-                            return ret;
+                            continue;
                         m_sp.SetReadTimeout(5000);
                         m_sp.SetWriteTimeout(5000);
                         m_sp.ResultTrueFlag = 0xDC;

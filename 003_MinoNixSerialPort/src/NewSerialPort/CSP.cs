@@ -26,16 +26,19 @@ namespace MinoNix.SerialPort.NewSerialPort
                         if (!_sp.IsFree)
                             return ret;
                         if (!_sp.OpenPort())
-                            return ret;
+                            continue;
                         _sp.SetReadTimeout(3000);
                         _sp.SetWriteTimeout(1000);
                         _sp.ResultTrueFlag = 0xDC;
+                        bool sent = false;
                         foreach (byte[] bd in data)
                         {
-                            if (!_sp.SendPort(bd))
+                            sent = _sp.SendPort(bd);
+                            if (!sent)
                                 break;
-                            ret = true;
                         }
+                        if (sent)
+                            ret = true;
                         _sp.ClosePort();
                     }
                 }
@@ -64,16 +67,19 @@ namespace MinoNix.SerialPort.NewSerialPort
                         if (!_sp.IsFree)
                             return ret;
                         if (!_sp.OpenPort())
-                            return ret;
+                            continue;
                         _sp.SetReadTimeout(3000);
                         _sp.SetWriteTimeout(1000);
                         _sp.ResultTrueFlag = 0xDC;
+                        bool sent = false;
                         foreach (byte[] bd in data)
                         {
-                            if (!_sp.TSendPort(bd))
+                            sent = _sp.TSendPort(bd);
+                            if (!sent)
                                 break;
-                            ret = true;
                         }
+                        if (sent)
+                            ret = true;
                         _sp.ClosePort();
                     }
                 }

@@ -234,11 +234,8 @@ namespace MinoNix.SerialPort.NewSerialPort
             if (time < 0)
                 return bRet;
 
-            if (!m_SP.IsOpen)
-            {
-                m_SP.ReadTimeout = time;
-                bRet = true;
-            }
+            m_SP.ReadTimeout = time;
+            bRet = true;
 
             return bRet;
         }
@@ -255,11 +252,8 @@ namespace MinoNix.SerialPort.NewSerialPort
             if (time < 0)
                 return bRet;
 
-            if (!m_SP.IsOpen)
-            {
-                m_SP.WriteTimeout = time;
-                bRet = true;
-            }
+            m_SP.WriteTimeout = time;
+            bRet = true;
 
             return bRet;
         }
@@ -369,9 +363,8 @@ namespace MinoNix.SerialPort.NewSerialPort
         {
             if (m_SP != null)
             {
+                // The port is shared by every instance and the static setters: close it, keep it for them.
                 m_SP.Close();
-                m_SP.Dispose();
-                m_SP = null;
             }
         }
         #endregion

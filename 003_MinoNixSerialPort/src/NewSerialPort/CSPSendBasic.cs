@@ -59,6 +59,10 @@ namespace MinoNix.SerialPort.NewSerialPort
                         return bRet;
                     }
                 }
+                else
+                {
+                    return bRet;
+                }
             }
 
             bRet = true;
@@ -115,6 +119,10 @@ namespace MinoNix.SerialPort.NewSerialPort
                     {
                         return bRet;
                     }
+                }
+                else
+                {
+                    return bRet;
                 }
 
                 // Wait for a moment. 

@@ -21,7 +21,7 @@ namespace MinoNix.SerialPort.OnlineUpdate
 
                     int init = 0;
 
-                    int fileLenNew = (System.Convert.ToInt16(fileLen / 256) + 1) * 256;
+                    int fileLenNew = (fileLen / 256 + 1) * 256;
 
                     shuzu = new Byte[fileLenNew];
 

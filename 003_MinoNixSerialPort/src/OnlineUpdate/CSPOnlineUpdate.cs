@@ -168,9 +168,9 @@ namespace MinoNix.SerialPort.OnlineUpdate
                 bRet = true;
                 #endregion
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                worker.ReportProgress(currentProcess / total, ex.Message);
             }
             finally
             {

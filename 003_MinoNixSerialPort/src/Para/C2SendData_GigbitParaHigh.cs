@@ -51,7 +51,7 @@ namespace MinoNix.SerialPort.Para
                 //16-23开始
                 byteList.Add(data.Rev3);
                 byteList.Add(data.Rev2);
-                byteList.Add((byte)(data.Rev1 << 8 | data.DecodeSel << 6 | data.ClockDuty << 5 | data.ClockExtend << 3 | data.RotateMode << 1 | data.OeRes));
+                byteList.Add((byte)(data.Rev1 << 7 | data.DecodeSel << 6 | data.ClockDuty << 5 | data.ClockExtend << 3 | data.RotateMode << 1 | data.OeRes));
                 //24 - 31开始
                 byteList.Add(data.RowRes);
                 byteList.Add(data.ColumnRes);

@@ -54,7 +54,7 @@ namespace MinoNix.SerialPort.Para
             else if (routeMode == 6 || routeMode == 7)  //1.5倍转换
                 factor = 1;
             else if (routeMode == 8 || routeMode == 9)  //3倍转换
-                factor = 1;
+                factor = 3;
 
             return factor;
         }

@@ -20,7 +20,7 @@ namespace MinoNix.SerialPort.Para
             else if (routeMode == 6 || routeMode == 7)  //1.5倍转换
                 factor = 1;
             else if (routeMode == 8 || routeMode == 9)  //3倍转换
-                factor = 1;
+                factor = 3;
 
             return factor;
         }
@@ -212,7 +212,7 @@ namespace MinoNix.SerialPort.Para
         }
         public bool SetRefreshCnt(byte value)
         {
-            if (value <= 40)
+            if (value <= MaxRefreshCnt)
             {
                 m_refreshCnt = value;
                 return true;

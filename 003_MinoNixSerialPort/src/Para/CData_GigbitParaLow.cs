@@ -491,9 +491,9 @@ namespace MinoNix.SerialPort.Para
         public void SetBackMode(Boolean isNormal)
         {
             if (isNormal)
-                m_parameterMode |= 0x04;
+                m_parameterMode = (byte)((m_parameterMode & ~0x02) | 0x04);
             else
-                m_parameterMode |= 0x02;
+                m_parameterMode = (byte)((m_parameterMode & ~0x04) | 0x02);
         }
 
         public void SetFrame(Boolean is50Hz)
@@ -539,9 +539,9 @@ namespace MinoNix.SerialPort.Para
         public void SetCorrectionMode(Boolean isNormal)
         {
             if (isNormal)
-                m_correction |= 0x04;
+                m_correction = (byte)((m_correction & ~0x02) | 0x04);
             else
-                m_correction |= 0x02;
+                m_correction = (byte)((m_correction & ~0x04) | 0x02);
         }
 
         public bool SetStartX(byte[] value)

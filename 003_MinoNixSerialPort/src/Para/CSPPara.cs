@@ -50,7 +50,7 @@ namespace MinoNix.SerialPort.Para
                         }
                         if (!m_sp.OpenPort())
                         {
-                            return isSuccess;
+                            continue;
                         }
                         m_sp.SetReadTimeout(5000);
                         m_sp.SetWriteTimeout(1000);
