@@ -88,12 +88,12 @@ namespace MinoNix.DataFrame.ImageScanDot
             int width = bitmap.Width;
             int height = bitmap.Height;
 			Point[,] passed = this.initPositions(bitmap, color);
-			Point[,] points2 = new Point[bitmap.Width, bitmap.Height];
+			Point[,] recent = new Point[bitmap.Width, bitmap.Height];
 			for (int i = 0; i < bitmap.Width; i++)
             {
                 for (int j = 0; j < bitmap.Height; j++)
                 {
-                    points2[i, j] = notUsed;
+                    recent[i, j] = notUsed;
                 }
             }
             this.positions = new List<Point[,]>();
@@ -101,9 +101,9 @@ namespace MinoNix.DataFrame.ImageScanDot
             {
                 for (int m = 0; m < width; m++)
                 {
-                    if (!passed[m, k].Equals(notUsed) && !this.IsAreaExist(m, k, points2))
+                    if (!passed[m, k].Equals(notUsed) && !this.IsAreaExist(m, k, recent))
                     {
-                        this.positions.Add(this.queryPositions(passed, passed[m, k], points2));
+                        this.positions.Add(this.queryPositions(passed, passed[m, k], recent));
                     }
                 }
             }
@@ -133,90 +133,90 @@ namespace MinoNix.DataFrame.ImageScanDot
 
         private Point[,] queryPositions(Point[,] passed, Point src, Point[,] recent)
         {
-            int length = passed.GetLength(0);
-            int num2 = passed.GetLength(1);
-            int[,] numArray = new int[,] { { 1, 0 }, { 0, 1 }, { -4, 0 }, { 0, -4 } };
-            int x = src.X;
-            int y = src.Y;
-            int num5 = src.X;
-            int num6 = src.Y;
-            Point[,] pointArray = new Point[0x18, 0x10];
+            int width = passed.GetLength(0);
+            int height = passed.GetLength(1);
+            int[,] directions = new int[,] { { 1, 0 }, { 0, 1 }, { -4, 0 }, { 0, -4 } };
+            int minX = src.X;
+            int minY = src.Y;
+            int maxX = src.X;
+            int maxY = src.Y;
+            Point[,] modules = new Point[0x18, 0x10];
             for (int i = 0; i < 0x18; i++)
             {
                 for (int j = 0; j < 0x10; j++)
                 {
-                    pointArray[i, j] = notUsed;
+                    modules[i, j] = notUsed;
                 }
             }
-            this.setModulePoint(pointArray, 0, src, passed, recent);
-            int item = 0;
-            int num8 = 1;
-            while ((item < num8) && (num8 < 0x18))
+            this.setModulePoint(modules, 0, src, passed, recent);
+            int current = 0;
+            int found = 1;
+            while ((current < found) && (found < 0x18))
             {
-                for (int k = 0; (k < 0x10) && (num8 < 0x18); k++)
+                for (int k = 0; (k < 0x10) && (found < 0x18); k++)
                 {
-                    Point point = pointArray[item, k];
+                    Point point = modules[current, k];
                     for (int m = 0; m < 4; m++)
                     {
-                        int num10 = point.X + numArray[m, 0];
-                        int num11 = point.Y + numArray[m, 1];
-                        if (((num10 >= 0) && (num10 < length)) && ((num11 >= 0) && (num11 < num2)))
+                        int nextX = point.X + directions[m, 0];
+                        int nextY = point.Y + directions[m, 1];
+                        if (((nextX >= 0) && (nextX < width)) && ((nextY >= 0) && (nextY < height)))
                         {
-                            if (!passed[num10, num11].Equals(notUsed) && !this.IsAreaExist(num10, num11, recent))
+                            if (!passed[nextX, nextY].Equals(notUsed) && !this.IsAreaExist(nextX, nextY, recent))
                             {
-                                int num12 = passed[num10, num11].X;
-                                int num13 = (num12 + 4) - 1;
-                                int num14 = passed[num10, num11].Y;
-                                int num15 = (num14 + 4) - 1;
-                                if ((((num12 >= x) || (((num5 - num12) + 1) < 0x40)) && ((num13 <= num5) || (((num13 - x) + 1) < 0x40))) && (((num14 >= y) || (((num6 - num14) + 1) < 0x40)) && ((num15 <= num6) || (((num15 - y) + 1) < 0x40))))
+                                int moduleLeft = passed[nextX, nextY].X;
+                                int moduleRight = (moduleLeft + 4) - 1;
+                                int moduleTop = passed[nextX, nextY].Y;
+                                int moduleBottom = (moduleTop + 4) - 1;
+                                if ((((moduleLeft >= minX) || (((maxX - moduleLeft) + 1) < 0x40)) && ((moduleRight <= maxX) || (((moduleRight - minX) + 1) < 0x40))) && (((moduleTop >= minY) || (((maxY - moduleTop) + 1) < 0x40)) && ((moduleBottom <= maxY) || (((moduleBottom - minY) + 1) < 0x40))))
                                 {
-                                    this.setModulePoint(pointArray, num8, passed[num10, num11], passed, recent);
-                                    num8++;
-                                    if (num8 >= 0x18)
+                                    this.setModulePoint(modules, found, passed[nextX, nextY], passed, recent);
+                                    found++;
+                                    if (found >= 0x18)
                                     {
                                         break;
                                     }
-                                    if (x > num12)
+                                    if (minX > moduleLeft)
                                     {
-                                        x = num12;
+                                        minX = moduleLeft;
                                     }
-                                    if (num5 < num13)
+                                    if (maxX < moduleRight)
                                     {
-                                        num5 = num13;
+                                        maxX = moduleRight;
                                     }
-                                    if (y > num14)
+                                    if (minY > moduleTop)
                                     {
-                                        y = num14;
+                                        minY = moduleTop;
                                     }
-                                    if (num6 < num15)
+                                    if (maxY < moduleBottom)
                                     {
-                                        num6 = num15;
+                                        maxY = moduleBottom;
                                     }
                                 }
                             }
                         }
                     }
                 }
-                item++;
+                current++;
             }
-            return pointArray;
+            return modules;
         }
 
         private void setModulePoint(Point[,] point, int index, Point leftTop, Point[,] passed, Point[,] recent)
         {
             int x = leftTop.X;
             int y = leftTop.Y;
-            int length = passed.GetLength(0);
-            int num4 = passed.GetLength(1);
+            int width = passed.GetLength(0);
+            int height = passed.GetLength(1);
             for (int i = 0; i < 4; i++)
             {
-                if ((y + i) >= num4)
+                if ((y + i) >= height)
                 {
                     break;
                 }
                 for (int j = 0; j < 4; j++)
                 {
-                    if ((x + j) >= length)
+                    if ((x + j) >= width)
                     {
                         break;
                     }
