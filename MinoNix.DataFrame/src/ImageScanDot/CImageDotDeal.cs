@@ -19,9 +19,9 @@ namespace MinoNix.DataFrame.ImageScanDot
             List<Point> TagList = new List<Point>();                     //记录每张图片中地址值为0的坐标。用于对47寄存器进行修改
             for (int k = 0; k < data.Positions.Count; k++)
             {
-                Point[,] tmp = new Point[24, 16];
+                Point[,] tmp = new Point[CImageDotInfo.MODULE_NUMBER, CImageDotInfo.MODULE_COUNT];
                 Point Macaddress = GetMacAddress(data.Positions[k]);
-                tmp = OrderByModel(data.Positions[k], 4, Macaddress);
+                tmp = OrderByModel(data.Positions[k], CImageDotInfo.MODULE_SIZE, Macaddress);
                 TagList.Add(Macaddress);
                 list.Add(tmp);
             }

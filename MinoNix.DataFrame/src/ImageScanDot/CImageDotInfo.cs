@@ -140,10 +140,10 @@ namespace MinoNix.DataFrame.ImageScanDot
             int minY = src.Y;
             int maxX = src.X;
             int maxY = src.Y;
-            Point[,] modules = new Point[0x18, 0x10];
-            for (int i = 0; i < 0x18; i++)
+            Point[,] modules = new Point[MODULE_NUMBER, MODULE_COUNT];
+            for (int i = 0; i < MODULE_NUMBER; i++)
             {
-                for (int j = 0; j < 0x10; j++)
+                for (int j = 0; j < MODULE_COUNT; j++)
                 {
                     modules[i, j] = notUsed;
                 }
@@ -151,9 +151,9 @@ namespace MinoNix.DataFrame.ImageScanDot
             this.setModulePoint(modules, 0, src, passed, recent);
             int current = 0;
             int found = 1;
-            while ((current < found) && (found < 0x18))
+            while ((current < found) && (found < MODULE_NUMBER))
             {
-                for (int k = 0; (k < 0x10) && (found < 0x18); k++)
+                for (int k = 0; (k < MODULE_COUNT) && (found < MODULE_NUMBER); k++)
                 {
                     Point point = modules[current, k];
                     for (int m = 0; m < 4; m++)
@@ -165,14 +165,14 @@ namespace MinoNix.DataFrame.ImageScanDot
                             if (!passed[nextX, nextY].Equals(notUsed) && !this.IsAreaExist(nextX, nextY, recent))
                             {
                                 int moduleLeft = passed[nextX, nextY].X;
-                                int moduleRight = (moduleLeft + 4) - 1;
+                                int moduleRight = (moduleLeft + MODULE_SIZE) - 1;
                                 int moduleTop = passed[nextX, nextY].Y;
-                                int moduleBottom = (moduleTop + 4) - 1;
-                                if ((((moduleLeft >= minX) || (((maxX - moduleLeft) + 1) < 0x40)) && ((moduleRight <= maxX) || (((moduleRight - minX) + 1) < 0x40))) && (((moduleTop >= minY) || (((maxY - moduleTop) + 1) < 0x40)) && ((moduleBottom <= maxY) || (((moduleBottom - minY) + 1) < 0x40))))
+                                int moduleBottom = (moduleTop + MODULE_SIZE) - 1;
+                                if ((((moduleLeft >= minX) || (((maxX - moduleLeft) + 1) < CARD_SIZE)) && ((moduleRight <= maxX) || (((moduleRight - minX) + 1) < CARD_SIZE))) && (((moduleTop >= minY) || (((maxY - moduleTop) + 1) < CARD_SIZE)) && ((moduleBottom <= maxY) || (((moduleBottom - minY) + 1) < CARD_SIZE))))
                                 {
                                     this.setModulePoint(modules, found, passed[nextX, nextY], passed, recent);
                                     found++;
-                                    if (found >= 0x18)
+                                    if (found >= MODULE_NUMBER)
                                     {
                                         break;
                                     }
@@ -208,13 +208,13 @@ namespace MinoNix.DataFrame.ImageScanDot
             int y = leftTop.Y;
             int width = passed.GetLength(0);
             int height = passed.GetLength(1);
-            for (int i = 0; i < 4; i++)
+            for (int i = 0; i < MODULE_SIZE; i++)
             {
                 if ((y + i) >= height)
                 {
                     break;
                 }
-                for (int j = 0; j < 4; j++)
+                for (int j = 0; j < MODULE_SIZE; j++)
                 {
                     if ((x + j) >= width)
                     {
@@ -222,7 +222,7 @@ namespace MinoNix.DataFrame.ImageScanDot
                     }
                     passed[x + j, y + i] = notUsed;
                     recent[x + j, y + i] = new Point(x + j, y + i);
-                    point[index, (i * 4) + j] = new Point(x + j, y + i);
+                    point[index, (i * MODULE_SIZE) + j] = new Point(x + j, y + i);
                 }
             }
         }
@@ -230,13 +230,13 @@ namespace MinoNix.DataFrame.ImageScanDot
         private bool IsAreaExist(int x, int y, Point[,] passed)
         {
             bool flag = false;
-            for (int i = x; i < (x + 4); i++)
+            for (int i = x; i < (x + MODULE_SIZE); i++)
             {
                 if (i >= passed.GetLength(0))
                 {
                     return (flag = true);
                 }
-                for (int j = y; j < (y + 4); j++)
+                for (int j = y; j < (y + MODULE_SIZE); j++)
                 {
                     if (j >= passed.GetLength(1))
                     {
