@@ -350,7 +350,7 @@ namespace MinoNix.DataFrame.Data
             ColsModeNumber = 256;
             LinesModeNumber = 256;
             SelectControlPort = 0;
-            ScanBoardModel = 177;
+            ScanBoardModel = ScanBoardModelType.B1;
             VideoInput = 0;
         }
         public CControlerData(DeviceProduct product):this(product,-1,string.Empty){
