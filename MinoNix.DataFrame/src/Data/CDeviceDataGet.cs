@@ -232,8 +232,8 @@ namespace MinoNix.DataFrame.Data
                     portCData.MaxColPixel = controlerData.MaxColPixel;
                     portCData.MaxRowPixel = controlerData.MaxRowPixel / sumPorts;
                     portCData.LocationY = portCData.MaxRowPixel * i;
-                    portCData.m_distributorData=GetData1();
-                    portCData.Tport = GetData();
+                    portCData.m_distributorData=GetDistributorData();
+                    portCData.Tport = GetMicroPortData();
                 }
                 else if (portType==DeviceType.DistributorPort)
                 {
@@ -246,7 +246,7 @@ namespace MinoNix.DataFrame.Data
             return device;
         }
 
-        public static CMicroPortData[] GetData()
+        public static CMicroPortData[] GetMicroPortData()
         {
  
             List<CMicroPortData> list = new List<CMicroPortData>();
@@ -260,7 +260,7 @@ namespace MinoNix.DataFrame.Data
                 return list.ToArray();
 
         }
-        public static CDistributorData[] GetData1()
+        public static CDistributorData[] GetDistributorData()
         {
 
             List<CDistributorData> list = new List<CDistributorData>();
