@@ -40,7 +40,7 @@ namespace MinoNix.DataFrame.Data
                     list.Add(item);
                 }
 
-                list.Add((IDevicePort)device);
+                list.Add(device);
                 parent.SubDevice = list.ToArray();
             }
             else
@@ -73,7 +73,7 @@ namespace MinoNix.DataFrame.Data
                     list.Add(item);
                 }
 
-                list.Remove((IDevicePort)device);
+                list.Remove(device);
                 parent.SubDevice = list.ToArray();
 
                 device.Dispose();

@@ -309,7 +309,7 @@ namespace MinoNix.DataFrame.Data
                 {
                     if (typeof(IDevice).IsInstanceOfType(subPort))
                     {
-                        listPorts.Add((IDevicePort)GetDevice((IDevice)subPort));
+                        listPorts.Add(GetDevice((IDevice)subPort));
                     }
                 }
 
