@@ -199,9 +199,7 @@ namespace MinoNix.DataFrame.Data
         /// <returns></returns>
         public ScanPageData ScandataLoad(string path)
         {
-            ScanPageData data = new ScanPageData();
-            data = (ScanPageData)LoadFromXml(path, typeof(ScanPageData));
-            return data;
+            return (ScanPageData)LoadFromXml(path, typeof(ScanPageData));
         }
 
         #endregion

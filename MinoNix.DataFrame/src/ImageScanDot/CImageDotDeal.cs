@@ -80,8 +80,7 @@ namespace MinoNix.DataFrame.ImageScanDot
                     minY = data[i, 0].Y;
                 }
             }
-            Point Tag = new Point(minX, minY);
-            return Tag;
+            return new Point(minX, minY);
         }
     }
 }

@@ -229,26 +229,25 @@ namespace MinoNix.DataFrame.ImageScanDot
 
         private bool IsAreaExist(int x, int y, Point[,] passed)
         {
-            bool flag = false;
             for (int i = x; i < (x + MODULE_SIZE); i++)
             {
                 if (i >= passed.GetLength(0))
                 {
-                    return (flag = true);
+                    return true;
                 }
                 for (int j = y; j < (y + MODULE_SIZE); j++)
                 {
                     if (j >= passed.GetLength(1))
                     {
-                        return (flag = true);
+                        return true;
                     }
                     if (passed[i, j].Equals(new Point(i, j)))
                     {
-                        return (flag = true);
+                        return true;
                     }
                 }
             }
-            return flag;
+            return false;
         }
     }
 }
