@@ -3,7 +3,6 @@ namespace MinoNix.DataFrame.ImageScanDot
     using System;
     using System.Collections.Generic;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
 
     public class CImageDotInfo
     {
