@@ -12,7 +12,7 @@ namespace MinoNix.Test
         {
             InitializeComponent();
 
-            LanguageOperate.GetNames(this as Control);
+            LanguageOperate.GetNames(this);
         }
 
         public FrmGirdTest(IGridTest iGridTest)
