@@ -58,11 +58,10 @@ namespace MinoNix.Test
             btnGrid_BlackColor.BackColor = pGrid.BlackColor;
             txtGrid_Scale.Value = pGrid.ScaleWidth;
 
-            int nFlag = (int)pGrid.GridType;
-            cboxGrid_H.Checked = ((nFlag & (int)EGrid.HorizontalBar) == (int)EGrid.HorizontalBar);
-            cboxGrid_V.Checked = ((nFlag & (int)EGrid.VerticalBar) == (int)EGrid.VerticalBar);
-            cboxGrid_L.Checked = ((nFlag & (int)EGrid.LeftDiagonalBar) == (int)EGrid.LeftDiagonalBar);
-            cboxGrid_R.Checked = ((nFlag & (int)EGrid.RightDiagonalBar) == (int)EGrid.RightDiagonalBar);
+            cboxGrid_H.Checked = ((pGrid.GridType & EGrid.HorizontalBar) == EGrid.HorizontalBar);
+            cboxGrid_V.Checked = ((pGrid.GridType & EGrid.VerticalBar) == EGrid.VerticalBar);
+            cboxGrid_L.Checked = ((pGrid.GridType & EGrid.LeftDiagonalBar) == EGrid.LeftDiagonalBar);
+            cboxGrid_R.Checked = ((pGrid.GridType & EGrid.RightDiagonalBar) == EGrid.RightDiagonalBar);
 
             txtGrid_Speed.Value = pGrid.Speed;
         }
