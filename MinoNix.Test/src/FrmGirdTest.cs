@@ -24,8 +24,8 @@ namespace MinoNix.Test
         private void Test()
         {
             SGrid pGrid = new SGrid();
-            pGrid.FontColor = btnGrid_ForeColor.BackColor;
-            pGrid.BlackColor = btnGrid_BlackColor.BackColor;
+            pGrid.LineColor = btnGrid_ForeColor.BackColor;
+            pGrid.BackColor = btnGrid_BlackColor.BackColor;
             pGrid.ScaleWidth = (int)txtGrid_Scale.Value;
             if (cboxGrid_H.Checked)
             {
@@ -54,8 +54,8 @@ namespace MinoNix.Test
             this.Text = Application.ProductName;
 
             SGrid pGrid = _iGridTest.Data;
-            btnGrid_ForeColor.BackColor = pGrid.FontColor;
-            btnGrid_BlackColor.BackColor = pGrid.BlackColor;
+            btnGrid_ForeColor.BackColor = pGrid.LineColor;
+            btnGrid_BlackColor.BackColor = pGrid.BackColor;
             txtGrid_Scale.Value = pGrid.ScaleWidth;
 
             cboxGrid_H.Checked = ((pGrid.GridType & EGrid.HorizontalBar) == EGrid.HorizontalBar);

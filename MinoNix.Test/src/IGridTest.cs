@@ -29,8 +29,8 @@ namespace MinoNix.Test
     /// </summary>
     internal struct SGrid
     {
-        public Color FontColor;     //线条颜色
-        public Color BlackColor;    //背景颜色
+        public Color LineColor;     //线条颜色
+        public Color BackColor;     //背景颜色
         public int ScaleWidth;      //线条间距(像素)
         public EGrid GridType;      //线条类型
         public int Speed;           //移动一步的时间(毫秒)
