@@ -12,7 +12,7 @@ namespace MinoNix.Test
         {
             InitializeComponent();
 
-            LanguageOperate.GetNames(this as Control);
+            LanguageOperate.GetNames(this);
         }
 
         public FrmGirdTest(IGridTest iGridTest)
@@ -24,8 +24,8 @@ namespace MinoNix.Test
         private void Test()
         {
             SGrid pGrid = new SGrid();
-            pGrid.FontColor = btnGrid_ForeColor.BackColor;
-            pGrid.BlackColor = btnGrid_BlackColor.BackColor;
+            pGrid.LineColor = btnGrid_ForeColor.BackColor;
+            pGrid.BackColor = btnGrid_BlackColor.BackColor;
             pGrid.ScaleWidth = (int)txtGrid_Scale.Value;
             if (cboxGrid_H.Checked)
             {
@@ -54,15 +54,14 @@ namespace MinoNix.Test
             this.Text = Application.ProductName;
 
             SGrid pGrid = _iGridTest.Data;
-            btnGrid_ForeColor.BackColor = pGrid.FontColor;
-            btnGrid_BlackColor.BackColor = pGrid.BlackColor;
+            btnGrid_ForeColor.BackColor = pGrid.LineColor;
+            btnGrid_BlackColor.BackColor = pGrid.BackColor;
             txtGrid_Scale.Value = pGrid.ScaleWidth;
 
-            int nFlag = (int)pGrid.GridType;
-            cboxGrid_H.Checked = ((nFlag & (int)EGrid.HorizontalBar) == (int)EGrid.HorizontalBar);
-            cboxGrid_V.Checked = ((nFlag & (int)EGrid.VerticalBar) == (int)EGrid.VerticalBar);
-            cboxGrid_L.Checked = ((nFlag & (int)EGrid.LeftDiagonalBar) == (int)EGrid.LeftDiagonalBar);
-            cboxGrid_R.Checked = ((nFlag & (int)EGrid.RightDiagonalBar) == (int)EGrid.RightDiagonalBar);
+            cboxGrid_H.Checked = ((pGrid.GridType & EGrid.HorizontalBar) == EGrid.HorizontalBar);
+            cboxGrid_V.Checked = ((pGrid.GridType & EGrid.VerticalBar) == EGrid.VerticalBar);
+            cboxGrid_L.Checked = ((pGrid.GridType & EGrid.LeftDiagonalBar) == EGrid.LeftDiagonalBar);
+            cboxGrid_R.Checked = ((pGrid.GridType & EGrid.RightDiagonalBar) == EGrid.RightDiagonalBar);
 
             txtGrid_Speed.Value = pGrid.Speed;
         }
