@@ -46,34 +46,7 @@ namespace MinoNix.UI
 
         private System.ComponentModel.IContainer components = null;
 
-        private UIDataUpdateHandle _updateData;
-        public event UIDataUpdateHandle UpdateData
-        {
-            add
-            {
-                UIDataUpdateHandle val;
-                UIDataUpdateHandle oUpdateData = this._updateData;
-                do
-                {
-                    val = oUpdateData;
-                    UIDataUpdateHandle val2 = (UIDataUpdateHandle)System.Delegate.Combine(val, value);
-                    oUpdateData = System.Threading.Interlocked.CompareExchange<UIDataUpdateHandle>(ref this._updateData, val2, val);
-                }
-                while ((object)oUpdateData != (object)val);
-            }
-            remove
-            {
-                UIDataUpdateHandle val;
-                UIDataUpdateHandle oUpdateData = this._updateData;
-                do
-                {
-                    val = oUpdateData;
-                    UIDataUpdateHandle val2 = (UIDataUpdateHandle)System.Delegate.Remove(val, value);
-                    oUpdateData = System.Threading.Interlocked.CompareExchange<UIDataUpdateHandle>(ref this._updateData, val2, val);
-                }
-                while ((object)oUpdateData != (object)val);
-            }
-        }
+        public event UIDataUpdateHandle UpdateData;
 
         public DeviceType DType
         {
@@ -92,7 +65,7 @@ namespace MinoNix.UI
         public void OnUpdateData()
         {
             IDevicePort uPort = ControlValue2Data(this._DevicePort);
-            UIDataUpdateHandle handler = _updateData;
+            UIDataUpdateHandle handler = UpdateData;
             if (uPort != null && handler != null)
             {
                 UIDataUpdateArgs e = new UIDataUpdateArgs();
