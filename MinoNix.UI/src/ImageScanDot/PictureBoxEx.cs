@@ -187,7 +187,7 @@ namespace MinoNix.UI.ImageScanDot
         {
             if (e.X >= -Band && e.X <= size.Width && e.Y >= -Band && e.Y <= size.Height)
             {
-                if (e.X < 5)            //若鼠标在控件的左边界范围之内
+                if (e.X < Band)         //若鼠标在控件的左边界范围之内
                 {
                     if (e.Y < Band)     //若鼠标在控件的左上角范围之内
                     {
@@ -296,7 +296,7 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                     //改变上边距
                     case EnumMousePointPosition.MouseSizeTop:
-                        if (ctrl.Height - e.Y + p.Y < 10) break;
+                        if (ctrl.Height - e.Y + p.Y < MinHeight) break;
                         int temp = ctrl.Top + e.Y - p.Y;
                         int ctrlheight = ctrl.Height - (e.Y - p.Y);
                         ctrlheight = temp < 0 ? ctrl.Height + ctrl.Top : ctrlheight;
@@ -306,7 +306,7 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                     //左边界
                     case EnumMousePointPosition.MouseSizeLeft:
-                        if (ctrl.Width - e.X + p.X < 10) break;
+                        if (ctrl.Width - e.X + p.X < MinWidth) break;
                         int temp1 = ctrl.Left + e.X - p.X;
                         int ctrlWidth1 = ctrl.Width - (e.X - p.X);
                         ctrlWidth1 = temp1 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth1;
@@ -317,7 +317,7 @@ namespace MinoNix.UI.ImageScanDot
 
                     //左下角
                     case EnumMousePointPosition.MouseSizeBottomLeft:
-                        if (ctrl.Width - e.X + p.X < 10) break;
+                        if (ctrl.Width - e.X + p.X < MinWidth) break;
                         int temp2 = ctrl.Left + e.X - p.X;
                         int ctrlWidth3 = ctrl.Width - (e.X - p.X);
                         int ctrlHeight4 = ctrl.Height + e.Y - p1.Y;
@@ -339,10 +339,10 @@ namespace MinoNix.UI.ImageScanDot
                         ctrlHeight5 = ctrlY2 < 0 ? ctrl.Height + ctrl.Top : ctrlHeight5;
                         ctrlY2 = ctrlY2 < 0 ? 0 : ctrlY2;
                         ctrlWidth5 = ctrl.Left + ctrlWidth5 > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Left : ctrlWidth5;
-                        if (ctrl.Height + (p.Y - e.Y) < 10)
+                        if (ctrl.Height + (p.Y - e.Y) < MinHeight)
                         {
-                            ctrlHeight5 = 10;
-                            ctrlY2 = ctrl.Top + ctrl.Height - 10;
+                            ctrlHeight5 = MinHeight;
+                            ctrlY2 = ctrl.Top + ctrl.Height - MinHeight;
                         }
                         ctrl.Top = ctrlY2;
                         ctrl.Width = ctrlWidth5;
@@ -360,15 +360,15 @@ namespace MinoNix.UI.ImageScanDot
                         ctrlY3 = ctrlY3 < 0 ? 0 : ctrlY3;
                         ctrlWidth4 = ctrlX2 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth4;
                         ctrlX2 = ctrlX2 < 0 ? 0 : ctrlX2;
-                        if (ctrl.Height + p.Y - e.Y < 10)
+                        if (ctrl.Height + p.Y - e.Y < MinHeight)
                         {
-                            ctrlHeight3 = 10;
-                            ctrlY3 = ctrl.Top + ctrl.Height - 10;
+                            ctrlHeight3 = MinHeight;
+                            ctrlY3 = ctrl.Top + ctrl.Height - MinHeight;
                         }
-                        if (ctrl.Width - e.X + p.X < 10)
+                        if (ctrl.Width - e.X + p.X < MinWidth)
                         {
-                            ctrlWidth4 = 10;
-                            ctrlX2 = ctrl.Left + ctrl.Width - 10;
+                            ctrlWidth4 = MinWidth;
+                            ctrlX2 = ctrl.Left + ctrl.Width - MinWidth;
                         }
                         ctrl.Left = ctrlX2;
                         ctrl.Top = ctrlY3;
@@ -377,8 +377,8 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                 }
                 //控制边界问题
-                if (ctrl.Width < 10) ctrl.Width = 10;
-                if (ctrl.Height < 10) ctrl.Height = 10;
+                if (ctrl.Width < MinWidth) ctrl.Width = MinWidth;
+                if (ctrl.Height < MinHeight) ctrl.Height = MinHeight;
             }
             else
             {
