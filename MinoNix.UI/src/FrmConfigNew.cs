@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.ComponentModel;
@@ -98,7 +97,7 @@ namespace MinoNix.UI
         public FrmConfigNew()
         {
             InitializeComponent();
-            MinoNix.Language.LanguageOperate.GetNames(this, (Hashtable)null);
+            MinoNix.Language.LanguageOperate.GetNames(this, null);
             _resources = new ComponentResourceManager(typeof(Language.MinoNixLanguage));
         }
 

@@ -109,7 +109,7 @@ namespace MinoNix.UI.ImageScanDot
         /// <param name="e"></param>
         private void MyMouseDown(object sender, MouseEventArgs e)
         {
-            Control ctrl = (Control)this;
+            Control ctrl = this;
 
             //保存鼠标位置
             p.X = e.X;
@@ -249,7 +249,7 @@ namespace MinoNix.UI.ImageScanDot
         /// <param name="e"></param>
         private void MyMouseMove(object sender, MouseEventArgs e)
         {
-            Control ctrl = (Control)this;
+            Control ctrl = this;
 
             //按下左键
             if (e.Button == MouseButtons.Left)
@@ -470,7 +470,7 @@ namespace MinoNix.UI.ImageScanDot
 
             // Modify the pixels.
             for (int i = 0; i < rgbValues.Length; i += 3)
-                rgbValues[i] = (byte)255;
+                rgbValues[i] = 255;
 
             // Copy the RGB values back to the bitmap
             System.Runtime.InteropServices.Marshal.Copy(rgbValues, 0, ptr,
@@ -499,7 +499,7 @@ namespace MinoNix.UI.ImageScanDot
                     using (Metafile metafile = new Metafile(filePath, hdc))
                     {
                         dest.ReleaseHdc(hdc);
-                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((Image)metafile))
+                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(metafile))
                         {
                             Draw(graphics);
                             graphics.Save();

@@ -165,7 +165,7 @@ namespace MinoNix.UI.Language
                     MenuStrip mnuStrip = control as MenuStrip;
                     foreach(ToolStripItem item in mnuStrip.Items)
                     {
-                        res.ApplyResources(item, (item as ToolStripItem).Name);
+                        res.ApplyResources(item, item.Name);
                         //继续更改该菜单子控件的语言文本
                         ApplyResourceChildControl(res, item);
                     }
@@ -240,11 +240,11 @@ namespace MinoNix.UI.Language
                     foreach(ToolStripItem item in menu.DropDownItems)
                     {
                         if(item.GetType() == typeof(ToolStripMenuItem))
-                            ApplyResourceChildControl(res, item as ToolStripMenuItem);
+                            ApplyResourceChildControl(res, item);
                     }
                 }
                 //更新完下拉菜单列表后，更新菜单自己
-                res.ApplyResources(obj, (obj as ToolStripMenuItem).Name);
+                res.ApplyResources(obj, menu.Name);
             }
             else if(typeof(ListView).IsInstanceOfType(obj))
             {
@@ -267,7 +267,7 @@ namespace MinoNix.UI.Language
                          ApplyResourceChildControl(res, c);
                     }
                 }   
-                res.ApplyResources(obj, (obj as Control).Name);
+                res.ApplyResources(obj, ctrl.Name);
             }
         }
 
