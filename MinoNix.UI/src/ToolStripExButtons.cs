@@ -51,9 +51,8 @@ namespace MinoNix.UI
                     item1.BackgroundImage = null;
                 }
 
-                ToolStripButton item2 = item;
-                item2.ForeColor = _ForeColorAfter;
-                item2.BackgroundImage = _BlackImage;
+                item.ForeColor = _ForeColorAfter;
+                item.BackgroundImage = _BlackImage;
             }
         }
     }

@@ -333,7 +333,6 @@ namespace MinoNix.UI
         private List<mdata> listViewData()
         {
             List<mdata> data = new List<mdata>();
-            int count = 0;
             mdata m1;
             //遍历ListView的值
             foreach (ListViewItem item in listView1.Items)
@@ -349,7 +348,6 @@ namespace MinoNix.UI
                 m1.Seven = Convert.ToInt32(item.SubItems[i + 7].Text);
                 m1.Eight = Convert.ToInt32(item.SubItems[i + 8].Text);
                 data.Add(m1);
-                count++;
             }
             return data;
         }

@@ -675,27 +675,26 @@ namespace MinoNix.UI
 
         private state StepSwitch(int step,IDeviceScan2 data)
         {
-            state wizard = state.NULL;
             switch (step)
             {
                 case 1:
-                    return wizard = Step1(data);
+                    return Step1(data);
                 case 2:
-                    return wizard = Step2(data);
+                    return Step2(data);
                 case 3:
-                    return wizard = Step3(data);
+                    return Step3(data);
                 case 4:
-                    return wizard = Step4(data);
+                    return Step4(data);
                 case 5:
-                    return wizard = Step5(data);
+                    return Step5(data);
                 case 6:
-                    return wizard = Step6(data);
+                    return Step6(data);
                 case 7:
-                    return wizard = Step7(data);
+                    return Step7(data);
                 case 8:
-                    return wizard = Step8(data);
+                    return Step8(data);
                 default:
-                    return wizard;
+                    return state.NULL;
             }
         }
 

@@ -122,7 +122,6 @@ namespace MinoNix.UI.LEDDisplayPanle
         private int[] ConnectMode2AddressArray(int cNum, int rNum, int connectMode)
         {
             List<int[]> listArrays = new List<int[]>();
-            List<int> lstTemp = new List<int>();
             switch (connectMode)
             {
                 case 0:
