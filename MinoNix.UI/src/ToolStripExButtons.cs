@@ -6,10 +6,10 @@ namespace MinoNix.UI
 {
     public class ToolStripExButtons : ToolStripEx
     {
-        private Color _BlackColor = SystemColors.Control;
+        private Color _BackColor = SystemColors.Control;
         private Color _ForeColorAfter = Color.White;
         private Color _ForeColorBefore = Color.Black;
-        private Image _BlackImage = MinoNix.UI.Properties.Resources._69;
+        private Image _BackImage = MinoNix.UI.Properties.Resources._69;
 
         protected override void OnItemClicked(ToolStripItemClickedEventArgs e)
         {
@@ -19,15 +19,15 @@ namespace MinoNix.UI
                 {
                     if (item is ToolStripButton)
                     {
-                        ToolStripButton item1 = item as ToolStripButton;
-                        item1.ForeColor = _ForeColorBefore;
-                        item1.BackgroundImage = null;
+                        ToolStripButton button = item as ToolStripButton;
+                        button.ForeColor = _ForeColorBefore;
+                        button.BackgroundImage = null;
                     }
 
                 }
-                ToolStripButton item2 = e.ClickedItem as ToolStripButton;
-                item2.ForeColor = _ForeColorAfter;
-                item2.BackgroundImage = _BlackImage;
+                ToolStripButton clicked = e.ClickedItem as ToolStripButton;
+                clicked.ForeColor = _ForeColorAfter;
+                clicked.BackgroundImage = _BackImage;
             }
             base.OnItemClicked(e);
         }
@@ -40,19 +40,19 @@ namespace MinoNix.UI
             }
             if (item is ToolStripButton)
             {
-                foreach (ToolStripItem item3 in Items)
+                foreach (ToolStripItem toolItem in Items)
                 {
-                    ToolStripButton item1 = item3 as ToolStripButton;
-                    if (item1 == null)
+                    ToolStripButton button = toolItem as ToolStripButton;
+                    if (button == null)
                     {
                         continue;
                     }
-                    item1.ForeColor = _ForeColorBefore;
-                    item1.BackgroundImage = null;
+                    button.ForeColor = _ForeColorBefore;
+                    button.BackgroundImage = null;
                 }
 
                 item.ForeColor = _ForeColorAfter;
-                item.BackgroundImage = _BlackImage;
+                item.BackgroundImage = _BackImage;
             }
         }
     }

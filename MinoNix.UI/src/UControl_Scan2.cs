@@ -288,7 +288,7 @@ namespace MinoNix.UI
                 mode = 0x10;
             }
             int len = 1;
-            var flag = true;
+            var rightward = true;
             System.Drawing.Point tempAddr =  addr[0];
             for (int i=1;i<addr.Length;i++)
             {
@@ -296,7 +296,7 @@ namespace MinoNix.UI
                 {
                     if (addr[i].X - tempAddr.X < 0)
                     {
-                        flag = false;
+                        rightward = false;
                     }
                 }
                 if (Math.Abs(addr[i].X - tempAddr.X) == 1)
@@ -308,7 +308,7 @@ namespace MinoNix.UI
                 {
                     if ((i + 1) < addr.Length)
                     {
-                        if ((addr[i+1].X==-1)||((addr[i+1].X - addr[i].X > 0) == flag))
+                        if ((addr[i+1].X==-1)||((addr[i+1].X - addr[i].X > 0) == rightward))
                         {
                             mode = mode + 4;
                         }
@@ -641,7 +641,7 @@ namespace MinoNix.UI
 
         #endregion
 
-        private bool WidowSwitch()
+        private bool WindowSwitch()
         {
             IDeviceScan2 tempData = GetUIData(_data).Clone() as IDeviceScan2;
             int step = 1;
@@ -700,7 +700,7 @@ namespace MinoNix.UI
 
         private void btnWizzard_Click(object sender, EventArgs e)
         {
-            WidowSwitch();
+            WindowSwitch();
             _scanSet.SetWizzard(0);
         }
 

@@ -66,11 +66,11 @@ namespace MinoNix.UI.ImageScanDot
         /// <summary>
         /// 拖动时点击的位置
         /// </summary>
-        private Point p;
+        private Point downPoint;
         /// <summary>
         /// 改变大小时上一次的鼠标位置
         /// </summary>
-        private Point p1;
+        private Point lastPoint;
 
         /// <summary>
         /// 最小宽度
@@ -112,10 +112,10 @@ namespace MinoNix.UI.ImageScanDot
             Control ctrl = this;
 
             //保存鼠标位置
-            p.X = e.X;
-            p.Y = e.Y;
-            p1.X = e.X;
-            p1.Y = e.Y;
+            downPoint.X = e.X;
+            downPoint.Y = e.Y;
+            lastPoint.X = e.X;
+            lastPoint.Y = e.Y;
 
             MouseStyle(ctrl.Size, e);
         }
@@ -258,8 +258,8 @@ namespace MinoNix.UI.ImageScanDot
                 {
                     //托动鼠标
                     case EnumMousePointPosition.MouseDrag:
-                        int ctrlX = ctrl.Left + e.X - p.X;
-                        int ctrlY = ctrl.Top + e.Y - p.Y;
+                        int ctrlX = ctrl.Left + e.X - downPoint.X;
+                        int ctrlY = ctrl.Top + e.Y - downPoint.Y;
                         ctrlX = ctrlX < 0 ? 0 : ctrlX;
                         ctrlX = ctrlX + ctrl.Width > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Width : ctrlX;
                         ctrlY = ctrlY < 0 ? 0 : ctrlY;
@@ -269,36 +269,36 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                     //改变下边界
                     case EnumMousePointPosition.MouseSizeBottom:
-                        int trlHeight = ctrl.Height + e.Y - p1.Y;
-                        trlHeight = ctrl.Top + trlHeight > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : trlHeight;
-                        ctrl.Height = trlHeight;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        int ctrlHeight = ctrl.Height + e.Y - lastPoint.Y;
+                        ctrlHeight = ctrl.Top + ctrlHeight > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : ctrlHeight;
+                        ctrl.Height = ctrlHeight;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //改变右下角 
                     case EnumMousePointPosition.MouseSizeBottomRight:
-                        int ctrlWidth = ctrl.Width + e.X - p1.X;
+                        int ctrlWidth = ctrl.Width + e.X - lastPoint.X;
                         ctrlWidth = ctrl.Left + ctrlWidth > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Left : ctrlWidth;
-                        int ctrlHeight2 = ctrl.Height + e.Y - p1.Y;
+                        int ctrlHeight2 = ctrl.Height + e.Y - lastPoint.Y;
                         ctrlHeight2 = ctrl.Top + ctrlHeight2 > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : ctrlHeight2;
                         ctrl.Width = ctrlWidth;
                         ctrl.Height = ctrlHeight2;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //改变右边界
                     case EnumMousePointPosition.MouseSizeRight:
-                        int ctrlWidth2 = ctrl.Width + e.X - p1.X;
+                        int ctrlWidth2 = ctrl.Width + e.X - lastPoint.X;
                         ctrlWidth2 = ctrl.Left + ctrlWidth2 > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Left : ctrlWidth2;
                         ctrl.Width = ctrlWidth2;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //改变上边距
                     case EnumMousePointPosition.MouseSizeTop:
-                        if (ctrl.Height - e.Y + p.Y < MinHeight) break;
-                        int temp = ctrl.Top + e.Y - p.Y;
-                        int ctrlheight = ctrl.Height - (e.Y - p.Y);
+                        if (ctrl.Height - e.Y + downPoint.Y < MinHeight) break;
+                        int temp = ctrl.Top + e.Y - downPoint.Y;
+                        int ctrlheight = ctrl.Height - (e.Y - downPoint.Y);
                         ctrlheight = temp < 0 ? ctrl.Height + ctrl.Top : ctrlheight;
                         temp = temp < 0 ? 0 : temp;
                         ctrl.Top = temp;
@@ -306,9 +306,9 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                     //左边界
                     case EnumMousePointPosition.MouseSizeLeft:
-                        if (ctrl.Width - e.X + p.X < MinWidth) break;
-                        int temp1 = ctrl.Left + e.X - p.X;
-                        int ctrlWidth1 = ctrl.Width - (e.X - p.X);
+                        if (ctrl.Width - e.X + downPoint.X < MinWidth) break;
+                        int temp1 = ctrl.Left + e.X - downPoint.X;
+                        int ctrlWidth1 = ctrl.Width - (e.X - downPoint.X);
                         ctrlWidth1 = temp1 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth1;
                         temp1 = temp1 < 0 ? 0 : temp1;
                         ctrl.Left = temp1;
@@ -317,29 +317,29 @@ namespace MinoNix.UI.ImageScanDot
 
                     //左下角
                     case EnumMousePointPosition.MouseSizeBottomLeft:
-                        if (ctrl.Width - e.X + p.X < MinWidth) break;
-                        int temp2 = ctrl.Left + e.X - p.X;
-                        int ctrlWidth3 = ctrl.Width - (e.X - p.X);
-                        int ctrlHeight4 = ctrl.Height + e.Y - p1.Y;
+                        if (ctrl.Width - e.X + downPoint.X < MinWidth) break;
+                        int temp2 = ctrl.Left + e.X - downPoint.X;
+                        int ctrlWidth3 = ctrl.Width - (e.X - downPoint.X);
+                        int ctrlHeight4 = ctrl.Height + e.Y - lastPoint.Y;
                         ctrlWidth3 = temp2 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth3;
                         temp2 = temp2 < 0 ? 0 : temp2;
                         ctrlHeight4 = ctrl.Top + ctrlHeight4 > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : ctrlHeight4;
                         ctrl.Left = temp2;
                         ctrl.Width = ctrlWidth3;
                         ctrl.Height = ctrlHeight4;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
 
                     //右上角
                     case EnumMousePointPosition.MouseSizeTopRight:
-                        int ctrlY2 = ctrl.Top + e.Y - p.Y;
-                        int ctrlWidth5 = ctrl.Width + e.X - p1.X;
-                        int ctrlHeight5 = ctrl.Height - (e.Y - p.Y);
+                        int ctrlY2 = ctrl.Top + e.Y - downPoint.Y;
+                        int ctrlWidth5 = ctrl.Width + e.X - lastPoint.X;
+                        int ctrlHeight5 = ctrl.Height - (e.Y - downPoint.Y);
                         ctrlHeight5 = ctrlY2 < 0 ? ctrl.Height + ctrl.Top : ctrlHeight5;
                         ctrlY2 = ctrlY2 < 0 ? 0 : ctrlY2;
                         ctrlWidth5 = ctrl.Left + ctrlWidth5 > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Left : ctrlWidth5;
-                        if (ctrl.Height + (p.Y - e.Y) < MinHeight)
+                        if (ctrl.Height + (downPoint.Y - e.Y) < MinHeight)
                         {
                             ctrlHeight5 = MinHeight;
                             ctrlY2 = ctrl.Top + ctrl.Height - MinHeight;
@@ -347,25 +347,25 @@ namespace MinoNix.UI.ImageScanDot
                         ctrl.Top = ctrlY2;
                         ctrl.Width = ctrlWidth5;
                         ctrl.Height = ctrlHeight5;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //左上角
                     case EnumMousePointPosition.MouseSizeTopLeft:
-                        int ctrlX2 = ctrl.Left + e.X - p.X;
-                        int ctrlY3 = ctrl.Top + (e.Y - p.Y);
-                        int ctrlWidth4 = ctrl.Width - (e.X - p.X);
-                        int ctrlHeight3 = ctrl.Height - (e.Y - p.Y);
+                        int ctrlX2 = ctrl.Left + e.X - downPoint.X;
+                        int ctrlY3 = ctrl.Top + (e.Y - downPoint.Y);
+                        int ctrlWidth4 = ctrl.Width - (e.X - downPoint.X);
+                        int ctrlHeight3 = ctrl.Height - (e.Y - downPoint.Y);
                         ctrlHeight3 = ctrlY3 < 0 ? ctrl.Height + ctrl.Top : ctrlHeight3;
                         ctrlY3 = ctrlY3 < 0 ? 0 : ctrlY3;
                         ctrlWidth4 = ctrlX2 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth4;
                         ctrlX2 = ctrlX2 < 0 ? 0 : ctrlX2;
-                        if (ctrl.Height + p.Y - e.Y < MinHeight)
+                        if (ctrl.Height + downPoint.Y - e.Y < MinHeight)
                         {
                             ctrlHeight3 = MinHeight;
                             ctrlY3 = ctrl.Top + ctrl.Height - MinHeight;
                         }
-                        if (ctrl.Width - e.X + p.X < MinWidth)
+                        if (ctrl.Width - e.X + downPoint.X < MinWidth)
                         {
                             ctrlWidth4 = MinWidth;
                             ctrlX2 = ctrl.Left + ctrl.Width - MinWidth;

@@ -52,10 +52,10 @@ namespace MinoNix.UI.LEDDisplayPanle
             {
                 this.dataGridView1.Rows.Clear();
                 this.dataGridView1.Columns.Clear();
-                DataGridViewCellStyle type2 = new DataGridViewCellStyle(this.dataGridView1.DefaultCellStyle);
-                type2.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                type2.WrapMode = DataGridViewTriState.True;
-                this.dataGridView1.DefaultCellStyle = type2;
+                DataGridViewCellStyle cellStyle = new DataGridViewCellStyle(this.dataGridView1.DefaultCellStyle);
+                cellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                cellStyle.WrapMode = DataGridViewTriState.True;
+                this.dataGridView1.DefaultCellStyle = cellStyle;
 
                 DataGridViewTextBoxColumn Column;
                 for (int i = 1; i <= NetPort; i++)
@@ -70,10 +70,10 @@ namespace MinoNix.UI.LEDDisplayPanle
                 }
                 if (this.dataGridView1.ColumnCount > 0)
                 {
-                    string[] Array = new string[NetPort];
+                    string[] emptyRow = new string[NetPort];
                     for (int i = 0; i < DISnum; i++)
                     {
-                        this.dataGridView1.Rows.Add(Array);
+                        this.dataGridView1.Rows.Add(emptyRow);
                         this.dataGridView1.Rows[i].Resizable = DataGridViewTriState.False;
                         this.dataGridView1.Rows[i].HeaderCell.Value = "ID" + (i + 1).ToString();
                         this.dataGridView1.Rows[i].MinimumHeight = 40;
@@ -117,11 +117,11 @@ namespace MinoNix.UI.LEDDisplayPanle
             {
                 this.panel1.Enabled = true;
             }
-            DataGridViewCell C = dataGridView1.CurrentCell;
-            if (C != null && (C.Value != null) && succesed)
+            DataGridViewCell cell = dataGridView1.CurrentCell;
+            if (cell != null && (cell.Value != null) && succesed)
             {
-                int index_r = C.RowIndex;
-                int index_c = C.ColumnIndex;
+                int index_r = cell.RowIndex;
+                int index_c = cell.ColumnIndex;
                 tbxStartX.Text = _data[index_r][index_c].X.ToString();
                 tbxStartY.Text = _data[index_r][index_c].Y.ToString();
             }
@@ -134,11 +134,11 @@ namespace MinoNix.UI.LEDDisplayPanle
             {
                 if (!change)
                     return;
-                DataGridViewCell C = dataGridView1.CurrentCell;
-                if (C.Value != null)
+                DataGridViewCell cell = dataGridView1.CurrentCell;
+                if (cell.Value != null)
                 {
-                    int index_r = C.RowIndex;
-                    int index_c = C.ColumnIndex;
+                    int index_r = cell.RowIndex;
+                    int index_c = cell.ColumnIndex;
                     if (_splite == 0)
                     {
                         _data[index_r][index_c].Y = int.Parse(tbxStartY.Text);
