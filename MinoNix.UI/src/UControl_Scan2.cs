@@ -288,7 +288,7 @@ namespace MinoNix.UI
                 mode = 0x10;
             }
             int len = 1;
-            var flag = true;
+            var rightward = true;
             System.Drawing.Point tempAddr =  addr[0];
             for (int i=1;i<addr.Length;i++)
             {
@@ -296,7 +296,7 @@ namespace MinoNix.UI
                 {
                     if (addr[i].X - tempAddr.X < 0)
                     {
-                        flag = false;
+                        rightward = false;
                     }
                 }
                 if (Math.Abs(addr[i].X - tempAddr.X) == 1)
@@ -308,7 +308,7 @@ namespace MinoNix.UI
                 {
                     if ((i + 1) < addr.Length)
                     {
-                        if ((addr[i+1].X==-1)||((addr[i+1].X - addr[i].X > 0) == flag))
+                        if ((addr[i+1].X==-1)||((addr[i+1].X - addr[i].X > 0) == rightward))
                         {
                             mode = mode + 4;
                         }
@@ -641,7 +641,7 @@ namespace MinoNix.UI
 
         #endregion
 
-        private bool WidowSwitch()
+        private bool WindowSwitch()
         {
             IDeviceScan2 tempData = GetUIData(_data).Clone() as IDeviceScan2;
             int step = 1;
@@ -675,33 +675,32 @@ namespace MinoNix.UI
 
         private state StepSwitch(int step,IDeviceScan2 data)
         {
-            state wizard = state.NULL;
             switch (step)
             {
                 case 1:
-                    return wizard = Step1(data);
+                    return Step1(data);
                 case 2:
-                    return wizard = Step2(data);
+                    return Step2(data);
                 case 3:
-                    return wizard = Step3(data);
+                    return Step3(data);
                 case 4:
-                    return wizard = Step4(data);
+                    return Step4(data);
                 case 5:
-                    return wizard = Step5(data);
+                    return Step5(data);
                 case 6:
-                    return wizard = Step6(data);
+                    return Step6(data);
                 case 7:
-                    return wizard = Step7(data);
+                    return Step7(data);
                 case 8:
-                    return wizard = Step8(data);
+                    return Step8(data);
                 default:
-                    return wizard;
+                    return state.NULL;
             }
         }
 
         private void btnWizzard_Click(object sender, EventArgs e)
         {
-            WidowSwitch();
+            WindowSwitch();
             _scanSet.SetWizzard(0);
         }
 

@@ -66,11 +66,11 @@ namespace MinoNix.UI.ImageScanDot
         /// <summary>
         /// 拖动时点击的位置
         /// </summary>
-        private Point p;
+        private Point downPoint;
         /// <summary>
         /// 改变大小时上一次的鼠标位置
         /// </summary>
-        private Point p1;
+        private Point lastPoint;
 
         /// <summary>
         /// 最小宽度
@@ -109,13 +109,13 @@ namespace MinoNix.UI.ImageScanDot
         /// <param name="e"></param>
         private void MyMouseDown(object sender, MouseEventArgs e)
         {
-            Control ctrl = (Control)this;
+            Control ctrl = this;
 
             //保存鼠标位置
-            p.X = e.X;
-            p.Y = e.Y;
-            p1.X = e.X;
-            p1.Y = e.Y;
+            downPoint.X = e.X;
+            downPoint.Y = e.Y;
+            lastPoint.X = e.X;
+            lastPoint.Y = e.Y;
 
             MouseStyle(ctrl.Size, e);
         }
@@ -187,7 +187,7 @@ namespace MinoNix.UI.ImageScanDot
         {
             if (e.X >= -Band && e.X <= size.Width && e.Y >= -Band && e.Y <= size.Height)
             {
-                if (e.X < 5)            //若鼠标在控件的左边界范围之内
+                if (e.X < Band)         //若鼠标在控件的左边界范围之内
                 {
                     if (e.Y < Band)     //若鼠标在控件的左上角范围之内
                     {
@@ -249,7 +249,7 @@ namespace MinoNix.UI.ImageScanDot
         /// <param name="e"></param>
         private void MyMouseMove(object sender, MouseEventArgs e)
         {
-            Control ctrl = (Control)this;
+            Control ctrl = this;
 
             //按下左键
             if (e.Button == MouseButtons.Left)
@@ -258,8 +258,8 @@ namespace MinoNix.UI.ImageScanDot
                 {
                     //托动鼠标
                     case EnumMousePointPosition.MouseDrag:
-                        int ctrlX = ctrl.Left + e.X - p.X;
-                        int ctrlY = ctrl.Top + e.Y - p.Y;
+                        int ctrlX = ctrl.Left + e.X - downPoint.X;
+                        int ctrlY = ctrl.Top + e.Y - downPoint.Y;
                         ctrlX = ctrlX < 0 ? 0 : ctrlX;
                         ctrlX = ctrlX + ctrl.Width > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Width : ctrlX;
                         ctrlY = ctrlY < 0 ? 0 : ctrlY;
@@ -269,36 +269,36 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                     //改变下边界
                     case EnumMousePointPosition.MouseSizeBottom:
-                        int trlHeight = ctrl.Height + e.Y - p1.Y;
-                        trlHeight = ctrl.Top + trlHeight > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : trlHeight;
-                        ctrl.Height = trlHeight;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        int ctrlHeight = ctrl.Height + e.Y - lastPoint.Y;
+                        ctrlHeight = ctrl.Top + ctrlHeight > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : ctrlHeight;
+                        ctrl.Height = ctrlHeight;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //改变右下角 
                     case EnumMousePointPosition.MouseSizeBottomRight:
-                        int ctrlWidth = ctrl.Width + e.X - p1.X;
+                        int ctrlWidth = ctrl.Width + e.X - lastPoint.X;
                         ctrlWidth = ctrl.Left + ctrlWidth > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Left : ctrlWidth;
-                        int ctrlHeight2 = ctrl.Height + e.Y - p1.Y;
+                        int ctrlHeight2 = ctrl.Height + e.Y - lastPoint.Y;
                         ctrlHeight2 = ctrl.Top + ctrlHeight2 > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : ctrlHeight2;
                         ctrl.Width = ctrlWidth;
                         ctrl.Height = ctrlHeight2;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //改变右边界
                     case EnumMousePointPosition.MouseSizeRight:
-                        int ctrlWidth2 = ctrl.Width + e.X - p1.X;
+                        int ctrlWidth2 = ctrl.Width + e.X - lastPoint.X;
                         ctrlWidth2 = ctrl.Left + ctrlWidth2 > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Left : ctrlWidth2;
                         ctrl.Width = ctrlWidth2;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //改变上边距
                     case EnumMousePointPosition.MouseSizeTop:
-                        if (ctrl.Height - e.Y + p.Y < 10) break;
-                        int temp = ctrl.Top + e.Y - p.Y;
-                        int ctrlheight = ctrl.Height - (e.Y - p.Y);
+                        if (ctrl.Height - e.Y + downPoint.Y < MinHeight) break;
+                        int temp = ctrl.Top + e.Y - downPoint.Y;
+                        int ctrlheight = ctrl.Height - (e.Y - downPoint.Y);
                         ctrlheight = temp < 0 ? ctrl.Height + ctrl.Top : ctrlheight;
                         temp = temp < 0 ? 0 : temp;
                         ctrl.Top = temp;
@@ -306,9 +306,9 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                     //左边界
                     case EnumMousePointPosition.MouseSizeLeft:
-                        if (ctrl.Width - e.X + p.X < 10) break;
-                        int temp1 = ctrl.Left + e.X - p.X;
-                        int ctrlWidth1 = ctrl.Width - (e.X - p.X);
+                        if (ctrl.Width - e.X + downPoint.X < MinWidth) break;
+                        int temp1 = ctrl.Left + e.X - downPoint.X;
+                        int ctrlWidth1 = ctrl.Width - (e.X - downPoint.X);
                         ctrlWidth1 = temp1 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth1;
                         temp1 = temp1 < 0 ? 0 : temp1;
                         ctrl.Left = temp1;
@@ -317,58 +317,58 @@ namespace MinoNix.UI.ImageScanDot
 
                     //左下角
                     case EnumMousePointPosition.MouseSizeBottomLeft:
-                        if (ctrl.Width - e.X + p.X < 10) break;
-                        int temp2 = ctrl.Left + e.X - p.X;
-                        int ctrlWidth3 = ctrl.Width - (e.X - p.X);
-                        int ctrlHeight4 = ctrl.Height + e.Y - p1.Y;
+                        if (ctrl.Width - e.X + downPoint.X < MinWidth) break;
+                        int temp2 = ctrl.Left + e.X - downPoint.X;
+                        int ctrlWidth3 = ctrl.Width - (e.X - downPoint.X);
+                        int ctrlHeight4 = ctrl.Height + e.Y - lastPoint.Y;
                         ctrlWidth3 = temp2 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth3;
                         temp2 = temp2 < 0 ? 0 : temp2;
                         ctrlHeight4 = ctrl.Top + ctrlHeight4 > ctrl.Parent.Height ? ctrl.Parent.Height - ctrl.Top : ctrlHeight4;
                         ctrl.Left = temp2;
                         ctrl.Width = ctrlWidth3;
                         ctrl.Height = ctrlHeight4;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
 
                     //右上角
                     case EnumMousePointPosition.MouseSizeTopRight:
-                        int ctrlY2 = ctrl.Top + e.Y - p.Y;
-                        int ctrlWidth5 = ctrl.Width + e.X - p1.X;
-                        int ctrlHeight5 = ctrl.Height - (e.Y - p.Y);
+                        int ctrlY2 = ctrl.Top + e.Y - downPoint.Y;
+                        int ctrlWidth5 = ctrl.Width + e.X - lastPoint.X;
+                        int ctrlHeight5 = ctrl.Height - (e.Y - downPoint.Y);
                         ctrlHeight5 = ctrlY2 < 0 ? ctrl.Height + ctrl.Top : ctrlHeight5;
                         ctrlY2 = ctrlY2 < 0 ? 0 : ctrlY2;
                         ctrlWidth5 = ctrl.Left + ctrlWidth5 > ctrl.Parent.Width ? ctrl.Parent.Width - ctrl.Left : ctrlWidth5;
-                        if (ctrl.Height + (p.Y - e.Y) < 10)
+                        if (ctrl.Height + (downPoint.Y - e.Y) < MinHeight)
                         {
-                            ctrlHeight5 = 10;
-                            ctrlY2 = ctrl.Top + ctrl.Height - 10;
+                            ctrlHeight5 = MinHeight;
+                            ctrlY2 = ctrl.Top + ctrl.Height - MinHeight;
                         }
                         ctrl.Top = ctrlY2;
                         ctrl.Width = ctrlWidth5;
                         ctrl.Height = ctrlHeight5;
-                        p1.X = e.X;
-                        p1.Y = e.Y;
+                        lastPoint.X = e.X;
+                        lastPoint.Y = e.Y;
                         break;
                     //左上角
                     case EnumMousePointPosition.MouseSizeTopLeft:
-                        int ctrlX2 = ctrl.Left + e.X - p.X;
-                        int ctrlY3 = ctrl.Top + (e.Y - p.Y);
-                        int ctrlWidth4 = ctrl.Width - (e.X - p.X);
-                        int ctrlHeight3 = ctrl.Height - (e.Y - p.Y);
+                        int ctrlX2 = ctrl.Left + e.X - downPoint.X;
+                        int ctrlY3 = ctrl.Top + (e.Y - downPoint.Y);
+                        int ctrlWidth4 = ctrl.Width - (e.X - downPoint.X);
+                        int ctrlHeight3 = ctrl.Height - (e.Y - downPoint.Y);
                         ctrlHeight3 = ctrlY3 < 0 ? ctrl.Height + ctrl.Top : ctrlHeight3;
                         ctrlY3 = ctrlY3 < 0 ? 0 : ctrlY3;
                         ctrlWidth4 = ctrlX2 < 0 ? ctrl.Width + ctrl.Left : ctrlWidth4;
                         ctrlX2 = ctrlX2 < 0 ? 0 : ctrlX2;
-                        if (ctrl.Height + p.Y - e.Y < 10)
+                        if (ctrl.Height + downPoint.Y - e.Y < MinHeight)
                         {
-                            ctrlHeight3 = 10;
-                            ctrlY3 = ctrl.Top + ctrl.Height - 10;
+                            ctrlHeight3 = MinHeight;
+                            ctrlY3 = ctrl.Top + ctrl.Height - MinHeight;
                         }
-                        if (ctrl.Width - e.X + p.X < 10)
+                        if (ctrl.Width - e.X + downPoint.X < MinWidth)
                         {
-                            ctrlWidth4 = 10;
-                            ctrlX2 = ctrl.Left + ctrl.Width - 10;
+                            ctrlWidth4 = MinWidth;
+                            ctrlX2 = ctrl.Left + ctrl.Width - MinWidth;
                         }
                         ctrl.Left = ctrlX2;
                         ctrl.Top = ctrlY3;
@@ -377,8 +377,8 @@ namespace MinoNix.UI.ImageScanDot
                         break;
                 }
                 //控制边界问题
-                if (ctrl.Width < 10) ctrl.Width = 10;
-                if (ctrl.Height < 10) ctrl.Height = 10;
+                if (ctrl.Width < MinWidth) ctrl.Width = MinWidth;
+                if (ctrl.Height < MinHeight) ctrl.Height = MinHeight;
             }
             else
             {
@@ -470,7 +470,7 @@ namespace MinoNix.UI.ImageScanDot
 
             // Modify the pixels.
             for (int i = 0; i < rgbValues.Length; i += 3)
-                rgbValues[i] = (byte)255;
+                rgbValues[i] = 255;
 
             // Copy the RGB values back to the bitmap
             System.Runtime.InteropServices.Marshal.Copy(rgbValues, 0, ptr,
@@ -499,7 +499,7 @@ namespace MinoNix.UI.ImageScanDot
                     using (Metafile metafile = new Metafile(filePath, hdc))
                     {
                         dest.ReleaseHdc(hdc);
-                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((Image)metafile))
+                        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(metafile))
                         {
                             Draw(graphics);
                             graphics.Save();
