@@ -143,9 +143,9 @@ namespace MinoNix.SerialPort.Correction
 
         public List<D_C_Correction> GetMultTestData(D_S_Test_UI data)
         {
-            List<D_C_Correction> NewDate = new List<D_C_Correction>();
+            List<D_C_Correction> corrections = new List<D_C_Correction>();
             //根据表格中最后一组选择 进行遍历生成DCorrectionData
-            byte _controlprot_ = BitConverter.GetBytes(data.ControlerPort)[0];
+            byte controlPort = BitConverter.GetBytes(data.ControlerPort)[0];
             byte[] _address = BitConverter.GetBytes(data.ScanAddress);
             int _disport = data.DistributorPort;
             int _disid = data.DistributorID;
@@ -157,25 +157,25 @@ namespace MinoNix.SerialPort.Correction
             {
                 for (int j = start_col; j <= end_col; j++)
                 {
-                    D_C_Correction GetData = new D_C_Correction();
-                    GetData.ControlerPort = _controlprot_;
-                    GetData.DistributorPort = System.Convert.ToByte((_disport) + (_disid << 4));
-                    GetData.ScanAddress = _address;
-                    GetData.PixelAddressCol = BitConverter.GetBytes(j);
-                    GetData.PixelAddressRow = BitConverter.GetBytes(i);
-                    GetData.RR = BitConverter.GetBytes((data.RRH << 8) + data.RRL);
-                    GetData.RG = BitConverter.GetBytes((data.RGH << 8) + data.RGL);
-                    GetData.RB = BitConverter.GetBytes((data.RBH << 8) + data.RBL);
-                    GetData.GR = BitConverter.GetBytes((data.GRH << 8) + data.GRL);
-                    GetData.GG = BitConverter.GetBytes((data.GGH << 8) + data.GGL);
-                    GetData.GB = BitConverter.GetBytes((data.GBH << 8) + data.GBL);
-                    GetData.BR = BitConverter.GetBytes((data.BRH << 8) + data.BRL);
-                    GetData.BG = BitConverter.GetBytes((data.BGH << 8) + data.BGL);
-                    GetData.BB = BitConverter.GetBytes((data.BBH << 8) + data.BBL);
-                    NewDate.Add(GetData);
+                    D_C_Correction correction = new D_C_Correction();
+                    correction.ControlerPort = controlPort;
+                    correction.DistributorPort = System.Convert.ToByte((_disport) + (_disid << 4));
+                    correction.ScanAddress = _address;
+                    correction.PixelAddressCol = BitConverter.GetBytes(j);
+                    correction.PixelAddressRow = BitConverter.GetBytes(i);
+                    correction.RR = BitConverter.GetBytes((data.RRH << 8) + data.RRL);
+                    correction.RG = BitConverter.GetBytes((data.RGH << 8) + data.RGL);
+                    correction.RB = BitConverter.GetBytes((data.RBH << 8) + data.RBL);
+                    correction.GR = BitConverter.GetBytes((data.GRH << 8) + data.GRL);
+                    correction.GG = BitConverter.GetBytes((data.GGH << 8) + data.GGL);
+                    correction.GB = BitConverter.GetBytes((data.GBH << 8) + data.GBL);
+                    correction.BR = BitConverter.GetBytes((data.BRH << 8) + data.BRL);
+                    correction.BG = BitConverter.GetBytes((data.BGH << 8) + data.BGL);
+                    correction.BB = BitConverter.GetBytes((data.BBH << 8) + data.BBL);
+                    corrections.Add(correction);
                 }
             }
-            return NewDate;
+            return corrections;
         }
         public bool SendData(byte[] data) // 像素点色度校正数据帧
         {

@@ -52,12 +52,12 @@ namespace MinoNix.SerialPort.LookupTable
 
             byte[] arrayBytes = new byte[512];  //一种255数据转为512Bytes数据
 
-            int inte_1 = 0;
+            int byteIndex = 0;
             foreach (int i in colorData)
             {
                 byte[] Bytes_2Height = HeightToLow((int)i);
                 foreach (byte b in Bytes_2Height)
-                    arrayBytes[inte_1++] = b;
+                    arrayBytes[byteIndex++] = b;
             }
 
             //16Bytes*32=512

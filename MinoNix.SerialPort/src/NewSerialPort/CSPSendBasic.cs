@@ -80,11 +80,11 @@ namespace MinoNix.SerialPort.NewSerialPort
         /// <returns>Returns a value <c>true</c> if successfully send.</returns>
         public bool SendPort(byte[] data)
         {
-            IList<byte[]> sP34SList = new List<byte[]>();
+            IList<byte[]> dataList = new List<byte[]>();
 
-            sP34SList.Add(data);
+            dataList.Add(data);
 
-            return SendPort(sP34SList);
+            return SendPort(dataList);
         }
 
         /// <summary>
@@ -143,11 +143,11 @@ namespace MinoNix.SerialPort.NewSerialPort
         /// <returns><c>true</c> if successfully sent, or returns false.</returns>
         public bool TSendPort(byte[] data)
         {
-            IList<byte[]> sP34SList = new List<byte[]>();
+            IList<byte[]> dataList = new List<byte[]>();
 
-            sP34SList.Add(data);
+            dataList.Add(data);
 
-            return TSendPort(sP34SList);
+            return TSendPort(dataList);
         }
 
         /// <summary>

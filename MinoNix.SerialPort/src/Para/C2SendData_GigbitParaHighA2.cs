@@ -12,26 +12,26 @@ namespace MinoNix.SerialPort.Para
     {
         public static byte[] GetSendData(CData_GigbitParaHighA2 data)
         {
-            List<byte> abc = new List<byte>();
+            List<byte> byteList = new List<byte>();
 
             if (data == null)
-                return abc.ToArray();
+                return byteList.ToArray();
 
-            abc.Add(0x55);
-            abc.Add(0xCA);
-            abc.Add(0xA2);
+            byteList.Add(0x55);
+            byteList.Add(0xCA);
+            byteList.Add(0xA2);
 
-            byte[] abc2 = To32ByteData(data);
+            byte[] newData = To32ByteData(data);
 
-            for (int i = 0; i < abc2.Length; i++)
+            for (int i = 0; i < newData.Length; i++)
             {
-                abc.Add(abc2[i]);
+                byteList.Add(newData[i]);
             }
 
-            byte check = new SumCheckout().SumCheck(abc2);
-            abc.Add(check);
+            byte check = new SumCheckout().SumCheck(newData);
+            byteList.Add(check);
 
-            return abc.ToArray();
+            return byteList.ToArray();
         }
 
         private static byte[] To32ByteData(CData_GigbitParaHighA2 data)

@@ -85,21 +85,21 @@ namespace MinoNix.SerialPort.Utilities
         /// <returns>Result.</returns>
         public byte NegationAndRotate(byte data)
         {
-            byte flag1 = Convert.ToByte(data ^ 0xFF);
-            byte[] flag2 = new byte[8];
+            byte inverted = Convert.ToByte(data ^ 0xFF);
+            byte[] bits = new byte[8];
             for (int i = 0; i < 8; i++)
             {
-                flag2[i] = Convert.ToByte(flag1 % 2);
-                flag1 = Convert.ToByte(flag1 / 2);
+                bits[i] = Convert.ToByte(inverted % 2);
+                inverted = Convert.ToByte(inverted / 2);
             }
 
-            byte flag3 = 0;
+            byte reversed = 0;
             for (int i = 0; i < 8; i++)
             {
-                flag3 += Convert.ToByte(flag2[i] << (7 - i));
+                reversed += Convert.ToByte(bits[i] << (7 - i));
             }
 
-            return flag3;
+            return reversed;
         }
     }
 }

@@ -254,14 +254,14 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
         /// <returns></returns>
         private static byte GetRefresh(FormulaData data)
         {
-            float num1 = data.Clock_Cycle * (data.Latch_Points + data.Blank_Cnt) * data.Grey_Cnt * data.Frame * data.Scan_Mode;
+            float refreshTime = data.Clock_Cycle * (data.Latch_Points + data.Blank_Cnt) * data.Grey_Cnt * data.Frame * data.Scan_Mode;
 
-            if (num1 > 0f)
+            if (refreshTime > 0f)
             {
-                double num2 = mainS / num1;
-                if (num2 <= 255.0)
+                double refreshCnt = mainS / refreshTime;
+                if (refreshCnt <= 255.0)
                 {
-                    return (byte)(num2);
+                    return (byte)(refreshCnt);
                 }
             }
             return 0;
