@@ -131,7 +131,7 @@ namespace MinoNix.SerialPort.Correction
             MinoNix.SerialPort.Utilities.SumCheckout sum = new Utilities.SumCheckout();
             byte[] data = new byte[13]{d.Signature[0],d.Signature[1],d.Signature[2],d.Command,d.Length,d.BegModuleCol,d.BegModuleRow,
                 d.EndModuleCol,d.EndModuleRow,d.Correction,d.IntensityPercent,d.Color,d.Pattern};
-            byte sumCheck = (byte)sum.SumCheck(data);
+            byte sumCheck = sum.SumCheck(data);
             byte[] result = new byte[data.Length + 1];
             for (int i = 0; i < result.Length - 1; i++)
             {

@@ -55,7 +55,7 @@ namespace MinoNix.SerialPort.LookupTable
             int byteIndex = 0;
             foreach (int i in colorData)
             {
-                byte[] Bytes_2Height = HeightToLow((int)i);
+                byte[] Bytes_2Height = HeightToLow(i);
                 foreach (byte b in Bytes_2Height)
                     arrayBytes[byteIndex++] = b;
             }

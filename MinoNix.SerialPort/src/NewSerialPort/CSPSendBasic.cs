@@ -54,7 +54,7 @@ namespace MinoNix.SerialPort.NewSerialPort
                 if (WritePort(cmd))
                 {
                     // Read a value from the port.
-                    if (ReadByte() != (int)ResultTrueFlag)
+                    if (ReadByte() != ResultTrueFlag)
                     {
                         return bRet;
                     }
@@ -115,7 +115,7 @@ namespace MinoNix.SerialPort.NewSerialPort
 
                 if (WritePort(cmd))
                 {
-                    if (ReadByte() != (int)ResultTrueFlag)
+                    if (ReadByte() != ResultTrueFlag)
                     {
                         return bRet;
                     }

@@ -27,7 +27,7 @@ namespace MinoNix.SerialPort.Para
 
         public byte[] GetLtCnt(int colPixel, UInt16 routeMode)
         {
-            int ltCnt = ((int)colPixel + 1) * GetFactor(routeMode) - 1;
+            int ltCnt = (colPixel + 1) * GetFactor(routeMode) - 1;
             byte[] ltcntData = BitConverter.GetBytes(ltCnt);
             byte[] ltcnt = new byte[2];
             ltcnt[0] = ltcntData[1];

@@ -59,7 +59,7 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
             byte blankCnt = data.Blank_Cnt;
             if (blankCnt < 6 || blankCnt > 255)
                 blankCnt = 6;
-            return (byte)(blankCnt);
+            return blankCnt;
         }
         /// <summary>
         /// 得到刷新频率
