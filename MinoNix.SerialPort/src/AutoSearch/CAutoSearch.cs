@@ -2,6 +2,7 @@ using System.Collections.Generic;
 
 using MinoNix.SerialPort.Config;
 using MinoNix.SerialPort.NewSerialPort;
+using MinoNix.SerialPort.Utilities;
 
 namespace MinoNix.SerialPort.AutoSearch
 {
@@ -45,7 +46,7 @@ namespace MinoNix.SerialPort.AutoSearch
 					{
 						m_sp.ClosePort();
 					}
-					m_sp.ResultTrueFlag = 0xdc;
+					m_sp.ResultTrueFlag = Flag.FlagResultTrue;
 					m_sp.SetWriteTimeout(500);
 					m_sp.SetReadTimeout(1000);
 					if (m_sp.OpenPort())

@@ -187,7 +187,7 @@ namespace MinoNix.SerialPort.Correction
                 if (!m_sp.OpenPort()) return bResult;
                 m_sp.SetReadTimeout(5000);
                 m_sp.SetWriteTimeout(5000);
-                m_sp.ResultTrueFlag = (byte)0xDC;
+                m_sp.ResultTrueFlag = Utilities.Flag.FlagResultTrue;
                 if (!m_sp.SendPort(data)) return bResult;
                 bResult = true;    //发送成功?
             }

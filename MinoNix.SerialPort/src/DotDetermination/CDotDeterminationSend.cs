@@ -48,7 +48,7 @@ namespace MinoNix.SerialPort.DotDetermination
                 if (!m_sp.OpenPort()) return bResult; //打开串口
                 m_sp.SetReadTimeout(5000);//设置读总毫秒数
                 m_sp.SetWriteTimeout(5000);//设置写总毫秒数
-                m_sp.ResultTrueFlag = (byte)0xDC;   //设置接收成功的帧命令码
+                m_sp.ResultTrueFlag = Flag.FlagResultTrue;   //设置接收成功的帧命令码
                 if (!m_sp.SendPort(data))   //数据发送
                     return bResult;
                 bResult = true;    //发送成功

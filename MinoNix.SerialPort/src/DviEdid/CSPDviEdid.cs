@@ -45,7 +45,7 @@ namespace MinoNix.SerialPort.DviEdid
                 //处理数据
                 m_sp.SetReadTimeout(3000);//设置读总毫秒数
                 m_sp.SetWriteTimeout(1000);//设置写总毫秒数
-                m_sp.ResultTrueFlag = (byte)0xDC;   //设置接收成功的帧命令码
+                m_sp.ResultTrueFlag = Utilities.Flag.FlagResultTrue;   //设置接收成功的帧命令码
                 //发布所有数据包
                 IList<byte[]> send_Data = GetSendData(fileData);
                 if (send_Data.Count == 0)

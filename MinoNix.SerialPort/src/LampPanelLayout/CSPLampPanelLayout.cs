@@ -47,7 +47,7 @@ namespace MinoNix.SerialPort.LampPanelLayout
                         if (!m_sp.OpenPort()) continue;    //打开串口
                         m_sp.SetReadTimeout(3000);//设置读总毫秒数
                         m_sp.SetWriteTimeout(1000);//设置写总毫秒数
-                        m_sp.ResultTrueFlag = (byte)0xDC;   //设置接收成功的帧命令码
+                        m_sp.ResultTrueFlag = Utilities.Flag.FlagResultTrue;   //设置接收成功的帧命令码
                         bool bSent = false;
                         foreach (byte[] d in data)  //逐帧发送
                         {

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using MinoNix.SerialPort.Config;
 using MinoNix.SerialPort.NewSerialPort;
+using MinoNix.SerialPort.Utilities;
 
 namespace MinoNix.SerialPort.LookupTable
 {
@@ -30,7 +31,7 @@ namespace MinoNix.SerialPort.LookupTable
                             continue;
                         m_sp.SetReadTimeout(5000);
                         m_sp.SetWriteTimeout(5000);
-                        m_sp.ResultTrueFlag = 0xDC;
+                        m_sp.ResultTrueFlag = Flag.FlagResultTrue;
                         if (m_sp.SendPort(data))
                         {
                             m_sp.ClosePort();

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using MinoNix.SerialPort.Config;
+using MinoNix.SerialPort.Utilities;
 
 namespace MinoNix.SerialPort.NewSerialPort
 {
@@ -29,7 +30,7 @@ namespace MinoNix.SerialPort.NewSerialPort
                             continue;
                         _sp.SetReadTimeout(3000);
                         _sp.SetWriteTimeout(1000);
-                        _sp.ResultTrueFlag = 0xDC;
+                        _sp.ResultTrueFlag = Flag.FlagResultTrue;
                         bool sent = false;
                         foreach (byte[] bd in data)
                         {
@@ -70,7 +71,7 @@ namespace MinoNix.SerialPort.NewSerialPort
                             continue;
                         _sp.SetReadTimeout(3000);
                         _sp.SetWriteTimeout(1000);
-                        _sp.ResultTrueFlag = 0xDC;
+                        _sp.ResultTrueFlag = Flag.FlagResultTrue;
                         bool sent = false;
                         foreach (byte[] bd in data)
                         {

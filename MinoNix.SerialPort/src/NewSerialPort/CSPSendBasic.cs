@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using MinoNix.SerialPort.Utilities;
 
 namespace MinoNix.SerialPort.NewSerialPort
 {
@@ -199,7 +200,7 @@ namespace MinoNix.SerialPort.NewSerialPort
         /// <summary>
         /// Judge flag.
         /// </summary>
-        private byte m_ResultTrueFlag = 0xDC;
+        private byte m_ResultTrueFlag = Flag.FlagResultTrue;
 
         /// <summary>
         /// Judge flag.

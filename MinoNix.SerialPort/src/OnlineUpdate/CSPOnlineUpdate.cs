@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using MinoNix.SerialPort.NewSerialPort;
 using System.ComponentModel;
 using System.Threading;
+using MinoNix.SerialPort.Utilities;
 
 namespace MinoNix.SerialPort.OnlineUpdate
 {
@@ -89,7 +90,7 @@ namespace MinoNix.SerialPort.OnlineUpdate
                             }
                             Data.Clear();
                             Data.Add(DataTemp[DataTemp.Count - 1]);
-                            m_sp.ResultTrueFlag = 0xDC;
+                            m_sp.ResultTrueFlag = Flag.FlagResultTrue;
                             if (!m_sp.SendPort(Data))
                             {
                                 worker.ReportProgress((currentProcess += 100) / total, "Blanking failed!");
@@ -141,7 +142,7 @@ namespace MinoNix.SerialPort.OnlineUpdate
 
                             Data.Clear();
                             Data.Add(DataTemp[DataTemp.Count - 1]);
-                            m_sp.ResultTrueFlag = 0xDC;
+                            m_sp.ResultTrueFlag = Flag.FlagResultTrue;
                             if (!m_sp.SendPort(Data))
                             {
                                 worker.ReportProgress((currentProcess += 100) / total, "Write failed!");

@@ -54,7 +54,7 @@ namespace MinoNix.SerialPort.Para
                         }
                         m_sp.SetReadTimeout(5000);
                         m_sp.SetWriteTimeout(1000);
-                        m_sp.ResultTrueFlag = 0xDC;
+                        m_sp.ResultTrueFlag = Utilities.Flag.FlagResultTrue;
                         if (m_sp.SendPort(data))
                         {
                             m_sp.ClosePort();
