@@ -57,8 +57,8 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
         public static byte GetBlankCnt(FormulaData data)
         {
             byte blankCnt = data.Blank_Cnt;
-            if (blankCnt < 6 || blankCnt > 255)
-                blankCnt = 6;
+            if (blankCnt < FormulaData.MinBlankCnt || blankCnt > FormulaData.MaxBlankCnt)
+                blankCnt = FormulaData.MinBlankCnt;
             return blankCnt;
         }
         /// <summary>
@@ -184,12 +184,12 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
             FormulaData retData = new FormulaData();
             if (type == 0)
             {
-                data.Clock_Cycle = 48;
+                data.Clock_Cycle = FormulaData.MinClockCycle;
                 retData = MainFormula3(data, 0, value);
             }
             else if (type == 1)
             {
-                data.Clock_Cycle = 1024;
+                data.Clock_Cycle = FormulaData.MaxClockCycle;
                 retData = MainFormula3(data, 1, value);
             }
             return retData;
@@ -215,7 +215,7 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
                     clockCycleValue++;
                     data.Clock_Cycle = (ushort)(clockCycleValue * 8);
                     data = MainFormula(data);
-                } while ((GetOE(data.Clock_Cycle, data.Latch_Points) < value) && (data.Clock_Cycle < 1024));
+                } while ((GetOE(data.Clock_Cycle, data.Latch_Points) < value) && (data.Clock_Cycle < FormulaData.MaxClockCycle));
             }
             else if (type == 1)
             {
@@ -226,7 +226,7 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
                     data.Clock_Cycle = (ushort)(clockCycleValue * 8);
                     data = MainFormula(data);
 
-                } while ((GetRefreshRate(data.Refresh_Cnt, data.Frame) < value) && (data.Clock_Cycle > 48));
+                } while ((GetRefreshRate(data.Refresh_Cnt, data.Frame) < value) && (data.Clock_Cycle > FormulaData.MinClockCycle));
 
             }
             return data;
@@ -240,7 +240,7 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
         /// <returns></returns>
         private static double GetBlankCnt(FormulaData data)
         {
-            double refreshCnt = mainS / (data.Clock_Cycle * (data.Latch_Points + 6) * data.Grey_Cnt * data.Frame * data.Scan_Mode);
+            double refreshCnt = mainS / (data.Clock_Cycle * (data.Latch_Points + FormulaData.MinBlankCnt) * data.Grey_Cnt * data.Frame * data.Scan_Mode);
 
             double blank_Cnt = mainS / (data.Clock_Cycle * data.Grey_Cnt * data.Frame * data.Scan_Mode * (int)(refreshCnt)) - data.Latch_Points;
 
@@ -270,15 +270,15 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
         private static FormulaData GetRefresh2(FormulaData data) 
         {
             double minVal = double.MaxValue;
-            int minBlankCnt = 6;
+            int minBlankCnt = FormulaData.MinBlankCnt;
             float refreshCnt = 0;
             double val = 0;
 
-            data.Blank_Cnt = 6;
+            data.Blank_Cnt = FormulaData.MinBlankCnt;
 
             byte oldRefreshCnt = GetRefresh(data);
 
-            for (int i = 6; i <= 255; i++)
+            for (int i = FormulaData.MinBlankCnt; i <= FormulaData.MaxBlankCnt; i++)
             {
                 refreshCnt = oldRefreshCnt * data.Clock_Cycle * (data.Latch_Points + i) * data.Grey_Cnt * data.Frame * data.Scan_Mode;
                 if (refreshCnt > 0)
