@@ -12,23 +12,23 @@ namespace MinoNix.SerialPort.DviEdid
         /// <returns>返回byte[]数组</returns>
         public static byte[] ReadFile(string fileAddress)
         {
-            byte[] m_data = null; 
+            byte[] data = null; 
             try
             {
                 //读bin文件
                 using (System.IO.FileStream FStream = new System.IO.FileStream(fileAddress, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
-                    int m_length = (int)FStream.Length;
+                    int remaining = (int)FStream.Length;
                     int i = 0;
                     //开始读文件
-                    m_data = new byte[m_length];
-                    while (m_length > 0)
+                    data = new byte[remaining];
+                    while (remaining > 0)
                     {
-                        int n = FStream.Read(m_data, i, m_length);
+                        int n = FStream.Read(data, i, remaining);
                         if (n == 0)
                             break;
                         i += n;
-                        m_length -= n;
+                        remaining -= n;
                     }
                 }
             }
@@ -40,7 +40,7 @@ namespace MinoNix.SerialPort.DviEdid
                    System.Windows.Forms.MessageBoxButtons.OK,
                    System.Windows.Forms.MessageBoxIcon.Error);
             }
-            return m_data;
+            return data;
         }
     }
 }

@@ -12,34 +12,34 @@ namespace MinoNix.SerialPort.LampPanelLayout
         {
             List<byte[]> lstData = new List<byte[]>();
 
-            IList<byte[]> tempData2 = GetAll64Byte(data, singleByteNum);
+            IList<byte[]> packets = GetAll64Byte(data, singleByteNum);
             List<byte> address64 = new List<byte>();
             for (int i = 0; i < 64; i++)
             {
                 address64.Add(0xff);
             }
 
-            List<byte> lst1 = new List<byte>();
-            int cc = 0;
+            List<byte> frame = new List<byte>();
+            int packetIndex = 0;
             for (int i = 0; i < 64; i++)
             {
-                lst1.Clear();
-                if (i < tempData2.Count)
+                frame.Clear();
+                if (i < packets.Count)
                 {
-                    lst1.AddRange(tempData2[i]);
+                    frame.AddRange(packets[i]);
                 }
                 else
                 {
-                    lst1.AddRange(address64);
+                    frame.AddRange(address64);
                 }
-                lst1.Insert(0, (byte)cc++);
-                Utilities.SumCheckout s = new Utilities.SumCheckout();
-                byte h = s.SumCheck(lst1.ToArray());
-                lst1.Insert(0, 0x55);
-                lst1.Insert(1, 0xC5);
-                lst1.Insert(2, 0xA2);
-                lst1.Add(h);
-                lstData.Add(lst1.ToArray());
+                frame.Insert(0, (byte)packetIndex++);
+                Utilities.SumCheckout sum = new Utilities.SumCheckout();
+                byte sumCheck = sum.SumCheck(frame.ToArray());
+                frame.Insert(0, 0x55);
+                frame.Insert(1, 0xC5);
+                frame.Insert(2, 0xA2);
+                frame.Add(sumCheck);
+                lstData.Add(frame.ToArray());
             }
 
             return lstData;
@@ -82,34 +82,34 @@ namespace MinoNix.SerialPort.LampPanelLayout
         public static IList<byte[]> GetSendData1(CData_LampPanelLayout data, int singleByteNum)
         {
             List<byte[]> lstData = new List<byte[]>();
-            IList<byte[]> tempData2 = GetAll64Byte1(data, singleByteNum);
+            IList<byte[]> packets = GetAll64Byte1(data, singleByteNum);
             List<byte> address64 = new List<byte>();
             for (int i = 0; i < 64; i++)
             {
                 address64.Add(0xff);
             }
 
-            List<byte> lst1 = new List<byte>();
-            int cc = 0;
+            List<byte> frame = new List<byte>();
+            int packetIndex = 0;
             for (int i = 0; i < 64; i++)
             {
-                lst1.Clear();
-                if (i < tempData2.Count)
+                frame.Clear();
+                if (i < packets.Count)
                 {
-                    lst1.AddRange(tempData2[i]);
+                    frame.AddRange(packets[i]);
                 }
                 else
                 {
-                    lst1.AddRange(address64);
+                    frame.AddRange(address64);
                 }
-                lst1.Insert(0, (byte)cc++);
-                Utilities.SumCheckout s = new Utilities.SumCheckout();
-                byte h = s.SumCheck(lst1.ToArray());
-                lst1.Insert(0, 0x55);
-                lst1.Insert(1, 0xC5);
-                lst1.Insert(2, 0xA2);
-                lst1.Add(h);
-                lstData.Add(lst1.ToArray());
+                frame.Insert(0, (byte)packetIndex++);
+                Utilities.SumCheckout sum = new Utilities.SumCheckout();
+                byte sumCheck = sum.SumCheck(frame.ToArray());
+                frame.Insert(0, 0x55);
+                frame.Insert(1, 0xC5);
+                frame.Insert(2, 0xA2);
+                frame.Add(sumCheck);
+                lstData.Add(frame.ToArray());
             }
             return lstData;
         }

@@ -55,8 +55,8 @@ namespace MinoNix.SerialPort.LookupTable
             int byteIndex = 0;
             foreach (int i in colorData)
             {
-                byte[] Bytes_2Height = HeightToLow(i);
-                foreach (byte b in Bytes_2Height)
+                byte[] highLowBytes = HeightToLow(i);
+                foreach (byte b in highLowBytes)
                     arrayBytes[byteIndex++] = b;
             }
 

@@ -41,7 +41,7 @@ namespace MinoNix.SerialPort.OnlineUpdate
             IList<Byte[]> Data = new List<byte[]>();
 
             // Divide erase data and write data.
-            bool isTrue = true;
+            bool firstRound = true;
 
             // if there are some data to send.
             int total = sendObj.GetEraseRegion(data) + (data.Length / 256);
@@ -108,15 +108,15 @@ namespace MinoNix.SerialPort.OnlineUpdate
 
                     worker.ReportProgress(currentProcess / total, "Erase success, waiting for 5 seconds...");
                     Thread.Sleep(5000);
-                    if (isTrue)
+                    if (firstRound)
                     {
                         index = -1;
-                        isTrue = false;
+                        firstRound = false;
                     }
                 }
                 #endregion
                 #region Write process
-                isTrue = true;
+                firstRound = true;
 
                 int p256Cnt = data.Length / 256;
                 worker.ReportProgress((currentProcess += 100) / total, "To start writing, please wait...");
@@ -158,10 +158,10 @@ namespace MinoNix.SerialPort.OnlineUpdate
                         }
                     }
 
-                    if (isTrue)
+                    if (firstRound)
                     {
                         index = -1;
-                        isTrue = false;
+                        firstRound = false;
                     }
                 }
 
