@@ -169,8 +169,7 @@ namespace MinoNix.SerialPort.Para.Formula_GigbitHigh
         /// <returns></returns>
         public static FormulaData MainFormula2(FormulaData data)
         {
-            data = GetRefresh2(data);
-            return data;
+            return GetRefresh2(data);
         }
 
 
