@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
+using MinoNix.SerialPort.Utilities;
 
 namespace MinoNix.SerialPort.NewSerialPort
 {
@@ -54,7 +55,7 @@ namespace MinoNix.SerialPort.NewSerialPort
                 if (WritePort(cmd))
                 {
                     // Read a value from the port.
-                    if (ReadByte() != (int)ResultTrueFlag)
+                    if (ReadByte() != ResultTrueFlag)
                     {
                         return bRet;
                     }
@@ -80,11 +81,11 @@ namespace MinoNix.SerialPort.NewSerialPort
         /// <returns>Returns a value <c>true</c> if successfully send.</returns>
         public bool SendPort(byte[] data)
         {
-            IList<byte[]> sP34SList = new List<byte[]>();
+            IList<byte[]> dataList = new List<byte[]>();
 
-            sP34SList.Add(data);
+            dataList.Add(data);
 
-            return SendPort(sP34SList);
+            return SendPort(dataList);
         }
 
         /// <summary>
@@ -115,7 +116,7 @@ namespace MinoNix.SerialPort.NewSerialPort
 
                 if (WritePort(cmd))
                 {
-                    if (ReadByte() != (int)ResultTrueFlag)
+                    if (ReadByte() != ResultTrueFlag)
                     {
                         return bRet;
                     }
@@ -143,11 +144,11 @@ namespace MinoNix.SerialPort.NewSerialPort
         /// <returns><c>true</c> if successfully sent, or returns false.</returns>
         public bool TSendPort(byte[] data)
         {
-            IList<byte[]> sP34SList = new List<byte[]>();
+            IList<byte[]> dataList = new List<byte[]>();
 
-            sP34SList.Add(data);
+            dataList.Add(data);
 
-            return TSendPort(sP34SList);
+            return TSendPort(dataList);
         }
 
         /// <summary>
@@ -199,7 +200,7 @@ namespace MinoNix.SerialPort.NewSerialPort
         /// <summary>
         /// Judge flag.
         /// </summary>
-        private byte m_ResultTrueFlag = 0xDC;
+        private byte m_ResultTrueFlag = Flag.FlagResultTrue;
 
         /// <summary>
         /// Judge flag.

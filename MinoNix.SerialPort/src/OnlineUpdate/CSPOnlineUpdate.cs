@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using MinoNix.SerialPort.NewSerialPort;
 using System.ComponentModel;
 using System.Threading;
+using MinoNix.SerialPort.Utilities;
 
 namespace MinoNix.SerialPort.OnlineUpdate
 {
@@ -40,7 +41,7 @@ namespace MinoNix.SerialPort.OnlineUpdate
             IList<Byte[]> Data = new List<byte[]>();
 
             // Divide erase data and write data.
-            bool isTrue = true;
+            bool firstRound = true;
 
             // if there are some data to send.
             int total = sendObj.GetEraseRegion(data) + (data.Length / 256);
@@ -89,7 +90,7 @@ namespace MinoNix.SerialPort.OnlineUpdate
                             }
                             Data.Clear();
                             Data.Add(DataTemp[DataTemp.Count - 1]);
-                            m_sp.ResultTrueFlag = 0xDC;
+                            m_sp.ResultTrueFlag = Flag.FlagResultTrue;
                             if (!m_sp.SendPort(Data))
                             {
                                 worker.ReportProgress((currentProcess += 100) / total, "Blanking failed!");
@@ -107,15 +108,15 @@ namespace MinoNix.SerialPort.OnlineUpdate
 
                     worker.ReportProgress(currentProcess / total, "Erase success, waiting for 5 seconds...");
                     Thread.Sleep(5000);
-                    if (isTrue)
+                    if (firstRound)
                     {
                         index = -1;
-                        isTrue = false;
+                        firstRound = false;
                     }
                 }
                 #endregion
                 #region Write process
-                isTrue = true;
+                firstRound = true;
 
                 int p256Cnt = data.Length / 256;
                 worker.ReportProgress((currentProcess += 100) / total, "To start writing, please wait...");
@@ -141,7 +142,7 @@ namespace MinoNix.SerialPort.OnlineUpdate
 
                             Data.Clear();
                             Data.Add(DataTemp[DataTemp.Count - 1]);
-                            m_sp.ResultTrueFlag = 0xDC;
+                            m_sp.ResultTrueFlag = Flag.FlagResultTrue;
                             if (!m_sp.SendPort(Data))
                             {
                                 worker.ReportProgress((currentProcess += 100) / total, "Write failed!");
@@ -157,10 +158,10 @@ namespace MinoNix.SerialPort.OnlineUpdate
                         }
                     }
 
-                    if (isTrue)
+                    if (firstRound)
                     {
                         index = -1;
-                        isTrue = false;
+                        firstRound = false;
                     }
                 }
 
