@@ -189,8 +189,7 @@ namespace MinoNix.Control
                 case SerialPortType.Parameters_Low:
                     return  ParaLowSend();
                 case SerialPortType.Parameters_Pix:
-                    bool flag1 = ParaLowSend();
-                    return flag1;
+                    return ParaLowSend();
                 case SerialPortType.Parameters_Fast:
                     return ParaFastSend();
                 case SerialPortType.Parameters_Temperature:
@@ -337,8 +336,7 @@ namespace MinoNix.Control
             StreamReader sr = new StreamReader(fs);
             try
             {
-                string[] t = sr.ReadToEnd().Split((",\r\n").ToCharArray());
-                return t;
+                return sr.ReadToEnd().Split((",\r\n").ToCharArray());
             }
             finally
             {
@@ -648,8 +646,7 @@ namespace MinoNix.Control
         /// <returns>double[]</returns>
         public double[] LookupTableGetGamma(int level, float gamma)
         {
-            double[] Gammatable = CDataOperate.GetGamma((CDataOperate.Level)level, gamma);
-            return Gammatable;
+            return CDataOperate.GetGamma((CDataOperate.Level)level, gamma);
         }
         #endregion
         #region ICorrection 鎴愬憳
@@ -756,24 +753,21 @@ namespace MinoNix.Control
         {
             CCData CData = new CCData();
             byte[] byteUD = CData.GetData(data);
-            bool flag = CData.SendData(byteUD);
-            return flag;
+            return CData.SendData(byteUD);
         }
 
         public bool CorrectionSetting(DCorrectionSetting data)
         {
             CCData CData = new CCData();
             byte[] byteUD = CData.GetSettingData(data);
-            bool flag = CData.SendData(byteUD);
-            return flag;
+            return CData.SendData(byteUD);
         }
 
         public bool DistributeAdd(UpAndDownData DATA)
         {
             CCData CData = new CCData();
             byte[] byteUD = CData.GetDisData(DATA.ControlPort);
-            bool flag = CData.SendData(byteUD);
-            return flag;
+            return CData.SendData(byteUD);
         }
 
         public bool MultTest(D_S_Test_UI data)

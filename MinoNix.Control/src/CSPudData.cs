@@ -78,11 +78,9 @@ namespace MinoNix.Control
 
         public Byte[] Float2Bytes(float value, int accuracy)
         {
-            Byte[] bytes = new Byte[4];
             value = value * (float)(Math.Pow(2d, accuracy) - 1d);
             int CalValue = (int)Math.Round(value);
-            bytes = BitConverter.GetBytes(CalValue);
-            return bytes;
+            return BitConverter.GetBytes(CalValue);
         }
      
 

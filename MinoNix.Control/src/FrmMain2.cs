@@ -354,14 +354,12 @@ namespace MinoNix.Control
 
         private bool Savefile()
         {
-            bool ret = false;
             this._uiManage2.CurSubControl2Data();
             if (!Directory.Exists(this._setPath))
             {
                 Directory.CreateDirectory(this._setPath);
             }
-            ret = this._deviceManage2.ConfigSave(this._setPath + "\\" + this._setName);
-            return ret;
+            return this._deviceManage2.ConfigSave(this._setPath + "\\" + this._setName);
         }
 
         /// <summary>
@@ -737,9 +735,7 @@ namespace MinoNix.Control
         /// </summary>
         private void Timing()
         {
-            DateTime datatime = new DateTime();
-            datatime = System.DateTime.Now;
-            int Time = int.Parse(datatime.Hour.ToString());
+            int Time = DateTime.Now.Hour;
             foreach (DataLight data in Autodata)
             {
                 if (Time >= data.StartTime && Time < data.StopTime)
@@ -991,9 +987,7 @@ namespace MinoNix.Control
 
         private void PowerManage()
         {
-            DateTime datatime = new DateTime();
-            datatime = System.DateTime.Now;
-            int Time = int.Parse(datatime.Hour.ToString());
+            int Time = DateTime.Now.Hour;
             foreach (CPowerTimeOff.PowerSwich powerswich in powerdata.listData)
             {
                 if (Time >= powerswich.StartTime && Time < powerswich.StopTime)
@@ -1019,13 +1013,11 @@ namespace MinoNix.Control
 
         private bool SavePowertimeOff()
         {
-            bool ret = false;
             if (!Directory.Exists(this._setPath))
             {
                 Directory.CreateDirectory(this._setPath);
             }
-            ret = this._deviceManage2.PowerTimeSave(this._setPath + "\\" + "Powertime.xml", powerdata);
-            return ret;
+            return this._deviceManage2.PowerTimeSave(this._setPath + "\\" + "Powertime.xml", powerdata);
         }
 
         private void timer4_Tick(object sender, EventArgs e)
