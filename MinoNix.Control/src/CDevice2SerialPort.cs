@@ -924,7 +924,7 @@ namespace MinoNix.Control
                                 data1 = new CData_TDistributorAddress1();
                                 data1.Main_Port = (byte)i;
                                 data1.Dist_PHY = (byte)j;
-                                data1.Command = (byte)1;
+                                data1.Command = 1;
                                 data1.Dist_Mode = (byte)data.Ports[i].DIS_Mode;
                                 data1.Start_Y = data.Ports[i].TStartADDR[j][0].Y;
 
@@ -948,7 +948,7 @@ namespace MinoNix.Control
                                 data1 = new CData_TDistributorAddress1();
                                 data1.Main_Port = (byte)i;
                                 data1.Dist_PHY = (byte)j;
-                                data1.Command = (byte)1;
+                                data1.Command = 1;
                                 data1.Dist_Mode = (byte)data.Ports[i].DIS_Mode;
                                 data1.Start_Y = data.Ports[i].TStartADDR[j][0].X;
 
@@ -1006,7 +1006,7 @@ namespace MinoNix.Control
                                 data1 = new CData_TDistributorAddress1();
                                 data1.Main_Port = (byte)i;
                                 data1.Dist_PHY = (byte)j;
-                                data1.Command = (byte)1;
+                                data1.Command = 1;
                                 data1.Dist_Mode = (byte)data.Ports[i].DIS_Mode;
                                 data1.Start_Y_Port0 = data.Ports[i].TStartADDR[j][0].Y;
                                 data1.Start_Y_Port1 = data.Ports[i].TStartADDR[j][1].Y;
@@ -1069,8 +1069,8 @@ namespace MinoNix.Control
                             data1.Micro_Addr_Y = data.Ports[i].Tport[Distributor].TviewAddress[j].Y;
                             data1.Dist_PHY = (byte)data.Ports[i].Tport[Distributor].TIDandNum[j].X;
                             data1.Dist_Port = (byte)data.Ports[i].Tport[Distributor].TIDandNum[j].Y;
-                            data1.Micro_PHY = (int)(ushort)data.Ports[i].Tport[Distributor].TAddress[j];
-                            data1.Command = (byte)1;
+                            data1.Micro_PHY = (ushort)data.Ports[i].Tport[Distributor].TAddress[j];
+                            data1.Command = 1;
                             data1.Micro_sp_para = (byte)(data.Ports[i].Tport[Distributor].Rotate[j]);
                             dataListTemp.Add(data1);
                         }

@@ -562,10 +562,10 @@ namespace MinoNix.Control
 
         public IDeviceScan2 Calculate(IDeviceScan2 data)
         {
-            Formula_GigbitHigh.FormulaData formulaData = Formula_GigbitHigh.C2FormulaData.GetFormulaData((byte)data.LckCnt, (byte)data.BlankCnt, BitConverter.GetBytes(data.LTCNT - 1), (byte)data.GreyCnt, Convert.ToByte(1), (byte)data.ScanMode);
+            Formula_GigbitHigh.FormulaData formulaData = Formula_GigbitHigh.C2FormulaData.GetFormulaData((byte)data.LckCnt, (byte)data.BlankCnt, BitConverter.GetBytes(data.LTCNT - 1), (byte)data.GreyCnt, 1, (byte)data.ScanMode);
             formulaData = Formula_GigbitHigh.CFormula.MainFormula2(formulaData);
             data.RefreshCnt = formulaData.Refresh_Cnt - 1;
-            data.BlankCnt   = (int)formulaData.Blank_Cnt;
+            data.BlankCnt   = formulaData.Blank_Cnt;
 
             return data;
         }
@@ -575,9 +575,9 @@ namespace MinoNix.Control
             Formula_GigbitHigh.FormulaData formulaData = Formula_GigbitHigh.C2FormulaData.GetFormulaData((byte)data.LckCnt, (byte)data.BlankCnt, BitConverter.GetBytes(data.LTCNT - 1), (byte)data.GreyCnt, (byte)data.Frame, (byte)data.ScanMode);
 
             formulaData = Formula_GigbitHigh.CFormula.MainFormula1(formulaData, type, value);
-            data.RefreshCnt = (int)Formula_GigbitHigh.C2FormulaData.GetRefresh(formulaData);
+            data.RefreshCnt = Formula_GigbitHigh.C2FormulaData.GetRefresh(formulaData);
             data.LckCnt = formulaData.Clock_Cycle / 8 - 1;
-            data.BlankCnt   = (int)formulaData.Blank_Cnt;
+            data.BlankCnt   = formulaData.Blank_Cnt;
 
             Formula_GigbitHigh.FormulaResultData resultData = Formula_GigbitHigh.C2FormulaResult.GetResult(formulaData);
             data.ResultBlankTime = resultData.Blanking_Time;
@@ -732,7 +732,7 @@ namespace MinoNix.Control
                 }
 
                 //鐧藉钩琛＋??鍒囨崲鍥剧墖鎺у埗
-                byte[] ByteWrite = CData.WriteData(Convert.ToByte(listdata[0].ControlPort), new byte[2], (byte)0);
+                byte[] ByteWrite = CData.WriteData(Convert.ToByte(listdata[0].ControlPort), new byte[2], 0);
                 flag = CData.SendData(ByteWrite);
                 return flag;
             }

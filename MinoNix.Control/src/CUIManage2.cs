@@ -203,7 +203,7 @@ namespace MinoNix.Control
                    CurSubControl2Data();
                }
                _curSubCtrl = propertyCtrl;
-                propertyCtrl.SetUIData((IDevicePort)_data);
+                propertyCtrl.SetUIData(_data);
             }
         }
 
@@ -211,7 +211,7 @@ namespace MinoNix.Control
         {
             if (_curSubCtrl!=null)
             {
-                IDevice data = (IDevice)_curSubCtrl.GetUIData((IDevicePort)_data);
+                IDevice data = (IDevice)_curSubCtrl.GetUIData(_data);
                 if (data!=null)
                 {
                     _data = data;
@@ -279,7 +279,7 @@ namespace MinoNix.Control
 
             MinoNix.SerialPort.Para.Formula_GigbitHigh.FormulaData d1 = MinoNix.SerialPort.Para.Formula_GigbitHigh.CFormula.MainFormula(d); 
 
-            data.Refresh = (int)MinoNix.SerialPort.Para.Formula_GigbitHigh.C2FormulaData.GetRefresh(d1);
+            data.Refresh = MinoNix.SerialPort.Para.Formula_GigbitHigh.C2FormulaData.GetRefresh(d1);
 
             MinoNix.SerialPort.Para.Formula_GigbitHigh.FormulaResultData d2 = MinoNix.SerialPort.Para.Formula_GigbitHigh.C2FormulaResult.GetResult(d1);
             data.ResultBlankTime = d2.Blanking_Time;
@@ -295,11 +295,11 @@ namespace MinoNix.Control
 
             MinoNix.SerialPort.Para.Formula_GigbitHigh.FormulaData d1 = MinoNix.SerialPort.Para.Formula_GigbitHigh.CFormula.MainFormula1(d, type, value); 
 
-            data.Refresh = (int)MinoNix.SerialPort.Para.Formula_GigbitHigh.C2FormulaData.GetRefresh(d1);
+            data.Refresh = MinoNix.SerialPort.Para.Formula_GigbitHigh.C2FormulaData.GetRefresh(d1);
 
             data.Clock = d1.Clock_Cycle / 8-1 ;
 
-            data.BlankTime = (int)d1.Blank_Cnt;
+            data.BlankTime = d1.Blank_Cnt;
 
             MinoNix.SerialPort.Para.Formula_GigbitHigh.FormulaResultData d2 = MinoNix.SerialPort.Para.Formula_GigbitHigh.C2FormulaResult.GetResult(d1);
             data.ResultBlankTime = d2.Blanking_Time;
