@@ -260,13 +260,13 @@ namespace MinoNix.Control
                         {
                             for (int j = 0; j < data.Ports[i].viewAddress_Complex_B1.Length; j++)
                             {
-                                SData_ScanAddress addsss = new SData_ScanAddress();
-                                addsss.port = (byte)i;
-                                addsss.ViewAddressCol = data.Ports[i].viewAddress_Complex_B1[j].X;
-                                addsss.ViewAddressRow = data.Ports[i].viewAddress_Complex_B1[j].Y;
-                                addsss.Rotation = (byte)data.Ports[i].Rotate_Complex_B1[j];
-                                addsss.PhyAddress = data.Ports[i].Address_Complex_B1[j];
-                                addListTemp.Add(addsss);
+                                SData_ScanAddress scanAddress = new SData_ScanAddress();
+                                scanAddress.port = (byte)i;
+                                scanAddress.ViewAddressCol = data.Ports[i].viewAddress_Complex_B1[j].X;
+                                scanAddress.ViewAddressRow = data.Ports[i].viewAddress_Complex_B1[j].Y;
+                                scanAddress.Rotation = (byte)data.Ports[i].Rotate_Complex_B1[j];
+                                scanAddress.PhyAddress = data.Ports[i].Address_Complex_B1[j];
+                                addListTemp.Add(scanAddress);
                             }
                             addressList.Add(addListTemp.ToArray());
                         }
@@ -274,13 +274,13 @@ namespace MinoNix.Control
                         {
                             for (int j = 0; j < data.Ports[i].viewAddress_Simple_B1.Length; j++)
                             {
-                                SData_ScanAddress addsss = new SData_ScanAddress();
-                                addsss.port = (byte)i;
-                                addsss.ViewAddressCol = data.Ports[i].viewAddress_Simple_B1[j].X;
-                                addsss.ViewAddressRow = data.Ports[i].viewAddress_Simple_B1[j].Y;
-                                addsss.Rotation = (byte)data.Ports[i].Rotate_Simple_B1[j];
-                                addsss.PhyAddress = data.Ports[i].Address_Simple_B1[j];
-                                addListTemp.Add(addsss);
+                                SData_ScanAddress scanAddress = new SData_ScanAddress();
+                                scanAddress.port = (byte)i;
+                                scanAddress.ViewAddressCol = data.Ports[i].viewAddress_Simple_B1[j].X;
+                                scanAddress.ViewAddressRow = data.Ports[i].viewAddress_Simple_B1[j].Y;
+                                scanAddress.Rotation = (byte)data.Ports[i].Rotate_Simple_B1[j];
+                                scanAddress.PhyAddress = data.Ports[i].Address_Simple_B1[j];
+                                addListTemp.Add(scanAddress);
                             }
                             addressList.Add(addListTemp.ToArray());
                         }
@@ -288,13 +288,13 @@ namespace MinoNix.Control
                         {
                             for (int j = 0; j < data.Ports[i].viewAddress_Micro_B1.Length; j++)
                             {
-                                SData_ScanAddress addsss = new SData_ScanAddress();
-                                addsss.port = (byte)i;
-                                addsss.ViewAddressCol = data.Ports[i].viewAddress_Micro_B1[j].X;
-                                addsss.ViewAddressRow = data.Ports[i].viewAddress_Micro_B1[j].Y;
-                                addsss.Rotation = (byte)data.Ports[i].Rotate_Micro_B1[j];
-                                addsss.PhyAddress = data.Ports[i].Address_Micro_B1[j];
-                                addListTemp.Add(addsss);
+                                SData_ScanAddress scanAddress = new SData_ScanAddress();
+                                scanAddress.port = (byte)i;
+                                scanAddress.ViewAddressCol = data.Ports[i].viewAddress_Micro_B1[j].X;
+                                scanAddress.ViewAddressRow = data.Ports[i].viewAddress_Micro_B1[j].Y;
+                                scanAddress.Rotation = (byte)data.Ports[i].Rotate_Micro_B1[j];
+                                scanAddress.PhyAddress = data.Ports[i].Address_Micro_B1[j];
+                                addListTemp.Add(scanAddress);
                             }
                             addressList.Add(addListTemp.ToArray());
                         }
@@ -306,12 +306,12 @@ namespace MinoNix.Control
                         {
                             for (int j = 0; j < data.Ports[i].viewAddress_Complex_A1.Length; j++)
                             {
-                                SData_ScanAddress addsss = new SData_ScanAddress();
-                                addsss.port = (byte)i;
-                                addsss.PhyAddress = j;
-                                addsss.ViewAddressCol = (byte)(data.Ports[i].viewAddress_Complex_A1[j]).X;
-                                addsss.ViewAddressRow = (byte)(data.Ports[i].viewAddress_Complex_A1[j]).Y;
-                                addListTemp.Add(addsss);
+                                SData_ScanAddress scanAddress = new SData_ScanAddress();
+                                scanAddress.port = (byte)i;
+                                scanAddress.PhyAddress = j;
+                                scanAddress.ViewAddressCol = (byte)(data.Ports[i].viewAddress_Complex_A1[j]).X;
+                                scanAddress.ViewAddressRow = (byte)(data.Ports[i].viewAddress_Complex_A1[j]).Y;
+                                addListTemp.Add(scanAddress);
                             }
                             addressList.Add(addListTemp.ToArray());
                         }
@@ -319,12 +319,12 @@ namespace MinoNix.Control
                         {
                             for (int j = 0; j < data.Ports[i].Address_Simple_A1.Length; j++)
                             {
-                                SData_ScanAddress addsss = new SData_ScanAddress();
-                                addsss.port = (byte)i;
-                                addsss.PhyAddress = j;
-                                addsss.ViewAddressCol = (byte)(data.Ports[i].Address_Simple_A1[j] % data.Ports[i].ColNum_Simple_A1);
-                                addsss.ViewAddressRow = (byte)(data.Ports[i].Address_Simple_A1[j] / data.Ports[i].ColNum_Simple_A1);
-                                addListTemp.Add(addsss);
+                                SData_ScanAddress scanAddress = new SData_ScanAddress();
+                                scanAddress.port = (byte)i;
+                                scanAddress.PhyAddress = j;
+                                scanAddress.ViewAddressCol = (byte)(data.Ports[i].Address_Simple_A1[j] % data.Ports[i].ColNum_Simple_A1);
+                                scanAddress.ViewAddressRow = (byte)(data.Ports[i].Address_Simple_A1[j] / data.Ports[i].ColNum_Simple_A1);
+                                addListTemp.Add(scanAddress);
                             }
                             addressList.Add(addListTemp.ToArray());
                         }
@@ -332,12 +332,12 @@ namespace MinoNix.Control
                         {
                             for (int j = 0; j < data.Ports[i].Address_Micro_A1.Length; j++)
                             {
-                                SData_ScanAddress addsss = new SData_ScanAddress();
-                                addsss.port = (byte)i;
-                                addsss.PhyAddress = j;
-                                addsss.ViewAddressCol = (byte)(data.Ports[i].Address_Micro_A1[j] % data.Ports[i].ColNum_Micro_A1);
-                                addsss.ViewAddressRow = (byte)(data.Ports[i].Address_Micro_A1[j] / data.Ports[i].ColNum_Micro_A1);
-                                addListTemp.Add(addsss);
+                                SData_ScanAddress scanAddress = new SData_ScanAddress();
+                                scanAddress.port = (byte)i;
+                                scanAddress.PhyAddress = j;
+                                scanAddress.ViewAddressCol = (byte)(data.Ports[i].Address_Micro_A1[j] % data.Ports[i].ColNum_Micro_A1);
+                                scanAddress.ViewAddressRow = (byte)(data.Ports[i].Address_Micro_A1[j] / data.Ports[i].ColNum_Micro_A1);
+                                addListTemp.Add(scanAddress);
                             }
                             addressList.Add(addListTemp.ToArray());
                         }
@@ -727,7 +727,7 @@ namespace MinoNix.Control
         /// <param name="data"></param>
         private bool Send_DistributorGigbit(MinoNix.DataFrame.Data.CControlerData data)
         {
-            CData_DistributorAddress3 serilaData = new CData_DistributorAddress3();
+            CData_DistributorAddress3 serialData = new CData_DistributorAddress3();
             List<CData_DistributorAddress3.sData> list = new List<CData_DistributorAddress3.sData>();
 
             int index = 0;
@@ -745,14 +745,14 @@ namespace MinoNix.Control
 
             if (list.Count != 0)
             {
-                serilaData.Data = list.ToArray();
+                serialData.Data = list.ToArray();
                 CSPAddress address = new CSPAddress();
-                bool result = address.Send(serilaData);
+                bool result = address.Send(serialData);
                 if (!result)
                 {
                     if (new CAutoSearch().Send() == true)
                     {
-                        result = address.Send(serilaData);
+                        result = address.Send(serialData);
                     }
                 }
                 return result;

@@ -177,12 +177,12 @@ namespace MinoNix.Control
         /// </summary>
         private void MenuLanguageChange_Click(object sender, EventArgs e)
         {
-            ToolStripMenuItem cailanMenu = sender as ToolStripMenuItem;
-            if (cailanMenu.Checked)
+            ToolStripMenuItem menuItem = sender as ToolStripMenuItem;
+            if (menuItem.Checked)
                 return;
             if (System.Windows.Forms.MessageBox.Show(UserLanguageOperate.ReadLanguage("Restart"), Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Asterisk) == DialogResult.OK)//是否重启应用程序
             {
-                LanguageOperate.WriteDefaultLanguage(StringOperate.GetStringLastLine(cailanMenu.Text), "Language");
+                LanguageOperate.WriteDefaultLanguage(StringOperate.GetStringLastLine(menuItem.Text), "Language");
                 Application.Restart();
             }
         }
@@ -192,15 +192,15 @@ namespace MinoNix.Control
         /// </summary>
         private void btnMenuAutoStart_Click(object sender, EventArgs e)
         {
-            string autostart = Application.ExecutablePath;
+            string exePath = Application.ExecutablePath;
             if (btnMenuAutoStart.Checked)
             {
-                CAutoStart.SetAutoRun(autostart, true); //设开机启动
+                CAutoStart.SetAutoRun(exePath, true); //设开机启动
                 LanguageOperate.WriteDefaultLanguage("true", "AutoStart");
             }
             else
             {
-                CAutoStart.SetAutoRun(autostart, false);    //关闭开机启动
+                CAutoStart.SetAutoRun(exePath, false);    //关闭开机启动
                 LanguageOperate.WriteDefaultLanguage("false", "AutoStart");
             }
         }
@@ -735,10 +735,10 @@ namespace MinoNix.Control
         /// </summary>
         private void Timing()
         {
-            int Time = DateTime.Now.Hour;
+            int hour = DateTime.Now.Hour;
             foreach (DataLight data in Autodata)
             {
-                if (Time >= data.StartTime && Time < data.StopTime)
+                if (hour >= data.StartTime && hour < data.StopTime)
                 {
                     BrightSend(data.Brightness);
                     return;
@@ -804,13 +804,13 @@ namespace MinoNix.Control
         /// </summary>
         private List<DataLight> LoadLight()
         {
-            List<DataLight> dataautCon = new List<DataLight>();
+            List<DataLight> lights = new List<DataLight>();
             if (File.Exists(this._setPath + "\\" + "Brightness.xml"))
             {
-                dataautCon = this._deviceManage2.BrightnessLoad(this._setPath + "\\" + "Brightness.xml");
+                lights = this._deviceManage2.BrightnessLoad(this._setPath + "\\" + "Brightness.xml");
             }
-            if (dataautCon == null) dataautCon = new List<DataLight>();
-            return dataautCon;
+            if (lights == null) lights = new List<DataLight>();
+            return lights;
             
         }
 
@@ -987,10 +987,10 @@ namespace MinoNix.Control
 
         private void PowerManage()
         {
-            int Time = DateTime.Now.Hour;
+            int hour = DateTime.Now.Hour;
             foreach (CPowerTimeOff.PowerSwich powerswich in powerdata.listData)
             {
-                if (Time >= powerswich.StartTime && Time < powerswich.StopTime)
+                if (hour >= powerswich.StartTime && hour < powerswich.StopTime)
                 {
                     _sPManage2.AutoPower(powerswich);
                     return;
