@@ -660,23 +660,23 @@ namespace MinoNix.Control
             bool flag = false;
             List<D_C_Correction> _newData = new List<D_C_Correction>();
             CSPudData SPData = new CSPudData();
-            CCData CData = new CCData();
-            foreach (D_C_CorrectionMain_UI data1 in _data)
+            CCData ccData = new CCData();
+            foreach (D_C_CorrectionMain_UI uiData in _data)
             {
-                D_C_Correction data = SPData.GetSPData(data1);
+                D_C_Correction data = SPData.GetSPData(uiData);
                 if (data != null)
                     _newData.Add(data);
             }
 
             foreach (D_C_Correction data in _newData)
             {
-                byte[] bytePS = CData.DataSend(data);
-                flag = CData.SendData(bytePS);
+                byte[] bytePS = ccData.DataSend(data);
+                flag = ccData.SendData(bytePS);
                 if (!flag)
                 {
                     if (_autoSearch.Send())
                     {
-                        flag = CData.SendData(bytePS);
+                        flag = ccData.SendData(bytePS);
                     }
                 }
                 if (!flag)
@@ -687,8 +687,8 @@ namespace MinoNix.Control
                 return flag;
 
             //鍐欏叆鏁版嵁
-            byte[] ByteWrite = CData.WriteData(_newData[0].ControlerPort, _newData[0].ScanAddress, _newData[0].DistributorPort);
-            flag = CData.SendData(ByteWrite);
+            byte[] ByteWrite = ccData.WriteData(_newData[0].ControlerPort, _newData[0].ScanAddress, _newData[0].DistributorPort);
+            flag = ccData.SendData(ByteWrite);
 
             return flag;
         }
@@ -703,18 +703,18 @@ namespace MinoNix.Control
 
             //鐏厜涓婁笅鎺у埗
             CSPudData psData = new CSPudData();
-            CCData CData = new CCData();
+            CCData ccData = new CCData();
 
             bool flag = false;
             List<UpAndDownData> listdata = psData.GetSendData(_data);
 
-            byte[] ByteDis = CData.GetDisData(_data.UIControlPort);
-            flag = CData.SendData(ByteDis);
+            byte[] ByteDis = ccData.GetDisData(_data.UIControlPort);
+            flag = ccData.SendData(ByteDis);
             if (!flag)
             {
                 if (_autoSearch.Send())
                 {
-                    flag = CData.SendData(ByteDis);
+                    flag = ccData.SendData(ByteDis);
                 }
             }
             if (!flag)
@@ -724,16 +724,16 @@ namespace MinoNix.Control
 
                 foreach (UpAndDownData data in listdata)
                 {
-                    byte[] byteUD = CData.GetData(data);
-                    flag = CData.SendData(byteUD);
+                    byte[] byteUD = ccData.GetData(data);
+                    flag = ccData.SendData(byteUD);
                     if (!flag)
                         return flag;
                     System.Threading.Thread.Sleep(500);//鏆傚仠
                 }
 
                 //鐧藉钩琛＋??鍒囨崲鍥剧墖鎺у埗
-                byte[] ByteWrite = CData.WriteData(Convert.ToByte(listdata[0].ControlPort), new byte[2], 0);
-                flag = CData.SendData(ByteWrite);
+                byte[] ByteWrite = ccData.WriteData(Convert.ToByte(listdata[0].ControlPort), new byte[2], 0);
+                flag = ccData.SendData(ByteWrite);
                 return flag;
             }
         }
@@ -742,8 +742,8 @@ namespace MinoNix.Control
         /// </summary>
         public void CorrectionCancel()
         {
-            CCData CData = new CCData();
-            CData.CancelSend();
+            CCData ccData = new CCData();
+            ccData.CancelSend();
         }
         /// <summary>
         /// 杞欢鑷
@@ -751,40 +751,40 @@ namespace MinoNix.Control
         /// <returns></returns>
         public bool CorrectionCheck(UpAndDownData data)
         {
-            CCData CData = new CCData();
-            byte[] byteUD = CData.GetData(data);
-            return CData.SendData(byteUD);
+            CCData ccData = new CCData();
+            byte[] byteUD = ccData.GetData(data);
+            return ccData.SendData(byteUD);
         }
 
         public bool CorrectionSetting(DCorrectionSetting data)
         {
-            CCData CData = new CCData();
-            byte[] byteUD = CData.GetSettingData(data);
-            return CData.SendData(byteUD);
+            CCData ccData = new CCData();
+            byte[] byteUD = ccData.GetSettingData(data);
+            return ccData.SendData(byteUD);
         }
 
         public bool DistributeAdd(UpAndDownData DATA)
         {
-            CCData CData = new CCData();
-            byte[] byteUD = CData.GetDisData(DATA.ControlPort);
-            return CData.SendData(byteUD);
+            CCData ccData = new CCData();
+            byte[] byteUD = ccData.GetDisData(DATA.ControlPort);
+            return ccData.SendData(byteUD);
         }
 
         public bool MultTest(D_S_Test_UI data)
         {
             bool flag = false;
-            CCData CData = new CCData();
+            CCData ccData = new CCData();
 
-            List<D_C_Correction> listData = CData.GetMultTestData(data);
+            List<D_C_Correction> listData = ccData.GetMultTestData(data);
             foreach (D_C_Correction item in listData)
             {
-                byte[] byteW = CData.DataSend(item);
-                flag = CData.SendData(byteW);
+                byte[] byteW = ccData.DataSend(item);
+                flag = ccData.SendData(byteW);
                 if (!flag)
                 {
                     if (_autoSearch.Send())
                     {
-                        flag = CData.SendData(byteW);
+                        flag = ccData.SendData(byteW);
                     }
                 }
                 if (!flag)
@@ -793,8 +793,8 @@ namespace MinoNix.Control
 
             if (listData.Count != 0)
             {
-                byte[] ByteWrite = CData.WriteData(listData[0].ControlerPort, listData[0].ScanAddress, listData[0].DistributorPort);
-                flag = CData.SendData(ByteWrite);
+                byte[] ByteWrite = ccData.WriteData(listData[0].ControlerPort, listData[0].ScanAddress, listData[0].DistributorPort);
+                flag = ccData.SendData(ByteWrite);
             }
 
             return flag;
