@@ -46,14 +46,14 @@ namespace MinoNix.Language
                 _lang = ReadLanguage();
             }
         }
-        public CLanguage(ILanguage1 iLanguage)
+        public CLanguage(ILanguageUI iLanguage)
             : this()
         {
             //! 分析表种是否已有因此项目
             //! 没有就把这个添加进去
             //! languageUI变化表
             bool isIn = false;
-            foreach (ILanguage1 ui in _UIList)
+            foreach (ILanguageUI ui in _UIList)
             {
                 isIn |= (ui == iLanguage);
             }
@@ -89,7 +89,7 @@ namespace MinoNix.Language
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo((int)_lang);
 
                 //! 唤起更改语言
-                foreach (ILanguage1 iUI in _UIList)
+                foreach (ILanguageUI iUI in _UIList)
                 {
                     if (iUI != null)
                     {
@@ -204,7 +204,7 @@ namespace MinoNix.Language
         private static string _languagePath = Application.StartupPath + "\\Config\\Language.ini";
 
         //! 应用程序中需要语国际化的窗口
-        private static List<ILanguage1> _UIList = new List<ILanguage1>();
+        private static List<ILanguageUI> _UIList = new List<ILanguageUI>();
         #endregion
     }
 }

@@ -55,7 +55,7 @@ namespace MinoNix.Tests
             }
         }
 
-        private class Window : Form, ILanguage1
+        private class Window : Form, ILanguageUI
         {
             public int Changes;
 

@@ -1,6 +1,6 @@
 namespace MinoNix.Language
 {
-    public interface ILanguage1
+    public interface ILanguageUI
     {
         void ChangeLanguage();
     }
