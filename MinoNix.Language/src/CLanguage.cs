@@ -82,7 +82,7 @@ namespace MinoNix.Language
         /// <returns></returns>
         private bool ChangeLanguage()
         {
-            bool isChagel = false;
+            bool isChanged = false;
             try
             {
                 //! 更改语言
@@ -98,13 +98,13 @@ namespace MinoNix.Language
                 }
 
                 //! 修改语言成功
-                isChagel = true;
+                isChanged = true;
 
             }
             catch
             { }
 
-            return isChagel;
+            return isChanged;
         }
         #endregion
 

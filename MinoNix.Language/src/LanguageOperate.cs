@@ -84,7 +84,7 @@ namespace MinoNix.Language
         /// <returns></returns>
         public static IList GetLanguageList()
         {
-            string level = LanguageOperate.ReadDefaultLanguage("Language");
+            string curLanguage = LanguageOperate.ReadDefaultLanguage("Language");
 
             IList list = new ArrayList();
             string xmlFile = Application.StartupPath + "//Language//LanguageList.xml";
@@ -92,7 +92,7 @@ namespace MinoNix.Language
             doc.XmlResolver = null;
             doc.Load(xmlFile);
             XmlNode rootNode = doc.DocumentElement;
-            XmlNodeList itemList = rootNode.SelectNodes("Area[Language='" + level + "']" + "/List/Item");
+            XmlNodeList itemList = rootNode.SelectNodes("Area[Language='" + curLanguage + "']" + "/List/Item");
 
             foreach (XmlNode aNode in itemList)
             {
@@ -122,10 +122,10 @@ namespace MinoNix.Language
             {
                 try
                 {
-                    XmlNode Node1 = cNode.SelectSingleNode("@name");
-                    XmlNode Node2 = cNode.SelectSingleNode("@text");
-                    if (Node1 != null)
-                        ht.Add(Node1.InnerText.ToLower(), Node2.InnerText);
+                    XmlNode nameNode = cNode.SelectSingleNode("@name");
+                    XmlNode textNode = cNode.SelectSingleNode("@text");
+                    if (nameNode != null)
+                        ht.Add(nameNode.InnerText.ToLower(), textNode.InnerText);
                 }
                 catch (FormatException fe)
                 {

@@ -18,7 +18,7 @@ namespace MinoNix.Language
             //! 初始化应用语言
             string lanstr = "N/A";
             string xmlPath = Application.StartupPath + "\\Language\\UserLanguage.xml";
-            string level = LanguageOperate.ReadDefaultLanguage("Language");
+            string curLanguage = LanguageOperate.ReadDefaultLanguage("Language");
             try
             {
                 Assembly _assembly = Assembly.GetExecutingAssembly();
@@ -29,7 +29,7 @@ namespace MinoNix.Language
                     reader.XmlResolver = null;
                     while (reader.Read())
                     {
-                        if (reader.Name == level)
+                        if (reader.Name == curLanguage)
                         {
                             while (reader.Read())
                             {
