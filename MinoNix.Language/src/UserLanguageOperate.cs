@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.Windows.Forms;
-using System.Reflection;
-using System.IO;
 
 namespace MinoNix.Language
 {
@@ -21,9 +19,6 @@ namespace MinoNix.Language
             string curLanguage = LanguageOperate.ReadDefaultLanguage("Language");
             try
             {
-                Assembly _assembly = Assembly.GetExecutingAssembly();
-                Stream stream = _assembly.GetManifestResourceStream("Algorithms.Language.UserLanguage.xml");
-
                 using (XmlTextReader reader = new XmlTextReader(xmlPath))
                 {
                     reader.XmlResolver = null;
