@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.Windows.Forms;
-using System.Reflection;
-using System.IO;
 
 namespace MinoNix.Language
 {
@@ -18,18 +16,15 @@ namespace MinoNix.Language
             //! 初始化应用语言
             string lanstr = "N/A";
             string xmlPath = Application.StartupPath + "\\Language\\UserLanguage.xml";
-            string level = LanguageOperate.ReadDefaultLanguage("Language");
+            string curLanguage = LanguageOperate.ReadDefaultLanguage("Language");
             try
             {
-                Assembly _assembly = Assembly.GetExecutingAssembly();
-                Stream stream = _assembly.GetManifestResourceStream("Algorithms.Language.UserLanguage.xml");
-
                 using (XmlTextReader reader = new XmlTextReader(xmlPath))
                 {
                     reader.XmlResolver = null;
                     while (reader.Read())
                     {
-                        if (reader.Name == level)
+                        if (reader.Name == curLanguage)
                         {
                             while (reader.Read())
                             {
