@@ -51,16 +51,8 @@ namespace MinoNix.SerialPort.NewSerialPort
                     break;
                 }
 
-                // Write the data to the binded port.
-                if (WritePort(cmd))
-                {
-                    // Read a value from the port.
-                    if (ReadByte() != ResultTrueFlag)
-                    {
-                        return bRet;
-                    }
-                }
-                else
+                // Write the data to the binded port, then read a value from the port.
+                if (!WritePort(cmd) || ReadByte() != ResultTrueFlag)
                 {
                     return bRet;
                 }
@@ -114,14 +106,7 @@ namespace MinoNix.SerialPort.NewSerialPort
                     break;
                 }
 
-                if (WritePort(cmd))
-                {
-                    if (ReadByte() != ResultTrueFlag)
-                    {
-                        return bRet;
-                    }
-                }
-                else
+                if (!WritePort(cmd) || ReadByte() != ResultTrueFlag)
                 {
                     return bRet;
                 }
